@@ -1,0 +1,53 @@
+using System.Globalization;
+using System.Windows.Data;
+using Ardalis.GuardClauses;
+
+namespace GuiClr.Conv;
+
+/// <summary>
+/// Returns true when the bound enum value equals the member named by the string parameter; only
+/// Int64 and Int32 backed enums are handled.
+/// </summary>
+public class Enum2BoolConverter : SingletonConverter<Enum2BoolConverter>, System.Windows.Data.IValueConverter
+{
+    private System.Type? m_type;
+    public virtual object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+    {
+        Guard.Against.Null(value);
+
+        long arg0, arg1;
+        if (System.Enum.GetUnderlyingType(value.GetType()) == typeof(Int64))
+        {
+            arg0 = (Int64)value;
+            // The parameter must be a member name of the value's enum type, or parsing throws.
+            arg1 = (Int64)System.Enum.Parse(value.GetType(), parameter as string);
+        }
+        else
+        {
+            arg0 = (Int32)value;
+            arg1 = (Int32)System.Enum.Parse(value.GetType(), parameter as string);
+        }
+
+        return (arg0 == arg1);
+    }
+
+    public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+    {
+        // Returns the enum member named by the parameter, regardless of the bound value; null
+        // while EnumType is unset.
+        return EnumType is not null ? System.Enum.Parse(EnumType, parameter as string) : null;
+    }
+
+    public System.Type? EnumType
+    {
+        get => m_type;
+        set {
+            Guard.Against.Null(value);
+            if (!value.IsEnum) {
+                throw new ArgumentException("Value must be an Enum");
+            }
+
+            m_type = value;
+        }
+    }
+}

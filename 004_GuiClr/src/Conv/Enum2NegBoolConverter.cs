@@ -1,0 +1,53 @@
+using System.Globalization;
+using System.Windows.Data;
+using Ardalis.GuardClauses;
+
+namespace GuiClr.Conv;
+
+/// <summary>
+/// Inverse of Enum2BoolConverter: true when the bound enum value differs from the member named by
+/// the parameter.
+/// </summary>
+public class Enum2NegBoolConverter : SingletonConverter<Enum2NegBoolConverter>, System.Windows.Data.IValueConverter
+{
+    private System.Type? m_type;
+    public virtual object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+    {
+        Guard.Against.Null(value);
+
+        long arg0, arg1;
+        if (System.Enum.GetUnderlyingType(value.GetType()) == typeof(Int64))
+        {
+            arg0 = (Int64)value;
+            // The parameter must name a member of the value's own enum type, or parsing throws.
+            arg1 = (Int64)System.Enum.Parse(value.GetType(), parameter as string);
+        }
+        else
+        {
+            arg0 = (Int32)value;
+            arg1 = (Int32)System.Enum.Parse(value.GetType(), parameter as string);
+        }
+
+        return (arg0 != arg1);
+    }
+
+    public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+    {
+        // Yields the member named by the parameter whatever the bound value; null until EnumType
+        // is set.
+        return EnumType is not null ? System.Enum.Parse(EnumType, parameter as string) : null;
+    }
+
+    public System.Type? EnumType
+    {
+        get => m_type;
+        set {
+            Guard.Against.Null(value);
+            if (!value.IsEnum) {
+                throw new ArgumentException("Value must be an Enum");
+            }
+
+            m_type = value;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace IxvaTro.AccClient.Models;
+
+public record AccRequestContext(AccClientInfo ClientInfo, AccServerInfo TargetServer);

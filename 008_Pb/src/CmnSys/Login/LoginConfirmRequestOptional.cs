@@ -1,0 +1,23 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Pb.CmnSys.Login {
+
+  #region Messages
+  public sealed partial class LoginConfirmRequestOptional : pb::IMessage<LoginConfirmRequestOptional>
+      , pb::IBufferMessage
+  {
+    /// <summary>
+    /// Unrecognised fields are kept here and written back out on serialisation.
+    /// </summary>
+    private pb::UnknownFieldSet _unknownFields;
+  }
+  #endregion
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,69 @@
+using System.Reflection;
+using Ardalis.Specification;
+
+namespace IxvaTro.Framework.Api.Repository;
+
+public static class SpecificationExtensions
+{
+    public static IEnumerable<T> Apply<T>(
+        this Specification<T> spec,
+        IEnumerable<T> items
+    )
+    {
+        Ardalis.GuardClauses.Guard.Against.Null(spec);
+        // All where clauses are combined with AND; with none, every item passes.
+        if (spec.WhereExpressions.Any())
+        {
+            // Filtering runs before Skip and Take, so paging counts only matching items.
+            items = items.Where(
+                 spec.WhereExpressions
+                    .Select(e => e.FilterFunc)
+                    .Aggregate(
+                        (f1, f2) => s => f1(s) && f2(s)
+                    )
+            );
+        }
+
+        if (spec.Skip.HasValue)
+        {
+            items = items.Skip(spec.Skip.Value);
+        }
+
+        if (spec.Take.HasValue)
+        {
+            items = items.Take(spec.Take.Value);
+        }
+
+        return items;
+    }
+
+    /// <summary>
+    /// Counts the filtered items and ignores Skip and Take, giving the full total for paging.
+    /// </summary>
+    public static int Count<T>(
+        this Specification<T> spec,
+        IEnumerable<T> items
+    )
+    {
+        Ardalis.GuardClauses.Guard.Against.Null(spec);
+        if (spec.WhereExpressions.Any())
+        {
+            items = items.Where(
+                 spec.WhereExpressions
+                    .Select(e => e.FilterFunc)
+                    .Aggregate(
+                        (f1, f2) => s => f1(s) && f2(s)
+                    )
+            );
+        }
+
+        return items.Count();
+    }
+
+    public static bool IsDistinct<T>(this ISpecification<T>? spec)
+    {
+        // A null spec, or one without DistinctAttribute, counts as not distinct.
+        return spec?.GetType().GetCustomAttribute<DistinctAttribute>() != null;
+    }
+
+}

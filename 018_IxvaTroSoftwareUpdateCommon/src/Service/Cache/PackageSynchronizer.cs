@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using AutoMapper;
+using Ardalis.Specification;
+using Microsoft.Extensions.DependencyInjection;
+using IxvaTro.Common.DependencyInjection;
+using IxvaTro.Common.Extensions;
+using IxvaTro.Common.Logging;
+using IxvaTro.Common.Serialization;
+using IxvaTro.Framework.Api.Configuration;
+using IxvaTro.Framework.Api.Repository;
+using IxvaTro.SoftwareUpdateCommon.Core;
+using IxvaTro.SoftwareUpdateCommon.Core.Entities;
+using IxvaTro.SoftwareUpdateCommon.Core.Specifications;
+using IxvaTro.Zalvivan.Common.Mapping;
+using NewSoftwarePackages = Zalvivan.V1.NewSoftwarePackages;
+using TqSoftwarePackage = Zalvivan.V1.SoftwarePackage;
+
+namespace IxvaTro.SoftwareUpdateCommon.Service.Cache;
+
+/// <summary>
+/// Brings stored package records in line with a feed or manifest list, optionally deleting the
+/// records and cached files nothing refers to.
+/// </summary>
+[Component]
+public sealed class PackageSynchronizer : IPackageSynchronizer
+{
+    private readonly IPackageCache packageCache;
+    private readonly IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider;
+    private readonly IConfigurationMonitor<PackageSynchronizerConfig> configuration;
+    private readonly IMapper mapper;
+    private readonly SemaphoreSlim serializer = new(1, 1);
+
+    public PackageSynchronizer(IPackageCache packageCache, IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider, IConfigurationMonitor<PackageSynchronizerConfig> configuration, IMapper mapper)
+    {
+        this.packageCache = packageCache;
+        this.unitOfWorkProvider = unitOfWorkProvider;
+        this.configuration = configuration;
+        this.mapper = mapper;
+    }
+
+    public void Dispose()
+    {
+        serializer.Dispose();
+    }
+
+    private static async Task<List<TqSoftwarePackage>> LoadManifestPackages(string manifestPath)
+    {
+        var tqPkgs = JsonSerialization.Deserialize<NewSoftwarePackages>(await File.ReadAllTextAsync(manifestPath)
+                                                                                  .ConfigureAwait(false));
+        return tqPkgs.Included;
+    }
+
+    public async Task<IEnumerable<SoftwarePackage>> GetOfflineManifestPackages(string manifestPath)
+    {
+        var tqPkgs = await LoadManifestPackages(manifestPath).ConfigureAwait(false);
+        // The result is lazy: each enumeration maps the manifest packages again into new objects.
+        return tqPkgs.Select(p => mapper.MapNew<SoftwarePackage>(p));
+    }
+
+    public async Task<IReadOnlyList<SoftwarePackage>> Synchronize(IEnumerable<SoftwarePackage> newSoftwarePackages)
+    {
+        // PackageSynchronizer is a singleton in the portal process and is likely to
+        // have reentrant calls to Synchronize. We add a timeout of 30 seconds (configurable)
+        // to the semaphore acquisition and skip this operation otherwise.
+        if (!await serializer.WaitAsync(configuration.Config.SerializerWaitTimeout).ConfigureAwait(false))
+        {
+            VmsLogger.Logger(this).Warning("Another thread is synchronizing; skipping this attempt.");
+            // An empty list here means the call was skipped, not that there was nothing to store.
+            return new List<SoftwarePackage>(0);
+        }
+
+        try
+        {
+            using var unitOfWork = unitOfWorkProvider.BeginUnitOfWork();
+            var softwarePackageRepo = unitOfWork.ServiceProvider.GetRequiredService<IPackageRepository>();
+
+            if (configuration.Config.DoCleanup)
+            {
+                var softwareUpdateRepo = unitOfWork.GetRepository<SoftwareUpdate>();
+
+                var userSpecified = await softwareUpdateRepo.ListAsync(SoftwareUpdateSpecification.CurrentInstalledOrPendingOrFailedSoftware())
+                                                            .ConfigureAwait(false);
+
+                // Keeps packages referenced by installed, pending or failed updates plus every
+                // incoming package; Distinct drops ids found in both.
+                var userOrNewIds = userSpecified.Select(p => p.SoftwarePackageId)
+                                                .Concat(newSoftwarePackages.Select(p => p.Id)).Distinct();
+                var deletedPackages = await softwarePackageRepo.DeleteAllOtherPackages(userOrNewIds).ConfigureAwait(false);
+                // Database rows go first, then the cache entries of exactly the deleted packages,
+                // with softLinksOnly false.
+                deletedPackages.ToList().ForEach(p => packageCache.Remove(p, softLinksOnly: false));
+            }
+
+            // newSoftwarePackages is enumerated a second time here, so a lazy sequence is
+            // evaluated twice.
+            return (await softwarePackageRepo.UpsertPackages(newSoftwarePackages).ConfigureAwait(false)).ToList();
+        }
+        finally
+        {
+            // Reached only after a successful wait, so the count never rises above one.
+            serializer.Release();
+        }
+    }
+
+    public async Task SynchronizeWithUpstream()
+    {
+        // If another sync holds the semaphore past its timeout, the fetched packages are dropped.
+        var packages = await packageCache.FetchPackagesFromUpstream().ConfigureAwait(false);
+        await Synchronize(packages).ConfigureAwait(false);
+    }
+}

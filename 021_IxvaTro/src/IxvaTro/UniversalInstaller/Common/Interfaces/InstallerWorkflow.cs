@@ -1,0 +1,15 @@
+namespace IxvaTro.UniversalInstaller.Common.Interfaces;
+
+/// <summary>
+/// Each value is a single bit, so workflows combine; All sets bits 0–3, giving 15.
+/// </summary>
+[Flags]
+public enum InstallerWorkflow
+{
+    None = 0,
+    Install = 1 << 0,
+    Update = 1 << 1,
+    Uninstall = 1 << 2,
+    Download = 1 << 3,
+    All = Install | Update | Uninstall | Download
+}

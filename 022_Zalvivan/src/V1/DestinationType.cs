@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using Zalvivan.Net;
+using Newtonsoft.Json;
+
+namespace Zalvivan.V1
+{
+    [GeneratedCode("codegen.py", "1.0"), JsonConverter(typeof(AdvStringEnumConverter), 0)]
+    [DataContract]
+    public enum DestinationType
+    {
+        [EnumMember(Value = "__Unknown"), DataMember(Name = "__Unknown")]
+        __Unknown,
+        [EnumMember(Value = "Remote"), DataMember(Name = "Remote")]
+        Remote,
+    }
+} // Zalvivan.V1

@@ -1,0 +1,27 @@
+namespace Zalvivan.Server.Net.Mapping.Enums;
+
+/// <summary>
+/// Describes how enums should be mapped, Only necessary for nullable enums, as their behavior is correct between enum types.
+/// </summary>
+[Flags]
+public enum NullableEnumMappingTypes
+{
+    /// <summary>
+    /// MapsEnumsToNull flag is false, null input throws an exception.
+    /// </summary>
+    None = 0,
+
+    /// <summary>
+    /// Indicates the source type may be null.
+    /// </summary>
+    SourceMayBeNull = 0b01,
+    /// <summary>
+    /// Indicates the destination type may be null.
+    /// </summary>
+    DestMayBeNull = 0b10,
+    
+    /// <summary>
+    /// Indicates the symmetric behavior.
+    /// </summary>
+    Symmetrical = 0b100
+}
