@@ -24,7 +24,7 @@ namespace IxvaTro.Common.DependencyInjection
              //   3) container scope, where multiple service's are connected by network in a kubernetes cluster
             string scopeName = "",
             bool registerAllImplementedInterfaces = true,
-            string osPlatform = "",
+            string os = "",
             bool autoTelemetry = false)
 
         {
@@ -33,11 +33,11 @@ namespace IxvaTro.Common.DependencyInjection
             Lifetime = lifetime;
             ScopeName = scopeName;
             RegisterAllImplementedInterfaces = registerAllImplementedInterfaces;
-            OSPlatform = osPlatform;
+            OSPlatform = os;
             AutoTelemetry = autoTelemetry;
         }
 
-        public ComponentLifetime Lifetime { get; }
+        public ComponentLifetime Lifetime { get; init; }
         public string ScopeName { get; }
         public Type? InterfaceType { get; }
         /// <summary>
@@ -48,6 +48,7 @@ namespace IxvaTro.Common.DependencyInjection
         public bool RegisterAllImplementedInterfaces { get; }
         public string OSPlatform { get; }
         public bool AutoTelemetry { get; }
+        public bool RequiresEvents { get; init; }
 
         // priority values allow fake implementations to override real registrations
         // when both are resolvable via the registry (e.g., in tests)

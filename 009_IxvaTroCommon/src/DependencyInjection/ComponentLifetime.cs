@@ -19,5 +19,7 @@ namespace IxvaTro.Common.DependencyInjection
         /// The component is scoped in the scope of this component registry.
         /// </summary>
         Scoped,
+
+        SINGLETON = Singleton,
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using DotNext.Threading;
+using Timeout = DotNext.Threading.Timeout;
 
 namespace IxvaTro.Common.Retry;
 

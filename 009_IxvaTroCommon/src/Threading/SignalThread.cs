@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using DotNext.Threading;
+using Scheduler = System.Reactive.Concurrency.Scheduler;
 
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using DotNext.Threading;
+using Timeout = DotNext.Threading.Timeout;
 using IxvaTro.Common.Collections;
 
 namespace IxvaTro.Common.Threading
