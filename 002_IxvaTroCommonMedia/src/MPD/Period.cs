@@ -22,9 +22,9 @@ public class Period
     }
 
     /// <summary>
-    /// Carries no XML attribute mapping, so the serializer reads and writes it as a child element
-    /// named DurationStringProxy.
+    /// The Period's duration attribute as written, parsed by Duration.
     /// </summary>
+    [XmlAttribute("duration")]
     public string? DurationStringProxy { get; set; }
 
     [XmlElement("AdaptationSet", IsNullable = false)]
