@@ -1,5 +1,6 @@
 using GuiClr.Controls;
 using System.Windows;
+using System.Windows.Controls;
 using System.Windows.Input;
 
 namespace GuiClr.Behaviours

@@ -39,13 +39,13 @@ namespace GuiClr.Behaviours
                 else
                     baseColor = GetBaseColor(obj);
 
-                var borderColor = baseColor.ApplyOverlay(GetBorderShader(obj));
-                obj.SetValue(Control.BorderBrushProperty, borderColor.GetOrAddBrush());
+                var borderColor = BrushExtension.ApplyOverlay(baseColor, GetBorderShader(obj));
+                obj.SetValue(Control.BorderBrushProperty, BrushExtension.GetOrAddBrush(borderColor));
                 return;
             }
 
             // Without the Border flag the border is made transparent.
-            obj.SetValue(Control.BorderBrushProperty, Colors.Transparent.GetOrAddBrush());
+            obj.SetValue(Control.BorderBrushProperty, BrushExtension.GetOrAddBrush(Colors.Transparent));
         }
 
         public static readonly DependencyProperty BaseColorProperty =
@@ -78,16 +78,16 @@ namespace GuiClr.Behaviours
             {
                 var baseColor = GetBaseColor(obj);
                 var backColor = GetBackgroundShader(obj);
-                var newBack = baseColor.ApplyOverlay(backColor);
-                obj.SetValue(Control.BackgroundProperty, newBack.GetOrAddBrush());
+                var newBack = BrushExtension.ApplyOverlay(baseColor, backColor);
+                obj.SetValue(Control.BackgroundProperty, BrushExtension.GetOrAddBrush(newBack));
             }
             else if (mode.HasFlag(ShaderMode.BackgroundBaseIsTransparent))
             {
                 var backColor = GetBackgroundShader(obj);
-                obj.SetValue(Control.BackgroundProperty, backColor.GetOrAddBrush());
+                obj.SetValue(Control.BackgroundProperty, BrushExtension.GetOrAddBrush(backColor));
             }
             else
-                obj.SetValue(Control.BackgroundProperty, Colors.Transparent.GetOrAddBrush());
+                obj.SetValue(Control.BackgroundProperty, BrushExtension.GetOrAddBrush(Colors.Transparent));
 
             // The border is recomputed last, after the new background brush is set, because it may
             // read that brush.

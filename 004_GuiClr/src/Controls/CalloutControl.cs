@@ -35,7 +35,7 @@ public class CalloutControl : Thumb {
         DependencyProperty.Register("Padding", typeof(Thickness), typeof(CalloutControl),
         new UIPropertyMetadata(new Thickness(), OnPaddingChanged_));
 
-    private Geometry m_callout;
+    private System.Windows.Media.Geometry m_callout;
     private ContentPresenter m_contentPresenter = new();
     private Rect m_targetRect = Rect.Empty;
     private Rect m_screenTargetRect = Rect.Empty;
@@ -259,7 +259,7 @@ public static class CalloutGeometry {
     private const double k_cornerTailRectRadius = 15.0;
     private const double k_cornerTailSize = 7.5;
 
-    public static Geometry Create(Rect target, Rect bounds) {
+    public static System.Windows.Media.Geometry Create(Rect target, Rect bounds) {
         double cornerRadius = k_cornerRadius;
 
         var cornerSize = new Size(cornerRadius, cornerRadius);

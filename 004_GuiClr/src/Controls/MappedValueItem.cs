@@ -230,7 +230,7 @@ namespace GuiClr.Controls
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
-        public event MappedValueObjectHandler? IsCheckChanged;
+        public event MappedValueTreeView.ObjectAndBoolHandler? IsCheckChanged;
 
         /// <summary>
         /// A node starts unchecked.

@@ -1,4 +1,5 @@
 using System.Windows.Data;
+using Ardalis.GuardClauses;
 
 namespace GuiClr.Conv;
 

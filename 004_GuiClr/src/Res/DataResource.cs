@@ -1,4 +1,5 @@
 using System;
+using Ardalis.GuardClauses;
 using System.Windows;
 using System.Windows.Markup;
 

@@ -155,6 +155,14 @@ public static partial class ControlOps {
     }
 
     /// <summary>
+    /// The nearest Window above a WPF element, or null.
+    /// </summary>
+    private static object FindWPFParentWindow_(FrameworkElement element) {
+        if (element == null) return null;
+        return FindParent<Window>(element, _ => true);
+    }
+
+    /// <summary>
     /// Returns null for any object that is neither a FrameworkElement nor a Windows Forms control.
     /// </summary>
     public static Window FindParentWindow(object obj) {

@@ -45,7 +45,7 @@ namespace GuiClr.Utils
         /// </summary>
         /// <param name="x">The value in X scaled by 96</param>
         /// <returns>The value in X scaled to native DPI</returns>
-        public static int ScaleX(int x)
+        public static int ScaleX(this int x)
         {
             // Integer arithmetic multiplies before dividing, so the result truncates once at the
             // end. For example, at 144 dpi, 10 gives 10 * 144 / 96 = 15.
@@ -69,7 +69,7 @@ namespace GuiClr.Utils
         /// </summary>
         /// <param name="y">The value in Y scaled by 96</param>
         /// <returns>The value in Y scaled to native DPI</returns>
-        public static int ScaleY(int y)
+        public static int ScaleY(this int y)
         {
             return (y * ms_dpiY / 96);
         }

@@ -29,7 +29,7 @@ namespace GuiClr.Utils
             return Math.Round(value * multiplier) / multiplier;
         }
 
-        public static double Clip(double value, double min, double max)
+        public static double Clip(this double value, double min, double max)
         {
             // Min is applied after max, so if min is greater than max the result is always min.
             return Math.Max(Math.Min(value, max), min);
@@ -40,7 +40,7 @@ namespace GuiClr.Utils
             return Math.Max(Math.Min(value, max), min);
         }
 
-        public static double ClipToUnit(double value)
+        public static double ClipToUnit(this double value)
         {
             return Clip(value, 0, 1);
         }
