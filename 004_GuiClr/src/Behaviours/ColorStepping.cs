@@ -100,7 +100,7 @@ namespace GuiClr.Behaviours
 
         public static ShaderMode GetShaderMode(DependencyObject obj) { return (obj?.GetValue(ShaderModeProperty) as ShaderMode?).GetValueOrDefault(ShaderMode.Both); }
 
-        public static void SetShaderMode(DependencyObject obj, Color value) { obj?.SetValue(ShaderModeProperty, value); }
+        public static void SetShaderMode(DependencyObject obj, ShaderMode value) { obj?.SetValue(ShaderModeProperty, value); }
 
         /// <summary>
         /// A mode change reruns the whole chain: the background first, then the border.

@@ -55,7 +55,7 @@ namespace GuiClr.Controls
             notifier.AddProperty(FrameworkElement.FlowDirectionProperty);
             notifier.ValueChanged += (sender, args) => 
             {
-                var changedLabel = (Label) sender;
+                var changedLabel = (sender as PropertyChangeNotifier)?.PropertySource as Label;
                 if (changedLabel != null)
                 {
                     RecalcWidth_(changedLabel);
