@@ -39,13 +39,13 @@ namespace GuiClr.Behaviours
                 else
                     baseColor = GetBaseColor(obj);
 
-                var borderColor = baseColor.ApplyOverlay(GetBorderShader(obj));
-                obj.SetValue(Control.BorderBrushProperty, borderColor.GetOrAddBrush());
+                var borderColor = BrushExtension.ApplyOverlay(baseColor, GetBorderShader(obj));
+                obj.SetValue(Control.BorderBrushProperty, BrushExtension.GetOrAddBrush(borderColor));
                 return;
             }
 
             // Without the Border flag the border is made transparent.
-            obj.SetValue(Control.BorderBrushProperty, Colors.Transparent.GetOrAddBrush());
+            obj.SetValue(Control.BorderBrushProperty, BrushExtension.GetOrAddBrush(Colors.Transparent));
         }
 
         public static readonly DependencyProperty BaseColorProperty =
@@ -78,16 +78,16 @@ namespace GuiClr.Behaviours
             {
                 var baseColor = GetBaseColor(obj);
                 var backColor = GetBackgroundShader(obj);
-                var newBack = baseColor.ApplyOverlay(backColor);
-                obj.SetValue(Control.BackgroundProperty, newBack.GetOrAddBrush());
+                var newBack = BrushExtension.ApplyOverlay(baseColor, backColor);
+                obj.SetValue(Control.BackgroundProperty, BrushExtension.GetOrAddBrush(newBack));
             }
             else if (mode.HasFlag(ShaderMode.BackgroundBaseIsTransparent))
             {
                 var backColor = GetBackgroundShader(obj);
-                obj.SetValue(Control.BackgroundProperty, backColor.GetOrAddBrush());
+                obj.SetValue(Control.BackgroundProperty, BrushExtension.GetOrAddBrush(backColor));
             }
             else
-                obj.SetValue(Control.BackgroundProperty, Colors.Transparent.GetOrAddBrush());
+                obj.SetValue(Control.BackgroundProperty, BrushExtension.GetOrAddBrush(Colors.Transparent));
 
             // The border is recomputed last, after the new background brush is set, because it may
             // read that brush.
@@ -100,7 +100,7 @@ namespace GuiClr.Behaviours
 
         public static ShaderMode GetShaderMode(DependencyObject obj) { return (obj?.GetValue(ShaderModeProperty) as ShaderMode?).GetValueOrDefault(ShaderMode.Both); }
 
-        public static void SetShaderMode(DependencyObject obj, Color value) { obj?.SetValue(ShaderModeProperty, value); }
+        public static void SetShaderMode(DependencyObject obj, ShaderMode value) { obj?.SetValue(ShaderModeProperty, value); }
 
         /// <summary>
         /// A mode change reruns the whole chain: the background first, then the border.
