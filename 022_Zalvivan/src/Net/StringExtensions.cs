@@ -59,4 +59,7 @@ public static class StringExtensions
         // Null hashes to zero, so it does not throw.
         return value?.GetHashCode(StringComparison.Ordinal) ?? 0;
     }
+
+    /// <summary>Instance-call form of <see cref="string.IsNullOrEmpty"/>, for this library only.</summary>
+    internal static bool IsNullOrEmpty(this string? value) => string.IsNullOrEmpty(value);
 }

@@ -387,6 +387,17 @@ namespace Zalvivan.Net
         }
 
         /// <summary>
+        /// Forgets what is known of this service's metadata: the client reads no $metadata document
+        /// of its own (payloads are mapped onto the V1 model types), so only the cached version is
+        /// dropped, and the next metadata response records the new one.
+        /// </summary>
+        private Task ClearBaseUrlMetadataCacheAsync()
+        {
+            MetadataVersionCache.TryRemove(baseUri, out _);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
         /// Any read or parse failure gives null so the HTTP error is still raised.
         /// </summary>
         private static async Task<Error> GetTqErrorFromHttpContent(HttpContent httpContent)

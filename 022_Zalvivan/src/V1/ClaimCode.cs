@@ -49,7 +49,7 @@ namespace Zalvivan.V1 {
 		public override int GetHashCode() => (base.GetHashCode(), Code).GetHashCode();
 		public object Clone()
                        => ZalvivanSerializer.Deserialize<ClaimCode>(
-                              ZalvivanSerializer.Serialize(this, prettyPrint: false));
+                              ZalvivanSerializer.Serialize(this, false));
 
 		public void Validate() {
 			if (Code.Length > 1024) throw new TqSerializationException("Field \"Code\" is out of range.");

@@ -25,7 +25,7 @@ namespace Zalvivan.V1
         public static Task<ClientModule> AddAsync(this IBoundClient<ClientModule> client, NewClientModule Input, CancellationToken cancellationToken = default(CancellationToken))
         {
             client.Action(ClientModule.ActionNames.Add);
-            ActionParameters<NewClientModule> parameters = new ActionParameters<NewClientModule>(Input);
+            ActionParameterClass<NewClientModule> parameters = new ActionParameterClass<NewClientModule>(Input);
             client.Set(parameters);
             return client.ExecuteAsSingleAsync<ClientModule>(cancellationToken);
         }

@@ -53,7 +53,7 @@ namespace Zalvivan.V1 {
 		public override int GetHashCode() => (base.GetHashCode(), Privileges).GetHashCode();
 		public object Clone()
                        => ZalvivanSerializer.Deserialize<ClientModuleRequirement>(
-                              ZalvivanSerializer.Serialize(this, prettyPrint: false));
+                              ZalvivanSerializer.Serialize(this, false));
 
 		public void Validate() {
 		}

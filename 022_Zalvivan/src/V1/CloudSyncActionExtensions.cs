@@ -19,14 +19,14 @@ namespace Zalvivan.V1
         public static Task ClaimNotifyAsync(this IBoundClient<CloudSync> client, ClaimInfo Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.ClaimNotify");
-            var parameter = new ActionRequestDataIn<ClaimInfo>(Input);
+            var parameter = new ActionParameterClass<ClaimInfo>(Input);
             client.Set(parameter);
             return client.ExecuteAsync(cancellationToken);
         }
         public static Task SetCloudCredentialsAsync(this IBoundClient<CloudSync> client, ServicePrincipalCredentials Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.SetCloudCredentials");
-            var parameter = new ActionRequestDataIn<ServicePrincipalCredentials>(Input);
+            var parameter = new ActionParameterClass<ServicePrincipalCredentials>(Input);
             client.Set(parameter);
             return client.ExecuteAsync(cancellationToken);
         }
@@ -38,14 +38,14 @@ namespace Zalvivan.V1
         public static Task SetTqBaseUrlAsync(this IBoundClient<CloudSync> client, UriParameter Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.SetTqBaseUrl");
-            var parameter = new ActionRequestDataIn<UriParameter>(Input);
+            var parameter = new ActionParameterClass<UriParameter>(Input);
             client.Set(parameter);
             return client.ExecuteAsync(cancellationToken);
         }
         public static Task UpdateRbacRevisionAsync(this IBoundClient<CloudSync> client, RbacRevision Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.UpdateRbacRevision");
-            var parameter = new ActionRequestDataIn<RbacRevision>(Input);
+            var parameter = new ActionParameterClass<RbacRevision>(Input);
             client.Set(parameter);
             return client.ExecuteAsync(cancellationToken);
         }

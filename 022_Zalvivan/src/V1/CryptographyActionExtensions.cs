@@ -19,28 +19,28 @@ namespace Zalvivan.V1
         public static Task<Decryption> DecryptAsync(this IBoundClient<Cryptography> client, NewDecryption Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.Decrypt");
-            var parameter = new ActionRequestDataIn<NewDecryption>(Input);
+            var parameter = new ActionParameterClass<NewDecryption>(Input);
             client.Set(parameter);
             return client.ExecuteAsSingleAsync<Decryption>(cancellationToken);
         }
         public static Task<Encryption> EncryptAsync(this IBoundClient<Cryptography> client, NewEncryption Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.Encrypt");
-            var parameter = new ActionRequestDataIn<NewEncryption>(Input);
+            var parameter = new ActionParameterClass<NewEncryption>(Input);
             client.Set(parameter);
             return client.ExecuteAsSingleAsync<Encryption>(cancellationToken);
         }
         public static Task<BulkEncryption> BulkEncryptAsync(this IBoundClient<Cryptography> client, NewBulkEncryption Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.BulkEncrypt");
-            var parameter = new ActionRequestDataIn<NewBulkEncryption>(Input);
+            var parameter = new ActionParameterClass<NewBulkEncryption>(Input);
             client.Set(parameter);
             return client.ExecuteAsSingleAsync<BulkEncryption>(cancellationToken);
         }
         public static Task<BulkDecryption> BulkDecryptAsync(this IBoundClient<Cryptography> client, NewBulkDecryption Input, CancellationToken cancellationToken = default)
         {
             client.Action("Zalvivan.V1.BulkDecrypt");
-            var parameter = new ActionRequestDataIn<NewBulkDecryption>(Input);
+            var parameter = new ActionParameterClass<NewBulkDecryption>(Input);
             client.Set(parameter);
             return client.ExecuteAsSingleAsync<BulkDecryption>(cancellationToken);
         }

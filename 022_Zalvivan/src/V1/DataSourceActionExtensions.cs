@@ -14,7 +14,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.Rtsp");
 
-            var parameters = new PatchData<RtspRequest>(Input);
+            var parameters = new ActionParameterClass<RtspRequest>(Input);
             client.Set(parameters);
             
             return client.ExecuteAsSingleAsync<RtspResponse>(cancellationToken);
@@ -31,7 +31,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.Snapshot");
 
-            var parameters = new PatchData<SnapshotRequest>(Input);
+            var parameters = new ActionParameterClass<SnapshotRequest>(Input);
             client.Set(parameters);
             
             return client.ExecuteAsSingleAsync<SnapshotResponse>(cancellationToken);
@@ -41,7 +41,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.WebPlayer");
 
-            var parameters = new PatchData<WebPlayerRequest>(Input);
+            var parameters = new ActionParameterClass<WebPlayerRequest>(Input);
             client.Set(parameters);
             
             return client.ExecuteAsSingleAsync<WebPlayerResponse>(cancellationToken);

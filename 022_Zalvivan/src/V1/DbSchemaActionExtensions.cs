@@ -13,7 +13,7 @@ namespace Zalvivan.V1
         {
             client.Action("Zalvivan.V1.Set");
 
-            var parameters = new PatchData<NewDbSchema>(Input);
+            var parameters = new ActionParameterClass<NewDbSchema>(Input);
             client.Set(parameters);
             
             return client.ExecuteAsync(cancellationToken);

@@ -69,7 +69,7 @@ namespace Zalvivan.V1
 
         public object Clone()
         {
-            return Zalvivan.Net.ZalvivanSerializer.Deserialize<IceServer>(Zalvivan.Net.ZalvivanSerializer.Serialize(this, suppressCaps: false)); 
+            return Zalvivan.Net.ZalvivanSerializer.Deserialize<IceServer>(Zalvivan.Net.ZalvivanSerializer.Serialize(this, false)); 
         }
 
         public void Validate()

@@ -2,6 +2,9 @@
 // Consider using 'partial classes' to extend these types
 // Input: Location.tq6
 
+using System.Text.RegularExpressions;
+using Newtonsoft.Json;
+
 namespace Zalvivan.V1;
 
 /// <summary>

@@ -2,6 +2,8 @@
 // Consider using 'partial classes' to extend these types
 // Input: Replicator.tq6
 
+using Newtonsoft.Json;
+
 namespace Zalvivan.V1;
 
 /// <summary>

@@ -26,7 +26,7 @@ namespace Zalvivan.V1
         {
             client.Action("Zalvivan.V1.Add");
 
-            var actionInput = new ActionInput<NewOrgResource>(Input);
+            var actionInput = new ActionParameterClass<NewOrgResource>(Input);
             client.Set(actionInput);
 
             return client.ExecuteAsSingleAsync<OrgResource>(cancellationToken);

@@ -47,7 +47,7 @@ namespace Zalvivan.V1
         {
             client.Action("Zalvivan.V1.Add");
 
-            var actionInput = new ActionInput<NewOrganization>(Input);
+            var actionInput = new ActionParameterClass<NewOrganization>(Input);
             client.Set(actionInput);
 
             return client.ExecuteAsSingleAsync<Organization>(cancellationToken);
@@ -60,7 +60,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.AddClaimCode");
 
-            var actionInput = new ActionInput<ClaimCode>(Input);
+            var actionInput = new ActionParameterClass<ClaimCode>(Input);
             client.Set(actionInput);
 
             return client.ExecuteAsync(cancellationToken);
@@ -83,7 +83,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.RegisterForNotifications");
 
-            var actionInput = new ActionInput<NotificationRegistration>(Input);
+            var actionInput = new ActionParameterClass<NotificationRegistration>(Input);
             client.Set(actionInput);
 
             return client.ExecuteAsync(cancellationToken);
@@ -96,7 +96,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.RemoveOrganizationRelationship");
 
-            var actionInput = new ActionInput<RemoveOrganizationRelationshipRequest>(Input);
+            var actionInput = new ActionParameterClass<RemoveOrganizationRelationshipRequest>(Input);
             client.Set(actionInput);
 
             return client.ExecuteAsync(cancellationToken);
@@ -109,7 +109,7 @@ namespace Zalvivan.V1
             client.Key(id);
             client.Action("Zalvivan.V1.UnregisterForNotifications");
 
-            var actionInput = new ActionInput<NotificationRegistration>(Input);
+            var actionInput = new ActionParameterClass<NotificationRegistration>(Input);
             client.Set(actionInput);
 
             return client.ExecuteAsync(cancellationToken);

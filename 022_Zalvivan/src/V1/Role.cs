@@ -248,7 +248,7 @@ namespace Zalvivan.V1 {
     public static class RoleActionExtensions {
         public static System.Threading.Tasks.Task<Zalvivan.V1.Role> AddAsync(this Simple.OData.Client.IBoundClient<Role> client, Zalvivan.V1.NewRole Input, System.Threading.CancellationToken cancellationToken = default) {
             client.Action(Role.ActionNames.Add);
-            var args = new TqRequestInput<Zalvivan.V1.NewRole>(Input);
+            var args = new ActionParameterClass<Zalvivan.V1.NewRole>(Input);
             client.Set(args);
             return client.ExecuteAsSingleAsync<Zalvivan.V1.Role>(cancellationToken);
         }

@@ -17,7 +17,7 @@ namespace Zalvivan.V1
 	// Zalvivan network.
 	[DataContract]
 	[GeneratedCode("codegen.py", null)]
-	public class Service : Zalvivan.Net.Resource, System.IEquatable<Service>, Zalvivan.Net.ISelfValidating, Zalvivan.Net.ITqDelta<Service>
+	public class Service : Zalvivan.V1.Resource, System.IEquatable<Service>, Zalvivan.Net.ISelfValidating, Zalvivan.Net.ITqDelta<Service>
 	{
 		public const string RESOURCE_TYPE = "Service";
 
@@ -194,7 +194,7 @@ namespace Zalvivan.V1
             return result;
         }
 
-		public class Patch : Zalvivan.Net.PatchBase
+		public class Patch : Zalvivan.V1.PatchBase
 		{
 			// Time in seconds after which the service needs to renew
 			// its registration. Defaults to 15 seconds. Set to 0 to
@@ -242,7 +242,7 @@ namespace Zalvivan.V1
 			public string Version { get => Get<string>(); set => Set(value); }
 		}
 
-		public class TqDelta : Zalvivan.Net.DeltaBase
+		public class TqDelta : Zalvivan.V1.DeltaBase
 		{
 			public TqDelta() { }
 			internal TqDelta(IEnumerable<string> trackedFields) : base(trackedFields) { }

@@ -26,7 +26,7 @@ namespace Zalvivan.V1
 		{
             client.Action(ActionNames.Sign);
 
-            var input = new CallActionInput<CertificateSigningRequest>(Input);
+            var input = new ActionParameterClass<CertificateSigningRequest>(Input);
 
             client.Set(input);
 

@@ -42,7 +42,7 @@ public static class BookmarkActionExtensions
     {
         client.Action(Bookmark.ActionNames.Add);
 
-        InputWrapper<NewBookmark> wrapper = new(Input);
+        ActionParameterClass<NewBookmark> wrapper = new(Input);
 
         client.Set(wrapper);
 
