@@ -134,6 +134,36 @@ namespace Zalvivan.V1
         [EnumMember(Value = "Unprocessable")]
         [DataMember(Name            = "Unprocessable")]
         Unprocessable = 37,
+        [EnumMember(Value = "DataConflict")]
+        [DataMember(Name            = "DataConflict")]
+        DataConflict = 38,
+        [EnumMember(Value = "DependencyUnsatisfied")]
+        [DataMember(Name            = "DependencyUnsatisfied")]
+        DependencyUnsatisfied = 39,
+        [EnumMember(Value = "GenericError")]
+        [DataMember(Name            = "GenericError")]
+        GenericError = 40,
+        [EnumMember(Value = "InvalidInput")]
+        [DataMember(Name            = "InvalidInput")]
+        InvalidInput = 41,
+        [EnumMember(Value = "MissingDependency")]
+        [DataMember(Name            = "MissingDependency")]
+        MissingDependency = 42,
+        [EnumMember(Value = "NotInstalled")]
+        [DataMember(Name            = "NotInstalled")]
+        NotInstalled = 43,
+        [EnumMember(Value = "ServerError")]
+        [DataMember(Name            = "ServerError")]
+        ServerError = 44,
+        [EnumMember(Value = "TqcodeUnauthorized")]
+        [DataMember(Name            = "TqcodeUnauthorized")]
+        TqcodeUnauthorized = 45,
+        [EnumMember(Value = "Unsigned")]
+        [DataMember(Name            = "Unsigned")]
+        Unsigned = 46,
+        [EnumMember(Value = "UpdatingNonUpdatableSoftwarePackage")]
+        [DataMember(Name            = "UpdatingNonUpdatableSoftwarePackage")]
+        UpdatingNonUpdatableSoftwarePackage = 47,
     }
 
     [DataContract]
