@@ -1,0 +1,4 @@
+// Imported by 014 (MqttClient) without using anything from it: declared empty, like Zalvivan.Net.Utils.
+namespace Zalvivan.V1.Extensions
+{
+}
