@@ -23,5 +23,18 @@ public enum NullableEnumMappingTypes
     /// <summary>
     /// Indicates the symmetric behavior.
     /// </summary>
-    Symmetrical = 0b100
+    Symmetrical = 0b100,
+
+    // Names the mapping profiles of other parts use for the same flags.
+
+    /// <summary>Same as <see cref="None"/>: neither side is nullable.</summary>
+    NeitherNullable = None,
+    /// <summary>Same as <see cref="SourceMayBeNull"/>.</summary>
+    SourceNullable = SourceMayBeNull,
+    /// <summary>Same as <see cref="DestMayBeNull"/>.</summary>
+    DestinationNullable = DestMayBeNull,
+    /// <summary>Same as <see cref="DestMayBeNull"/>.</summary>
+    OutputNullable = DestMayBeNull,
+    /// <summary>Same as <see cref="Symmetrical"/>: a nullable source maps to a nullable target, null staying null.</summary>
+    MapSourceNullableToNullableTarget = Symmetrical
 }
