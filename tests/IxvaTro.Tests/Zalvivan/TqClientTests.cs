@@ -111,4 +111,19 @@ public sealed class TqClientTests : IAsyncLifetime
         Assert.Equal("PATCH", request.Method);
         Assert.Equal("""{"Host":null,"Port":1}""", request.Body);
     }
+
+    [Fact]
+    public async Task CachedQuery_IsAnsweredFromCache_WithItsAnnotations()
+    {
+        TqClient client = TqClient.Build(ConnectionInfo.UnauthenticatedEndpoint(baseUrl));
+        var first = new ODataFeedAnnotations();
+        var second = new ODataFeedAnnotations();
+
+        await client.For<Service>().CachedFindEntriesAsync(first);
+        IEnumerable<Service>? cached = await client.For<Service>().CachedFindEntriesAsync(second);
+
+        Assert.Single(requests);
+        Assert.Equal("svc-1", Assert.Single(cached!).Id);
+        Assert.Equal(1, second.Count);
+    }
 }
