@@ -1,4 +1,4 @@
-using IxvaTro.UniversalInstaller.Common;
+using UniversalInstaller.Common;
 using System.Threading.Tasks;
 
 namespace InstallationManager

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using InstallationManager.Models;
-using InstallationManager.Models.ProductUpdate;
 using InstallationManager.Services;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
-using IxvaTro.SoftwareUpdateCommon.Core.Services;
-using IxvaTro.SoftwareUpdateCommon.Infrastructure.Ciphers;
-using IxvaTro.SoftwareUpdateCommon.Infrastructure.HostUrlRetriever;
 using IxvaTro.UniversalInstaller.Common;
 using Ardalis.GuardClauses;
 using UIAction = IxvaTro.UniversalInstaller.Common.Interfaces.InstallerWorkflow;

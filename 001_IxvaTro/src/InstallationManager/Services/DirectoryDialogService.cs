@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Ardalis.GuardClauses;
 using InstallationManager.Interfaces;
 using IxvaTro.InstallationManager.Localization;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using IxvaTro.Common.Extensions;
 using UniversalInstaller.Common.Interfaces;
 

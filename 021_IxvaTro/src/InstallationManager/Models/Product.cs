@@ -103,6 +103,15 @@ public class Product : ObservableRecipient
 
 		IncorrectVerification,
 
-		PendingFileVerification
+		PendingFileVerification,
+
+		// Names the installer code reads for the states above.
+		Success = CorrectVerification,
+
+		Valid = CorrectVerification,
+
+		Failed = IncorrectVerification,
+
+		Unknown = PendingFileVerification
 	}
 }

@@ -63,6 +63,15 @@ public class ProductToExecute
 
 		Process,
 
-		Exit
+		Exit,
+
+		Failed,
+
+		// Names the installer code reads for the stages above.
+		Executing = Process,
+
+		Installing = Process,
+
+		Installed = Exit
 	}
 }

@@ -51,4 +51,35 @@ public class ApplicationSettings
     /// Starts empty, so it is not null unless null is assigned.
     /// </summary>
     public IEnumerable<string> CommandLineApplications { get; set; } = Enumerable.Empty<string>();
+
+    /// <summary>
+    /// The answer a silent command-line run prints when it ends: each setting that was given,
+    /// one "Name: value" line each.
+    /// </summary>
+    public string BuildCliRespondString()
+    {
+        var settings = new (string Name, object? Value)[]
+        {
+            (nameof(SilentMode), SilentMode),
+            (nameof(ManifestPath), ManifestPath),
+            (nameof(IsCustomBundleInstallMode), IsCustomBundleInstallMode),
+            (nameof(InstallationPath), InstallationPath),
+            (nameof(DownloadPath), DownloadPath),
+            (nameof(InstallationVersion), InstallationVersion),
+            (nameof(DownloadVersion), DownloadVersion),
+            (nameof(AcceptEula), AcceptEula),
+            (nameof(LaunchClient), LaunchClient),
+            (nameof(LaunchMatrix), LaunchMatrix),
+            (nameof(RunServer), RunServer),
+            (nameof(SendUsageData), SendUsageData),
+            (nameof(RemoveServerConfig), RemoveServerConfig),
+            (nameof(AllowRestart), AllowRestart),
+            (nameof(Resume), Resume),
+            (nameof(CommandLineApplications),
+                UseCommandLineApplications ? string.Join(", ", CommandLineApplications) : null)
+        };
+
+        return string.Join(Environment.NewLine,
+            settings.Where(s => s.Value is not null).Select(s => $"{s.Name}: {s.Value}"));
+    }
 }

@@ -15,6 +15,17 @@ public enum ExitCode
     CommandNotFound = 103,
     UnknownOptionError = 104,
     VersionFormatError = 105,
+    SilentModeNotSupported = 106,
+
+    // Names the installer code reads for the codes above.
+    Default = Success,
+    Ok = Success,
+    Restart = RebootRequired,
+    RestartRequired = RebootRequired,
+    RestartNeeded = RebootRequired,
+    BadCommandLineArgument = CommandLineArgumentsInvalidValue,
+    BadCommandLineCommand = CommandNotFound,
+    UnknownCommandLineOption = UnknownOptionError,
     
     /// <summary>
     /// This is the default code of AnotherInstallerIsAlreadyRunningException.
@@ -34,6 +45,14 @@ public enum ExitCode
     PathNotWritable = 208,
     InvalidNetworkMappedDriveInPath = 209,
     DriveCannotBeFound = 210,
+    PathNotValid = InvalidPath,
+    InvalidRootInPath = NoRootDriveInPath,
+    PathContainsNonEnglishCharacters = PathCannotContainAnyNonEnglishCharacters,
+    PathContainsRemovableDrive = CannotInstallToRemovableDrive,
+    FileExistsInPath = FileExistsError,
+    PathContainsMappedDrive = InvalidNetworkMappedDriveInPath,
+    PathContainsNonExistentDrive = DriveCannotBeFound,
+    IODriveIsWriteProtected = PathNotWritable,
 
     // Launcher codes
     SoftwareManagerUpdateFailed = 300,
@@ -48,8 +67,17 @@ public enum ExitCode
     ConnectionError = 309,
     OperationFailed = 310,
     NoProductsFound = 311,
+    InvalidCustomBundle = 312,
+    PartialProductsDownloaded = 313,
+    InstallerFailed = SoftwareManagerUpdateFailed,
+    FileVerifyFailure = InvalidProductSignature,
+    InvalidVersionForInstallation = VersionNotFound,
+    DownloadConnectionTimeout = ConnectionDropError,
+    DownloadHasFailed = DownloadFailed,
+    Failure = OperationFailed,
     /// <summary>
     /// Lies apart from the 300–311 failure codes of this group.
     /// </summary>
-    SoftwareManagerUpdated = 350
+    SoftwareManagerUpdated = 350,
+    ManualUpdateInstallInterrupted = SoftwareManagerUpdated
 }

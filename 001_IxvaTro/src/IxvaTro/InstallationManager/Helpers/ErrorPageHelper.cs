@@ -14,7 +14,7 @@ namespace IxvaTro.InstallationManager.Helpers;
 /// <summary>
 /// Transient, so each resolve gets its own helper with no state beyond its injected services.
 /// </summary>
-[Component(ComponentLifetime.Transient)]
+[Component(lifetime: ComponentLifetime.Transient)]
 public sealed class ErrorPageHelper : IErrorPageHelper
 {
     private readonly IServiceProvider serviceProvider;

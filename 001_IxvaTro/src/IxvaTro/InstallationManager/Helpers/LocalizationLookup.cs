@@ -5,7 +5,7 @@ using IxvaTro.Common.DependencyInjection;
 
 namespace IxvaTro.InstallationManager.Helpers;
 
-[Component(ComponentLifetime.Transient)]
+[Component(lifetime: ComponentLifetime.Transient)]
 #pragma warning disable CA1515 // Consider making public types internal
 public class LocalizationLookup : ILocalizationLookup
 #pragma warning restore CA1515 // Consider making public types internal

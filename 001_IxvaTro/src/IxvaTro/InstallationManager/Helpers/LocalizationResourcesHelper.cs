@@ -7,7 +7,7 @@ using IxvaTro.InstallationManager.Localization;
 
 namespace IxvaTro.InstallationManager.Helpers;
 
-[Component(ComponentLifetime.Transient)]
+[Component(lifetime: ComponentLifetime.Transient)]
 public class LocalizationResourcesHelper : ILocalizationResourcesHelper
 {
     /// <summary>

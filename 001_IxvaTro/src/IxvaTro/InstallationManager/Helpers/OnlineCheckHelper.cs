@@ -16,7 +16,7 @@ using Zalvivan.Net;
 
 namespace IxvaTro.InstallationManager.Helpers;
 
-[Component(ComponentLifetime.PerResolve)]
+[Component(lifetime: ComponentLifetime.Transient)]
 public class OnlineCheckHelper
 {
     private readonly IConfigurationMonitor<InstallationManagerConfig> installationManagerConfig;

@@ -12,7 +12,6 @@ using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Constants;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
-using IxvaTro.Common.Primitives;
 using IxvaTro.Common.Versioning;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.InstallationManager.Interfaces;
@@ -28,7 +27,7 @@ namespace IxvaTro.InstallationManager.Helpers;
 /// Singleton, so products loaded once stay cached in allProductsByVersion and later calls reuse
 /// them. Only the publishing and selection steps run again.
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class ProductHelper
 {
     #region Fields

@@ -154,7 +154,7 @@ public class InstallerUpdateService : IInstallerUpdateService
                 return update;
             }
 
-            await Task.Delay(delay.LesserOf(TimeSpan.FromSeconds(1))).ConfigureAwait(false);
+            await Task.Delay(Comparisons.LesserOf(delay, TimeSpan.FromSeconds(1))).ConfigureAwait(false);
         }
 
         return null;

@@ -16,7 +16,7 @@ namespace IxvaTro.InstallationManager.ViewModels;
 /// View model for the page that confirms the action that is going to be taken with the selected products.
 /// Displays a list of selected products, and indicates if they will be downloaded, updated or installed.
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class ConfirmActionViewModel : ObservableRecipient, IWizardPageViewModel
 {
     private IEnumerable<ProductViewModel> selectedProducts = Enumerable.Empty<ProductViewModel>();

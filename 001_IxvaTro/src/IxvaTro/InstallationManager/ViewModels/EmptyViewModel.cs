@@ -8,7 +8,7 @@ namespace IxvaTro.InstallationManager.ViewModels;
 /// <summary>
 /// View model for a blank page. It keeps its own place in the page order (see IWizardPageViewModel.Order).
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class EmptyViewModel : ObservableRecipient, IWizardPageViewModel
 {
     private AsyncRelayCommand? reloadView;

@@ -18,7 +18,7 @@ namespace IxvaTro.InstallationManager.ViewModels;
 /// Displays an error message, and up to two buttons (Retry, Abort) depending on the RetryCommand and AbortCommand.
 /// Default is a Close button, that closes the application.
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class ErrorPageViewModel : ObservableRecipient, IWizardPageViewModel
 {
     private readonly IApplicationState applicationState;

@@ -25,7 +25,7 @@ namespace IxvaTro.InstallationManager.ViewModels;
 /// View model for the page that displays the End User License Agreement (EULA) for the products.
 /// The EULA can also be opened in a web browser, either from a local HTML file or from the website.
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class EulaViewModel : ObservableRecipient, IWizardPageViewModel
 {
     /// <summary>

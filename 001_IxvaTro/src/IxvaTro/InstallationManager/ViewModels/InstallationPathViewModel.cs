@@ -7,7 +7,6 @@ using InstallationManager.Interfaces;
 using Microsoft.Extensions.Logging;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
-using IxvaTro.InstallationManager.Container;
 using IxvaTro.InstallationManager.Helpers;
 using IxvaTro.InstallationManager.Interfaces;
 using IxvaTro.InstallationManager.Localization;

@@ -15,7 +15,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace IxvaTro.InstallationManager.ViewModels
 {
-    [Component(lifetime: ComponentLifetime.PerInstance)]
+    [Component(lifetime: ComponentLifetime.Transient)]
     public class InstallationRollbackViewModel : ObservableRecipient, IWizardPageViewModel
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace IxvaTro.InstallationManager.ViewModels
     using System.Windows.Input;
 
     /// <summary> Licenses View Model. </summary>
-    [Component(lifetime: ComponentLifetime.Shared)]
+    [Component(lifetime: ComponentLifetime.Singleton)]
     public class LicensesViewModel : ObservableRecipient, IWizardPageViewModel
     {
         private readonly IApplicationState applicationState;

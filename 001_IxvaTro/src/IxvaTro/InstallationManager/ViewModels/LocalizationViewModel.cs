@@ -4,7 +4,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
-using IxvaTro.Framework;
 using IxvaTro.InstallationManager.Interfaces;
 using IxvaTro.InstallationManager.Utils;
 using System;
@@ -15,7 +14,7 @@ using System.Linq;
 namespace IxvaTro.InstallationManager.ViewModels
 {
     /// <summary> Localization view model to handle language changed event </summary>
-    [Component(lifetime: ComponentLifetime.PerInstance)]
+    [Component(lifetime: ComponentLifetime.Transient)]
 
     public class LocalizationViewModel : ObservableRecipient, ILocalizationViewModel
     {

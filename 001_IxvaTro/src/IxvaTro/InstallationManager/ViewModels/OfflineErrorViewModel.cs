@@ -11,7 +11,7 @@ namespace IxvaTro.InstallationManager.ViewModels
     using System.Linq;
     using CommunityToolkit.Mvvm.Input;
 
-    [Component(lifetime: ComponentLifetime.PerInstance)]
+    [Component(lifetime: ComponentLifetime.Transient)]
     public class OfflineErrorViewModel : ObservableRecipient, IWizardPageViewModel
     {
         private readonly IApplicationState applicationState;

@@ -16,7 +16,6 @@ using InstallationManager.Models;
 using Microsoft.IdentityModel.Tokens;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
-using IxvaTro.Common.Globalization;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Versioning;
 using IxvaTro.InstallationManager.Comparers;

@@ -10,7 +10,6 @@ using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
 using IxvaTro.Framework.Api.Configuration;
-using IxvaTro.InstallationManager.Controls;
 using IxvaTro.InstallationManager.Interfaces;
 using IxvaTro.InstallationManager.Localization;
 using IxvaTro.InstallationManager.Messages;

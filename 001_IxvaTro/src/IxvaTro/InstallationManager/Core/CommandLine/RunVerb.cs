@@ -5,7 +5,7 @@ namespace IxvaTro.InstallationManager.Core.CommandLine
     /// <summary>
     /// IsDefault makes this the verb parsed when no verb name is given.
     /// </summary>
-    [Verb("run", IsDefault = true, Hidden = true)]
+    [Verb("run", isDefault: true, Hidden = true)]
     public record RunVerb : CommonOptions
     {
     }

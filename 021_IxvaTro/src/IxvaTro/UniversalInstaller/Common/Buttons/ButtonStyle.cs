@@ -9,5 +9,9 @@ public enum ButtonStyle
     None,
     Primary,
     Secondary,
-    Action
+    Action,
+    Normal,
+    Alert,
+    PrimarySmall,
+    SecondarySmall
 }

@@ -11,5 +11,22 @@ public enum InstallerWorkflow
     Update = 1 << 1,
     Uninstall = 1 << 2,
     Download = 1 << 3,
-    All = Install | Update | Uninstall | Download
+    All = Install | Update | Uninstall | Download,
+    Silent = 1 << 4,
+    UpdateManager = 1 << 5,
+    Cancel = 1 << 6,
+
+    // Names the installer code reads for the flows above.
+    Installation = Install,
+    InstallLatestVersion = Install,
+    LocalUpdate = Install,
+    Client = Install,
+    PADS = Client,
+    Upgrade = Update,
+    YearUpgrade = Update,
+    InstallOrUpdate = Install | Update,
+    Rollback = Uninstall,
+    InstallElsewhere = Download,
+    DownloadUpdates = Download,
+    DownloadInstall = Download
 }
