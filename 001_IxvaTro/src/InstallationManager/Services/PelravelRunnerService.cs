@@ -309,12 +309,12 @@ public sealed partial class PelravelRunnerService : IPelravelRunnerService, IDis
         {
             switch ((SoftwareUpdateOperationStatus)status)
             {
-                case SoftwareUpdateOperationStatus.Successful:
+                case SoftwareUpdateOperationStatus.Done:
+                case SoftwareUpdateOperationStatus.RebootRequired:
                     return InstallationResult.Status.Successfully;
                 case SoftwareUpdateOperationStatus.Failed:
                     return InstallationResult.Status.Failed;
-                case SoftwareUpdateOperationStatus.Cancelled:
-                case SoftwareUpdateOperationStatus.Skipped:
+                case SoftwareUpdateOperationStatus.Canceled:
                     return InstallationResult.Status.Skipped;
             }
         }

@@ -5,8 +5,8 @@ namespace InstallationManager.Interfaces;
 public interface IDetectInstalledProductsService
 {
     /// <summary>
-    /// The tuple elements are unnamed, so callers read them as Item1 and Item2.
+    /// Both parts are null when the product is not installed.
     /// </summary>
-    ValueTuple<ExtendedSemVer2, ExtendedSemVer2> GetProductInstalledVersion(string upgradeCode);
+    (ExtendedSemVer2? Version, ExtendedSemVer2? DisplayVersion) GetProductInstalledVersion(string upgradeCode);
     bool IsProductUninstallable(string upgradeCode);
 }

@@ -68,7 +68,7 @@ public class ProductHelper
         // and the next call loads again.
         if (this.allProductsByVersion.IsEmpty)
         {
-            this.applicationState.CurrentlyInstalledProductVersion = this.detectInstalledProductsService.GetProductInstalledVersion(UpgradeCode.ProductMetaPackageUpgradeCode.ToString()).version;
+            this.applicationState.CurrentlyInstalledProductVersion = this.detectInstalledProductsService.GetProductInstalledVersion(UpgradeCode.ProductMetaPackageUpgradeCode.ToString()).Version;
             var productMetaPackages = await this.detectBundledProductsService.GetAllProductMetaPackages().ConfigureAwait(false);
             // Packages are handled in parallel. GetAllDisplayedProducts is waited on synchronously
             // because Parallel.ForEach takes a synchronous delegate.
