@@ -32,7 +32,7 @@ using Product = InstallationManager.Models.Product;
 
 namespace IxvaTro.InstallationManager.ViewModels
 {
-    [Component(lifetime: ComponentLifetime.Scoped)]
+    [@Component(lifetime: ComponentLifetime.Scoped)]
     public sealed class InstallationProgressViewModel : ObservableRecipient, IWizardPageViewModel, IDisposable
     {
         private readonly IErrorPageHelper errorPageHelper;

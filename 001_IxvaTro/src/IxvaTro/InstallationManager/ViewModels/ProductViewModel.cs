@@ -4,7 +4,7 @@ namespace IxvaTro.InstallationManager.ViewModels
     using System.ComponentModel;
     using Ardalis.GuardClauses;
     using CommunityToolkit.Mvvm.ComponentModel;
-    using InstallationManager.Models;
+    using global::InstallationManager.Models;
     using IxvaTro.Common.Versioning;
     using IxvaTro.InstallationManager.Extensions;
 
