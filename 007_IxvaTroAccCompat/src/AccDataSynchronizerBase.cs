@@ -248,7 +248,7 @@ public abstract class AccDataSynchronizerBase : IAccDataSynchronizer
         {
             // viewId is passed so the server uses the id the notification filter already expects.
             // The server's returned id is what gets kept.
-            var actualViewId = await directoryServiceClient.ViewOpenAsync(null, Pb.CmnSys.Directory.ViewType.Model, viewPaths
+            var actualViewId = await directoryServiceClient.ViewOpenAsync(null, Pb.CmnSys.Directory.ViewType.Read, viewPaths
                 , viewId).ConfigureAwait(false);
             openedViewId = actualViewId;
 

@@ -28,7 +28,7 @@ namespace IxvaTro.AccClient.Constants
         /// </summary>
         public static readonly Gid AdministratorGroupGid = new()
         {
-            Type = GidType.UserGroup,
+            Type = GidType.Group,
             Id = AdministratorGroupUuid.ToByteString(),
         };
         public static readonly string AdministratorGroupId = AdministratorGroupGid.ToPlusDelimitedString();
@@ -38,7 +38,7 @@ namespace IxvaTro.AccClient.Constants
         /// </summary>
         public static readonly Gid OthersUserGroupGid = new()
         {
-            Type = GidType.UserGroup,
+            Type = GidType.Group,
             Id = OthersUserGroupUuid.ToByteString(),
         };
         public static readonly string OthersUserGroupId = OthersUserGroupGid.ToPlusDelimitedString();

@@ -71,7 +71,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
         {
             // Paths are passed as optional, so opening succeeds when none of them exist; the
             // delete then acts only on entries the query actually returned.
-            viewId = await ViewOpenAsync(viewType: ViewType.Modify, optionalPaths: paths).ConfigureAwait(false);
+            viewId = await ViewOpenAsync(viewType: ViewType.Write, optionalPaths: paths).ConfigureAwait(false);
 
             var success = await QueryEntriesAsync(viewId.Value, paths).ConfigureAwait(false);
 
@@ -116,7 +116,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
     /// <inheritdoc />
     /// <exception cref="ArgumentException">Thrown when both <paramref name="requiredPaths"/> and <paramref name="optionalPaths"/> are empty</exception>
     /// <exception cref="AccRequestException">Thrown when the request fails</exception>
-    public async Task<Guid> ViewOpenAsync(IEnumerable<string>? requiredPaths = null, ViewType viewType = ViewType.Query,
+    public async Task<Guid> ViewOpenAsync(IEnumerable<string>? requiredPaths = null, ViewType viewType = ViewType.Read,
         IEnumerable<string>? optionalPaths = null, Guid? viewId = null)
     {
         // At least one of the two lists must hold a path; both null, both empty, or one null and
@@ -331,7 +331,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
         {
             // The wildcard path is opened as optional, so the view can open even when no entry
             // matches it yet, which is the normal case before creating one.
-            viewId = await ViewOpenAsync(optionalPaths: new[] { wildCardPath }, viewType: ViewType.Modify).ConfigureAwait(false);
+            viewId = await ViewOpenAsync(optionalPaths: new[] { wildCardPath }, viewType: ViewType.Write).ConfigureAwait(false);
 
             var newPath = wildCardPath.Replace("*", newEntryId, StringComparison.Ordinal);
 
@@ -390,7 +390,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
         {
             // The path is required here, so opening the view fails if the entry is missing and the
             // delete is never sent.
-            viewId = await ViewOpenAsync(requiredPaths: new[] { entryPath }, viewType: ViewType.Modify)
+            viewId = await ViewOpenAsync(requiredPaths: new[] { entryPath }, viewType: ViewType.Write)
                 .ConfigureAwait(false);
 
             await DeleteEntryAsync(viewId.Value, entryPath).ConfigureAwait(false);
@@ -464,7 +464,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
 
         try
         {
-            viewId = await ViewOpenAsync(requiredPaths: new[] { path }, viewType: ViewType.Modify).ConfigureAwait(false);
+            viewId = await ViewOpenAsync(requiredPaths: new[] { path }, viewType: ViewType.Write).ConfigureAwait(false);
 
             await ModifyEntryAsync(viewId.Value, path, entry).ConfigureAwait(false);
         }

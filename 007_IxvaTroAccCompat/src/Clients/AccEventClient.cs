@@ -26,6 +26,6 @@ public class AccEventClient : IAccEventClient
         using var rpcClient = clientFactory.NewRpcClient(session);
         // Only the raw HTTP response is returned, and its status is not checked here, so the
         // caller must inspect it.
-        return (await rpcClient.SendMessage<EventSendReq, EventSendRsp>(AccClientServiceType.Event, eventReq).ConfigureAwait(false)).HttpResponse;
+        return (await rpcClient.SendMessage<EventSendReq, EventSendRsp>(AccClientServiceType.Events, eventReq).ConfigureAwait(false)).HttpResponse;
     }
 }

@@ -13,7 +13,7 @@ namespace IxvaTro.AccCompat.Clients;
 public sealed class AccJoinClient : AccServiceClientBase
 {
     public AccJoinClient(IAccSession session, IAccRpcClient client)
-        : base(session, client, AccClientServiceType.ClusterMgmtJoin)
+        : base(session, client, AccClientServiceType.ClusterMgmt)
     {
     }
 

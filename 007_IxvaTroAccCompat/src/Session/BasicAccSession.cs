@@ -17,6 +17,12 @@ public record BasicAccSession : IAccSession
     /// <inheritdoc />
     public virtual event EventHandler<Notification>? OnMessage { add { } remove { } }
 
+    /// <summary>
+    /// A basic session has no notification channel, so nothing is ever delivered to the handler.
+    /// </summary>
+    public virtual IDisposable RegisterForNotifications(Func<Notification, Task> onReceiveAsync, Func<Notification, bool>? predicate) =>
+        System.Reactive.Disposables.Disposable.Empty;
+
     /// <inheritdoc />
     public bool IsHealthy { get; protected set; } = true;
 

@@ -35,7 +35,7 @@ public interface IAccUserSessionManager
         string userId,
         bool startNotificationChannel,
         DateTime? sessionExpiryDate = null,
-        ClientType loginClientType = ClientType.DesktopClient);
+        ClientType loginClientType = ClientType.Client);
 
     /// <summary>
     /// Returns all <see cref="IAccSession"/>s for a given user name.

@@ -51,13 +51,13 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
     {
       using var client = NewRpcClient(session);
 
-      var initResult = await InitiateAccRequest(session.ClientInfo!, username, client, AccClientServiceType.IntDocMm).ConfigureAwait(false);
+      var initResult = await InitiateAccRequest(session.ClientInfo!, username, client, AccClientServiceType.Login).ConfigureAwait(false);
 
-      var authReq = await GetAuthenticateReq(username, password, initResult, client, AccClientServiceType.IntDocMm).ConfigureAwait(false);
+      var authReq = await GetAuthenticateReq(username, password, initResult, client, AccClientServiceType.Login).ConfigureAwait(false);
 
       // FINALIZE reuses the login token that INITIATE issued, carried over in the authenticate
       // request.
-      var sessionResponse = await FinalizeSessionResponse(authReq, client, AccClientServiceType.IntDocMm).ConfigureAwait(false);
+      var sessionResponse = await FinalizeSessionResponse(authReq, client, AccClientServiceType.Login).ConfigureAwait(false);
 
       UpdateSession(session, sessionResponse);
       return true;
@@ -112,7 +112,7 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
         ClientInfo = new ClientInfo
         {
           ClientId = ByteString.CopyFrom(clientInfo.ClientId.ToByteArray()),
-          ClientType = ClientType.AccCompat,
+          ClientType = ClientType.IxvaTro,
           ClientVersion = new Version { Major = 8, Minor = 14 }
         }
       };
@@ -165,7 +165,7 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
       LoginToken = initResult.Data.LoginToken,
       Params = new AuthReqParams
       {
-        Type = AuthType.Password,
+        Type = AuthType.Credpair,
         CredPair = new AuthReqParamsCredPair
         {
           Username = username,
@@ -195,7 +195,7 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
         SessionToken = BitConverter.ToString(session.SessionToken!.ToArray()).Replace("-", string.Empty, StringComparison.Ordinal)
       };
 
-      var finalResult = await client.SendMessage<CreateSessionFromSessionTokenReq, CreateSessionFromSessionTokenRsp>(AccClientServiceType.IntDocMm, authReq).ConfigureAwait(false);
+      var finalResult = await client.SendMessage<CreateSessionFromSessionTokenReq, CreateSessionFromSessionTokenRsp>(AccClientServiceType.Login, authReq).ConfigureAwait(false);
 
       this.Logger().Debug("CreateSessionFromSessionToken response received. StatusCode={StatusCode}", finalResult.HttpResponse.StatusCode);
       Session sessionResponse = finalResult.Data.Session;
@@ -312,7 +312,7 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
   /// <param name="userId">The username to use for the login.</param>
   /// <param name="loginClientType">[OPTIONAL] Configures client type for login process</param>
   /// <param name="cancellationToken">The cancellation token.</param>
-  private async Task<bool> CertificateLoginAsyncHelper(IAccSession session, string userId, ClientType loginClientType = ClientType.ThirdParty,
+  private async Task<bool> CertificateLoginAsyncHelper(IAccSession session, string userId, ClientType loginClientType = ClientType.Integration,
     CancellationToken cancellationToken = default)
   {
     Guard.Against.Null(session);
@@ -359,7 +359,7 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
         // Unlike the password flow, send failures are not wrapped here; only
         // AccServerConnectException thrown by the client propagates, and anything else returns
         // false.
-        var initResult = await client.SendMessage<InitiateReq, InitiateRsp>(AccClientServiceType.IntDocMm, initReq, cancellationToken: cancellationToken).ConfigureAwait(false);
+        var initResult = await client.SendMessage<InitiateReq, InitiateRsp>(AccClientServiceType.Login, initReq, cancellationToken: cancellationToken).ConfigureAwait(false);
 
         this.Logger().Debug("INITIATE response received. StatusCode={StatusCode}", initResult.HttpResponse.StatusCode);
         var sessionResponse = initResult.Data.Session;
@@ -401,7 +401,7 @@ public class AccLoginServiceClient : AccBaseService, IAccLoginServiceClient
 
       var emptyReq = new LogoutReq();
 
-      var result = await client.SendMessage<LogoutReq, LogoutRsp>(AccClientServiceType.IntDocMm, emptyReq).ConfigureAwait(false);
+      var result = await client.SendMessage<LogoutReq, LogoutRsp>(AccClientServiceType.Login, emptyReq).ConfigureAwait(false);
 
       this.Logger().Debug("LOGOUT response received. StatusCode={StatusCode}", result.HttpResponse.StatusCode);
 

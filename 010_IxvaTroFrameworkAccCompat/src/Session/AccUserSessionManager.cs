@@ -136,7 +136,7 @@ public class AccUserSessionManager : IAccUserSessionManager, IAsyncDisposable
     /// To open a new ACC session.
     /// </summary>
     /// <param name="userId">The Acc userId hex encoded string ("12345678abcdef...") or GUID format ("4093cd23-fe2f-417d-bc60-6b1060633e91") - Identity of the user we impersonate eg. /V1/LoggedInUsers/userGid.userid.CredentialLogin</param>
-    public async Task<IAccSession> OpenSessionAsync(string userId, bool startNotificationChannel, DateTime? sessionExpiryDate = null, ClientType loginClientType = ClientType.AvgEdgeUnknownClients)
+    public async Task<IAccSession> OpenSessionAsync(string userId, bool startNotificationChannel, DateTime? sessionExpiryDate = null, ClientType loginClientType = ClientType.Unknown)
     {
         Guard.Against.Null(userId);
         var parsedId = userId;
@@ -274,7 +274,7 @@ public class AccUserSessionManager : IAccUserSessionManager, IAsyncDisposable
     
     private void Session_OnMessage(object? sender, Notification notification)
     {
-        if (notification.NotificationType != NotificationType.NtLogout)
+        if (notification.NotificationType != NotificationType.NotificationForcedLogout)
             return;
         
         // A forced logout is already done on the server, so the session is only disposed here

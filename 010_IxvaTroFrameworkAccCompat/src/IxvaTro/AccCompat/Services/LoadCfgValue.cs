@@ -1,4 +1,5 @@
 using System.Xml;
+using IxvaTro.AccClient.Common.Extensions;
 using IxvaTro.Common.Logging;
 
 namespace IxvaTro.AccCompat.Services;

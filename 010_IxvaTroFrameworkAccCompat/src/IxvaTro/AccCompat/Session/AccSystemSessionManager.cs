@@ -184,7 +184,7 @@ public class AccSystemSessionManager : IAccSystemSessionManager, IAsyncDisposabl
 
 	private void Session_OnMessage(object sender, Notification notification)
 	{
-		if (notification.NotificationType != NotificationType.ForcedLogout)
+		if (notification.NotificationType != NotificationType.NotificationForcedLogout)
 		{
 			return;
 		}

@@ -1,0 +1,33 @@
+// Stand-in for the Acc server program: runs the stand-in on loopback until stopped.
+// Usage: AccServer [--port 38881] [--user name:password]...
+namespace AccServer;
+
+public static class Program
+{
+    public static async Task Main(string[] args)
+    {
+        var port = 38881;
+        var standIn = new AccStandIn();
+        for (var i = 0; i + 1 < args.Length; i += 2)
+        {
+            switch (args[i])
+            {
+                case "--port":
+                    port = int.Parse(args[i + 1], System.Globalization.CultureInfo.InvariantCulture);
+                    break;
+                case "--user":
+                    var parts = args[i + 1].Split(':', 2);
+                    standIn.AddUser(parts[0], parts.Length > 1 ? parts[1] : string.Empty);
+                    break;
+            }
+        }
+
+        await standIn.StartAsync(port).ConfigureAwait(false);
+        Console.WriteLine($"Acc stand-in listening on https://127.0.0.1:{standIn.Port} (node {standIn.NodeId})");
+        var stop = new TaskCompletionSource();
+        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
+        await stop.Task.ConfigureAwait(false);
+        await standIn.DisposeAsync().ConfigureAwait(false);
+    }
+}
