@@ -111,5 +111,8 @@ public sealed class StandInSession(Guid id, byte[] token, Guid userId, string us
     public System.Net.IPAddress? ClientIp { get; } = clientIp;
     public Channel<Notification> Notifications { get; } = Channel.CreateUnbounded<Notification>();
 
+    /// <summary>Notification streams opened by the client so far.</summary>
+    public int NotificationStreams => channels;
+
     internal int NextChannel() => Interlocked.Increment(ref channels);
 }

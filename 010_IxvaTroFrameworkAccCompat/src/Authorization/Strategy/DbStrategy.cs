@@ -10,7 +10,7 @@ using Framework.Api.Repository;
 /// <summary>
 /// Created per request because it uses request-scoped repositories.
 /// </summary>
-[Component(ComponentLifetime.PerRequest)]
+[Component(lifetime: ComponentLifetime.Scoped)]
 public class DbStrategy(IAsyncRepository<User> userRepo, IAsyncRepository<Policy> policyRepo) : IPrivilegeFetchStrategy
 {
     private readonly IAsyncRepository<User> userRepo = userRepo;
