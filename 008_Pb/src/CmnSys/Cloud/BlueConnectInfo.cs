@@ -92,9 +92,9 @@ namespace Pb.CmnSys.Cloud {
 
     /// <summary>Field number for the "server_gid" field.</summary>
     public const int ServerGidFieldNumber = 2;
-    private global::Pb.CmnSys.Cloud.Gid serverGid_;
+    private global::Pb.CmnSys.Gid serverGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.Cloud.Gid ServerGid {
+    public global::Pb.CmnSys.Gid ServerGid {
       get { return serverGid_; }
       set {
         // No null check here: assigning null makes the field absent and leaves it out of the
@@ -542,7 +542,7 @@ namespace Pb.CmnSys.Cloud {
         // The nested message is merged field by field, not replaced. An empty Gid is created first
         // when this side has none.
         if (serverGid_ == null) {
-          ServerGid = new global::Pb.CmnSys.Cloud.Gid();
+          ServerGid = new global::Pb.CmnSys.Gid();
         }
         ServerGid.MergeFrom(other.ServerGid);
       }
@@ -610,7 +610,7 @@ namespace Pb.CmnSys.Cloud {
             // Creates the nested message on its first occurrence. Later occurrences in the same
             // input merge into it.
             if (serverGid_ == null) {
-              ServerGid = new global::Pb.CmnSys.Cloud.Gid();
+              ServerGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(ServerGid);
             break;

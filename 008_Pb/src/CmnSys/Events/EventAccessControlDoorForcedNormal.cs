@@ -123,11 +123,11 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "AccessControlSystemGid" field.</summary>
     public const int AccessControlSystemGidFieldNumber = 2;
-    private global::Gid accessControlSystemGid_;
+    private global::Pb.CmnSys.Gid accessControlSystemGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Gid AccessControlSystemGid {
+    public global::Pb.CmnSys.Gid AccessControlSystemGid {
       // Null means absent. The getter does not create a Gid on demand, so callers must check for
       // null before reading through it.
       get { return accessControlSystemGid_; }
@@ -138,11 +138,11 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "ExternalEventGid" field.</summary>
     public const int ExternalEventGidFieldNumber = 3;
-    private global::Gid externalEventGid_;
+    private global::Pb.CmnSys.Gid externalEventGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Gid ExternalEventGid {
+    public global::Pb.CmnSys.Gid ExternalEventGid {
       get { return externalEventGid_; }
       set {
         externalEventGid_ = value;
@@ -306,11 +306,11 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "IdentityGid" field.</summary>
     public const int IdentityGidFieldNumber = 9;
-    private global::Gid identityGid_;
+    private global::Pb.CmnSys.Gid identityGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Gid IdentityGid {
+    public global::Pb.CmnSys.Gid IdentityGid {
       get { return identityGid_; }
       set {
         identityGid_ = value;
@@ -500,13 +500,13 @@ namespace Pb.CmnSys.Events {
       // Gid is created first, so this message never shares the other message's Gid instance.
       if (other.accessControlSystemGid_ != null) {
         if (accessControlSystemGid_ == null) {
-          AccessControlSystemGid = new global::Gid();
+          AccessControlSystemGid = new global::Pb.CmnSys.Gid();
         }
         AccessControlSystemGid.MergeFrom(other.AccessControlSystemGid);
       }
       if (other.externalEventGid_ != null) {
         if (externalEventGid_ == null) {
-          ExternalEventGid = new global::Gid();
+          ExternalEventGid = new global::Pb.CmnSys.Gid();
         }
         ExternalEventGid.MergeFrom(other.ExternalEventGid);
       }
@@ -529,7 +529,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.identityGid_ != null) {
         if (identityGid_ == null) {
-          IdentityGid = new global::Gid();
+          IdentityGid = new global::Pb.CmnSys.Gid();
         }
         IdentityGid.MergeFrom(other.IdentityGid);
       }
@@ -567,14 +567,14 @@ namespace Pb.CmnSys.Events {
             // A Gid that appears more than once in the input is merged into the existing instance,
             // as protobuf requires for message fields.
             if (accessControlSystemGid_ == null) {
-              AccessControlSystemGid = new global::Gid();
+              AccessControlSystemGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(AccessControlSystemGid);
             break;
           }
           case 26: {
             if (externalEventGid_ == null) {
-              ExternalEventGid = new global::Gid();
+              ExternalEventGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(ExternalEventGid);
             break;
@@ -602,7 +602,7 @@ namespace Pb.CmnSys.Events {
           }
           case 74: {
             if (identityGid_ == null) {
-              IdentityGid = new global::Gid();
+              IdentityGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(IdentityGid);
             break;

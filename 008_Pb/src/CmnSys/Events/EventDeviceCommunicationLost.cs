@@ -124,12 +124,12 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "device_gid" field.</summary>
     public const int DeviceGidFieldNumber = 4;
-    private global::Pb.CmnSys.Events.Gid deviceGid_;
+    private global::Pb.CmnSys.Gid deviceGid_;
     /// <summary>
     /// 状態変化オブジェクトのグローバルユニーク識別子
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid DeviceGid {
+    public global::Pb.CmnSys.Gid DeviceGid {
       get { return deviceGid_; }
       set {
         deviceGid_ = value;
@@ -141,18 +141,18 @@ namespace Pb.CmnSys.Events {
     /// <summary>
     /// 42 is entity_gids' tag: 5&lt;&lt;3|2, length-delimited. Each element carries its own tag.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Pb.CmnSys.Events.Gid> _repeated_entityGids_codec
-        = pb::FieldCodec.ForMessage(42, global::Pb.CmnSys.Events.Gid.Parser);
+    private static readonly pb::FieldCodec<global::Pb.CmnSys.Gid> _repeated_entityGids_codec
+        = pb::FieldCodec.ForMessage(42, global::Pb.CmnSys.Gid.Parser);
     /// <summary>
     /// The list is readonly, never null and has no setter. Callers change it in place, and it is
     /// always written, compared and hashed without a null check.
     /// </summary>
-    private readonly pbc::RepeatedField<global::Pb.CmnSys.Events.Gid> entityGids_ = new pbc::RepeatedField<global::Pb.CmnSys.Events.Gid>();
+    private readonly pbc::RepeatedField<global::Pb.CmnSys.Gid> entityGids_ = new pbc::RepeatedField<global::Pb.CmnSys.Gid>();
     /// <summary>
     /// 状態変化オブジェクトの属するエンティティの全体系でのユニーク識別子
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::Pb.CmnSys.Events.Gid> EntityGids {
+    public pbc::RepeatedField<global::Pb.CmnSys.Gid> EntityGids {
       get { return entityGids_; }
     }
 
@@ -300,7 +300,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.deviceGid_ != null) {
         if (deviceGid_ == null) {
-          DeviceGid = new global::Pb.CmnSys.Events.Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -336,7 +336,7 @@ namespace Pb.CmnSys.Events {
           }
           case 34: {
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;

@@ -91,12 +91,12 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "device_gid" field.</summary>
     public const int DeviceGidFieldNumber = 3;
-    private global::Pb.CmnSys.Events.Gid deviceGid_;
+    private global::Pb.CmnSys.Gid deviceGid_;
     /// <summary>
     /// 状態取得オブジェクトのグローバルユニーク識別子
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid DeviceGid {
+    public global::Pb.CmnSys.Gid DeviceGid {
       get { return deviceGid_; }
       set {
         deviceGid_ = value;
@@ -119,12 +119,12 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "text_source_gid" field.</summary>
     public const int TextSourceGidFieldNumber = 9;
-    private global::Pb.CmnSys.Events.Gid textSourceGid_;
+    private global::Pb.CmnSys.Gid textSourceGid_;
     /// <summary>
     /// XCCシステム用にクライアント提供環境で一意とした、テキストソースの識別子（Gid）
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid TextSourceGid {
+    public global::Pb.CmnSys.Gid TextSourceGid {
       get { return textSourceGid_; }
       set {
         textSourceGid_ = value;
@@ -244,7 +244,7 @@ namespace Pb.CmnSys.Events {
         // Submessages are merged field by field into the existing instance, which is created on
         // demand, instead of being replaced.
         if (deviceGid_ == null) {
-          DeviceGid = new global::Pb.CmnSys.Events.Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -256,7 +256,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.textSourceGid_ != null) {
         if (textSourceGid_ == null) {
-          TextSourceGid = new global::Pb.CmnSys.Events.Gid();
+          TextSourceGid = new global::Pb.CmnSys.Gid();
         }
         TextSourceGid.MergeFrom(other.TextSourceGid);
       }
@@ -288,7 +288,7 @@ namespace Pb.CmnSys.Events {
             // A second occurrence of the same submessage field merges into the instance already
             // read instead of replacing it.
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;
@@ -302,7 +302,7 @@ namespace Pb.CmnSys.Events {
           }
           case 74: {
             if (textSourceGid_ == null) {
-              TextSourceGid = new global::Pb.CmnSys.Events.Gid();
+              TextSourceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(TextSourceGid);
             break;

@@ -113,13 +113,13 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
 
   /// <summary>Field number for the "device_gid" field.</summary>
   public const int DeviceGidFieldNumber = 3;
-  private global::Pb.CmnSys.Events.Gid deviceGid_;
+  private global::Pb.CmnSys.Gid deviceGid_;
   /// <summary>
   /// This is the gid of the device.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Events.Gid DeviceGid {
+  public global::Pb.CmnSys.Gid DeviceGid {
     get { return deviceGid_; }
     set {
       // Assigning null unsets the field, since presence for a message field is a non-null
@@ -254,13 +254,13 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
 
   /// <summary>Field number for the "text_source_gid" field.</summary>
   public const int TextSourceGidFieldNumber = 13;
-  private global::Pb.CmnSys.Events.Gid textSourceGid_;
+  private global::Pb.CmnSys.Gid textSourceGid_;
   /// <summary>
   /// This is an optional gid of the originating text source.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Events.Gid TextSourceGid {
+  public global::Pb.CmnSys.Gid TextSourceGid {
     get { return textSourceGid_; }
     set {
       textSourceGid_ = value;
@@ -269,13 +269,13 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
 
   /// <summary>Field number for the "watch_group_gid" field.</summary>
   public const int WatchGroupGidFieldNumber = 14;
-  private global::Pb.CmnSys.Events.Gid watchGroupGid_;
+  private global::Pb.CmnSys.Gid watchGroupGid_;
   /// <summary>
   /// This is an optional gid of the watch group to which the itinerary belongs.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Events.Gid WatchGroupGid {
+  public global::Pb.CmnSys.Gid WatchGroupGid {
     get { return watchGroupGid_; }
     set {
       watchGroupGid_ = value;
@@ -454,7 +454,7 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
     // first, so this message never holds a reference to a sub-message of other.
     if (other.deviceGid_ != null) {
       if (deviceGid_ == null) {
-        DeviceGid = new global::Pb.CmnSys.Events.Gid();
+        DeviceGid = new global::Pb.CmnSys.Gid();
       }
       DeviceGid.MergeFrom(other.DeviceGid);
     }
@@ -481,13 +481,13 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
     }
     if (other.textSourceGid_ != null) {
       if (textSourceGid_ == null) {
-        TextSourceGid = new global::Pb.CmnSys.Events.Gid();
+        TextSourceGid = new global::Pb.CmnSys.Gid();
       }
       TextSourceGid.MergeFrom(other.TextSourceGid);
     }
     if (other.watchGroupGid_ != null) {
       if (watchGroupGid_ == null) {
-        WatchGroupGid = new global::Pb.CmnSys.Events.Gid();
+        WatchGroupGid = new global::Pb.CmnSys.Gid();
       }
       WatchGroupGid.MergeFrom(other.WatchGroupGid);
     }
@@ -526,7 +526,7 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
           // A sub-message seen more than once is merged into the existing instance rather than
           // replaced. A string or scalar seen twice keeps the last value read.
           if (deviceGid_ == null) {
-            DeviceGid = new global::Pb.CmnSys.Events.Gid();
+            DeviceGid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(DeviceGid);
           break;
@@ -559,14 +559,14 @@ public sealed partial class EventDeviceTTxPosEvent : pb::IMessage<EventDeviceTTx
         }
         case 106: {
           if (textSourceGid_ == null) {
-            TextSourceGid = new global::Pb.CmnSys.Events.Gid();
+            TextSourceGid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(TextSourceGid);
           break;
         }
         case 114: {
           if (watchGroupGid_ == null) {
-            WatchGroupGid = new global::Pb.CmnSys.Events.Gid();
+            WatchGroupGid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(WatchGroupGid);
           break;
@@ -663,13 +663,13 @@ public sealed partial class EventDeviceTTxTransactionEnd : pb::IMessage<EventDev
 
   /// <summary>Field number for the "device_gid" field.</summary>
   public const int DeviceGidFieldNumber = 3;
-  private global::Pb.CmnSys.Events.Gid deviceGid_;
+  private global::Pb.CmnSys.Gid deviceGid_;
   /// <summary>
   /// This is the gid of the device.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Events.Gid DeviceGid {
+  public global::Pb.CmnSys.Gid DeviceGid {
     get { return deviceGid_; }
     set {
       // Null unsets the field, and the instance is stored without copying.
@@ -694,13 +694,13 @@ public sealed partial class EventDeviceTTxTransactionEnd : pb::IMessage<EventDev
 
   /// <summary>Field number for the "text_source_gid" field.</summary>
   public const int TextSourceGidFieldNumber = 9;
-  private global::Pb.CmnSys.Events.Gid textSourceGid_;
+  private global::Pb.CmnSys.Gid textSourceGid_;
   /// <summary>
   /// This is an optional gid of the originating text source.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Events.Gid TextSourceGid {
+  public global::Pb.CmnSys.Gid TextSourceGid {
     get { return textSourceGid_; }
     set {
       textSourceGid_ = value;
@@ -817,7 +817,7 @@ public sealed partial class EventDeviceTTxTransactionEnd : pb::IMessage<EventDev
     // by reference.
     if (other.deviceGid_ != null) {
       if (deviceGid_ == null) {
-        DeviceGid = new global::Pb.CmnSys.Events.Gid();
+        DeviceGid = new global::Pb.CmnSys.Gid();
       }
       DeviceGid.MergeFrom(other.DeviceGid);
     }
@@ -829,7 +829,7 @@ public sealed partial class EventDeviceTTxTransactionEnd : pb::IMessage<EventDev
     }
     if (other.textSourceGid_ != null) {
       if (textSourceGid_ == null) {
-        TextSourceGid = new global::Pb.CmnSys.Events.Gid();
+        TextSourceGid = new global::Pb.CmnSys.Gid();
       }
       TextSourceGid.MergeFrom(other.TextSourceGid);
     }
@@ -858,7 +858,7 @@ public sealed partial class EventDeviceTTxTransactionEnd : pb::IMessage<EventDev
         }
         case 26: {
           if (deviceGid_ == null) {
-            DeviceGid = new global::Pb.CmnSys.Events.Gid();
+            DeviceGid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(DeviceGid);
           break;
@@ -875,7 +875,7 @@ public sealed partial class EventDeviceTTxTransactionEnd : pb::IMessage<EventDev
         // messages share field numbers 1, 3 and 8 only.
         case 74: {
           if (textSourceGid_ == null) {
-            TextSourceGid = new global::Pb.CmnSys.Events.Gid();
+            TextSourceGid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(TextSourceGid);
           break;

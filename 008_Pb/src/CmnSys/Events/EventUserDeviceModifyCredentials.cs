@@ -282,15 +282,15 @@ public sealed partial class EventUserDeviceModifyCredentials : pb::IMessage<Even
   /// Tag 66 is field 8 with wire type 2 (8 &lt;&lt; 3 | 2). Each element is written as its own
   /// length-delimited entry.
   /// </summary>
-  private static readonly pb::FieldCodec<global::Pb.CmnSys.Events.Gid> _repeated_entityGids_codec
-      = pb::FieldCodec.ForMessage(66, global::Pb.CmnSys.Events.Gid.Parser);
-  private readonly pbc::RepeatedField<global::Pb.CmnSys.Events.Gid> entityGids_ = new pbc::RepeatedField<global::Pb.CmnSys.Events.Gid>();
+  private static readonly pb::FieldCodec<global::Pb.CmnSys.Gid> _repeated_entityGids_codec
+      = pb::FieldCodec.ForMessage(66, global::Pb.CmnSys.Gid.Parser);
+  private readonly pbc::RepeatedField<global::Pb.CmnSys.Gid> entityGids_ = new pbc::RepeatedField<global::Pb.CmnSys.Gid>();
   /// <summary>
   /// OPTION Optional entity gid list where changes will be applied at
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public pbc::RepeatedField<global::Pb.CmnSys.Events.Gid> EntityGids {
+  public pbc::RepeatedField<global::Pb.CmnSys.Gid> EntityGids {
     // There is no setter. Callers fill or clear this single list in place.
     get { return entityGids_; }
   }
@@ -569,7 +569,7 @@ public sealed partial class EventUserDeviceModifyCredentials : pb::IMessage<Even
       // A nested message merges field by field instead of being replaced. A fresh Gid is created
       // first, so other's instance is never shared.
       if (deviceGid_ == null) {
-        DeviceGid = new global::Pb.CmnSys.Events.Gid();
+        DeviceGid = new global::Pb.CmnSys.Gid();
       }
       DeviceGid.MergeFrom(other.DeviceGid);
     }
@@ -637,7 +637,7 @@ public sealed partial class EventUserDeviceModifyCredentials : pb::IMessage<Even
           // If field 6 appears more than once, later occurrences merge into the existing Gid
           // instead of replacing it.
           if (deviceGid_ == null) {
-            DeviceGid = new global::Pb.CmnSys.Events.Gid();
+            DeviceGid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(DeviceGid);
           break;

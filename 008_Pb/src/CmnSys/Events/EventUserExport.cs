@@ -877,14 +877,14 @@ namespace Pb.CmnSys.Events {
 
         /// <summary>Field number for the "device_gid" field.</summary>
         public const int DeviceGidFieldNumber = 3;
-        private global::Pb.CmnSys.Events.Gid deviceGid_;
+        private global::Pb.CmnSys.Gid deviceGid_;
         /// <summary>
         /// device gid
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Pb.CmnSys.Events.Gid DeviceGid {
+        public global::Pb.CmnSys.Gid DeviceGid {
           get { return deviceGid_; }
           set {
             deviceGid_ = value;
@@ -1002,7 +1002,7 @@ namespace Pb.CmnSys.Events {
           // survive.
           if (other.deviceGid_ != null) {
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             DeviceGid.MergeFrom(other.DeviceGid);
           }
@@ -1038,7 +1038,7 @@ namespace Pb.CmnSys.Events {
               case 26: {
                 // A repeated tag 26 merges into the gid already read.
                 if (deviceGid_ == null) {
-                  DeviceGid = new global::Pb.CmnSys.Events.Gid();
+                  DeviceGid = new global::Pb.CmnSys.Gid();
                 }
                 input.ReadMessage(DeviceGid);
                 break;

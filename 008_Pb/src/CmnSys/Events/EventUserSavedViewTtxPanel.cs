@@ -222,10 +222,10 @@ namespace Pb.CmnSys.Events {
     /// Sub-message fields have no default and no Has method. Null means absent, and the getter
     /// returns null rather than an empty instance. The setter accepts null, which unsets the field.
     /// </summary>
-    private global::Pb.CmnSys.Events.Gid savedViewGid_;
+    private global::Pb.CmnSys.Gid savedViewGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid SavedViewGid {
+    public global::Pb.CmnSys.Gid SavedViewGid {
       get { return savedViewGid_; }
       set {
         savedViewGid_ = value;
@@ -290,10 +290,10 @@ namespace Pb.CmnSys.Events {
 
     // optional .cmn_sys.events.Gid ttx_gid = 9;
     public const int TtxGidFieldNumber = 9;
-    private global::Pb.CmnSys.Events.Gid ttxGid_;
+    private global::Pb.CmnSys.Gid ttxGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid TtxGid {
+    public global::Pb.CmnSys.Gid TtxGid {
       get { return ttxGid_; }
       set {
         ttxGid_ = value;
@@ -614,7 +614,7 @@ namespace Pb.CmnSys.Events {
       // One is created first when this side has none.
       if (other.savedViewGid_ != null) {
         if (savedViewGid_ == null) {
-          SavedViewGid = new global::Pb.CmnSys.Events.Gid();
+          SavedViewGid = new global::Pb.CmnSys.Gid();
         }
         SavedViewGid.MergeFrom(other.SavedViewGid);
       }
@@ -626,7 +626,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.ttxGid_ != null) {
         if (ttxGid_ == null) {
-          TtxGid = new global::Pb.CmnSys.Events.Gid();
+          TtxGid = new global::Pb.CmnSys.Gid();
         }
         TtxGid.MergeFrom(other.TtxGid);
       }
@@ -694,7 +694,7 @@ namespace Pb.CmnSys.Events {
           // starting a new one.
           case 50: {
             if (savedViewGid_ == null) {
-              SavedViewGid = new global::Pb.CmnSys.Events.Gid();
+              SavedViewGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(SavedViewGid);
             break;
@@ -711,7 +711,7 @@ namespace Pb.CmnSys.Events {
           }
           case 74: {
             if (ttxGid_ == null) {
-              TtxGid = new global::Pb.CmnSys.Events.Gid();
+              TtxGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(TtxGid);
             break;

@@ -137,10 +137,10 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "change_type" field.</summary>
     public const int ChangeTypeFieldNumber = 5;
-    private static readonly global::Pb.CmnSys.Events.DbChangeType ChangeTypeDefaultValue = global::Pb.CmnSys.Events.DbChangeType.Unknown;
+    private static readonly global::Pb.CmnSys.DbChangeType ChangeTypeDefaultValue = global::Pb.CmnSys.DbChangeType.Unknown;
 
-    private global::Pb.CmnSys.Events.DbChangeType changeType_;
-    public global::Pb.CmnSys.Events.DbChangeType ChangeType {
+    private global::Pb.CmnSys.DbChangeType changeType_;
+    public global::Pb.CmnSys.DbChangeType ChangeType {
       // An unset field reads as DbChangeType.Unknown, even if the stored value differs after a
       // clear.
       get { if ((_hasBits0 & 2) != 0) { return changeType_; } else { return ChangeTypeDefaultValue; } }
@@ -200,8 +200,8 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "device_gid" field.</summary>
     public const int DeviceGidFieldNumber = 8;
-    private global::Pb.CmnSys.Events.Gid deviceGid_;
-    public global::Pb.CmnSys.Events.Gid DeviceGid {
+    private global::Pb.CmnSys.Gid deviceGid_;
+    public global::Pb.CmnSys.Gid DeviceGid {
       get { return deviceGid_; }
       set {
         deviceGid_ = value;
@@ -424,7 +424,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.deviceGid_ != null) {
         if (deviceGid_ == null) {
-          DeviceGid = new global::Pb.CmnSys.Events.Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -484,7 +484,7 @@ namespace Pb.CmnSys.Events {
           case 40: {
             // Numbers not defined in DbChangeType are still stored as the cast integer and written
             // back unchanged.
-            ChangeType = (global::Pb.CmnSys.Events.DbChangeType) input.ReadEnum();
+            ChangeType = (global::Pb.CmnSys.DbChangeType) input.ReadEnum();
             break;
           }
           case 50: {
@@ -497,7 +497,7 @@ namespace Pb.CmnSys.Events {
           }
           case 66: {
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;

@@ -227,13 +227,13 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "speaker_gid" field.</summary>
     public const int SpeakerGidFieldNumber = 7;
-    private global::Pb.CmnSys.Events.Gid speakerGid_;
+    private global::Pb.CmnSys.Gid speakerGid_;
     /// <summary>
     /// Optional globalised ID
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid SpeakerGid {
+    public global::Pb.CmnSys.Gid SpeakerGid {
       get { return speakerGid_; }
       set {
         speakerGid_ = value;
@@ -273,10 +273,10 @@ namespace Pb.CmnSys.Events {
 
     /// <summary>Field number for the "device_gid" field.</summary>
     public const int DeviceGidFieldNumber = 9;
-    private global::Pb.CmnSys.Events.Gid deviceGid_;
+    private global::Pb.CmnSys.Gid deviceGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid DeviceGid {
+    public global::Pb.CmnSys.Gid DeviceGid {
       get { return deviceGid_; }
       set {
         deviceGid_ = value;
@@ -471,7 +471,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.speakerGid_ != null) {
         if (speakerGid_ == null) {
-          SpeakerGid = new global::Pb.CmnSys.Events.Gid();
+          SpeakerGid = new global::Pb.CmnSys.Gid();
         }
         SpeakerGid.MergeFrom(other.SpeakerGid);
       }
@@ -480,7 +480,7 @@ namespace Pb.CmnSys.Events {
       }
       if (other.deviceGid_ != null) {
         if (deviceGid_ == null) {
-          DeviceGid = new global::Pb.CmnSys.Events.Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -536,7 +536,7 @@ namespace Pb.CmnSys.Events {
           }
           case 58: {
             if (speakerGid_ == null) {
-              SpeakerGid = new global::Pb.CmnSys.Events.Gid();
+              SpeakerGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(SpeakerGid);
             break;
@@ -547,7 +547,7 @@ namespace Pb.CmnSys.Events {
           }
           case 74: {
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;

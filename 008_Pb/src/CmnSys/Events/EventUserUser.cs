@@ -210,15 +210,15 @@ namespace Pb.CmnSys.Events {
     /// Unset change types read as Unknown, the same value a sender could set explicitly. Use
     /// HasChangeType to tell the two apart.
     /// </summary>
-    private readonly static global::Pb.CmnSys.Events.DbChangeType ChangeTypeDefaultValue = global::Pb.CmnSys.Events.DbChangeType.Unknown;
+    private readonly static global::Pb.CmnSys.DbChangeType ChangeTypeDefaultValue = global::Pb.CmnSys.DbChangeType.Unknown;
 
-    private global::Pb.CmnSys.Events.DbChangeType changeType_;
+    private global::Pb.CmnSys.DbChangeType changeType_;
     /// <summary>
     ///The database occurence type
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pb.CmnSys.Events.DbChangeType ChangeType {
+    public global::Pb.CmnSys.DbChangeType ChangeType {
       // Same pattern as UserId, using presence bit 2.
       get { if ((_hasBits0 & 2) != 0) { return changeType_; } else { return ChangeTypeDefaultValue; } }
       set {
@@ -745,7 +745,7 @@ namespace Pb.CmnSys.Events {
           case 40: {
             // The cast keeps numbers that have no name in DbChangeType, so they round-trip as
             // their raw value.
-            ChangeType = (global::Pb.CmnSys.Events.DbChangeType) input.ReadEnum();
+            ChangeType = (global::Pb.CmnSys.DbChangeType) input.ReadEnum();
             break;
           }
           case 53: {

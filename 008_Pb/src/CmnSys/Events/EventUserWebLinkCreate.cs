@@ -223,14 +223,14 @@ public sealed class EventUserWebLinkCreate : pb::IMessage<EventUserWebLinkCreate
   /// This field has no Has or Clear members. Null means absent, and assigning null is how it is
   /// cleared.
   /// </summary>
-  private global::Pb.CmnSys.Events.Gid webLinkGid_;
+  private global::Pb.CmnSys.Gid webLinkGid_;
   /// <summary>
   ///    web_link_gid Идентификатор сессии веб-ссылки
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGenerated]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Events.Gid WebLinkGid {
+  public global::Pb.CmnSys.Gid WebLinkGid {
     get { return webLinkGid_; }
     set {
       webLinkGid_ = value;
@@ -496,7 +496,7 @@ public sealed class EventUserWebLinkCreate : pb::IMessage<EventUserWebLinkCreate
     // first when this side has none.
     if (other.webLinkGid_ != null) {
       if (webLinkGid_ == null) {
-        WebLinkGid = new global::Pb.CmnSys.Events.Gid();
+        WebLinkGid = new global::Pb.CmnSys.Gid();
       }
       WebLinkGid.MergeFrom(other.WebLinkGid);
     }
@@ -558,7 +558,7 @@ public sealed class EventUserWebLinkCreate : pb::IMessage<EventUserWebLinkCreate
             // A repeated occurrence of field 5 merges into the existing Gid instead of replacing
             // it. For the scalar, string and bytes fields the last occurrence wins.
             if (webLinkGid_ == null) {
-              WebLinkGid = new global::Pb.CmnSys.Events.Gid();
+              WebLinkGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(WebLinkGid);
             break;

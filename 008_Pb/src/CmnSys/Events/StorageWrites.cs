@@ -142,9 +142,9 @@ namespace Pb.CmnSys.Events {
     /// There is no presence bit. A non-null reference is what marks the field present, and
     /// assigning null clears it.
     /// </summary>
-    private global::Pb.CmnSys.Events.Gid deviceGid_;
+    private global::Pb.CmnSys.Gid deviceGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid DeviceGid {
+    public global::Pb.CmnSys.Gid DeviceGid {
       get { return deviceGid_; }
       set {
         deviceGid_ = value;
@@ -274,7 +274,7 @@ namespace Pb.CmnSys.Events {
         // The nested message is merged field by field into the existing one, not replaced. An
         // empty Gid is created first when none exists.
         if (deviceGid_ == null) {
-          DeviceGid = new global::Pb.CmnSys.Events.Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -314,7 +314,7 @@ namespace Pb.CmnSys.Events {
           case 90: {
             // A repeated device_gid merges into the one already read instead of replacing it.
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;
@@ -421,9 +421,9 @@ namespace Pb.CmnSys.Events {
     /// <summary>
     /// Present only when non-null. The field number is 10 here, unlike in the queue-full event.
     /// </summary>
-    private global::Pb.CmnSys.Events.Gid deviceGid_;
+    private global::Pb.CmnSys.Gid deviceGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.Events.Gid DeviceGid {
+    public global::Pb.CmnSys.Gid DeviceGid {
       get { return deviceGid_; }
       set {
         deviceGid_ = value;
@@ -523,7 +523,7 @@ namespace Pb.CmnSys.Events {
       // The nested Gid is merged into any existing one rather than swapped in.
       if (other.deviceGid_ != null) {
         if (deviceGid_ == null) {
-          DeviceGid = new global::Pb.CmnSys.Events.Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -553,7 +553,7 @@ namespace Pb.CmnSys.Events {
           case 82: {
             // A repeated field 10 merges into the existing DeviceGid.
             if (deviceGid_ == null) {
-              DeviceGid = new global::Pb.CmnSys.Events.Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;

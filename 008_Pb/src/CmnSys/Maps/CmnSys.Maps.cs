@@ -820,7 +820,7 @@ public sealed partial class MapObject :
             // creating an empty target if needed. Fields set only here survive the merge.
             if (gid_ == null)
             {
-                Gid = new global::Pb.CmnSys.Maps.Gid();
+                Gid = new global::Pb.CmnSys.Gid();
             }
 
             Gid.MergeFrom(other.Gid);
@@ -902,7 +902,7 @@ public sealed partial class MapObject :
                     // replacing it.
                     if (gid_ == null)
                     {
-                        Gid = new global::Pb.CmnSys.Maps.Gid();
+                        Gid = new global::Pb.CmnSys.Gid();
                     }
 
                     input.ReadMessage(Gid);

@@ -72,10 +72,10 @@ public sealed class InstallerInfo : pb::IMessage<InstallerInfo>
   public const int GidFieldNumber = 1;
   private readonly static bool IsReadyDefaultValue = false;
 
-  private global::Pb.CmnSys.Packages.Gid gid_;
+  private global::Pb.CmnSys.Gid gid_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Pb.CmnSys.Packages.Gid Gid {
+  public global::Pb.CmnSys.Gid Gid {
     get { return gid_; }
     set {
       gid_ = value;
@@ -395,7 +395,7 @@ public sealed class InstallerInfo : pb::IMessage<InstallerInfo>
       // A missing Gid is created first, so merging fills in an empty one instead of sharing the
       // other message's instance.
       if (gid_ == null) {
-        Gid = new global::Pb.CmnSys.Packages.Gid();
+        Gid = new global::Pb.CmnSys.Gid();
       }
       Gid.MergeFrom(other.Gid);
     }
@@ -450,7 +450,7 @@ public sealed class InstallerInfo : pb::IMessage<InstallerInfo>
           // A repeated occurrence of field 1 merges into the existing Gid rather than replacing
           // it. The scalar cases below keep the last value read.
           if (gid_ == null) {
-            Gid = new global::Pb.CmnSys.Packages.Gid();
+            Gid = new global::Pb.CmnSys.Gid();
           }
           input.ReadMessage(Gid);
           break;

@@ -199,10 +199,10 @@ namespace Pb.CmnSys.Queries {
 
     /// <summary>Field number for the "serverGid" field.</summary>
     public const int ServerGidFieldNumber = 1;
-    private global::Pb.CmnSys.Queries.Gid serverGid_;
+    private global::Pb.CmnSys.Gid serverGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::Pb.CmnSys.Queries.Gid ServerGid {
+    public global::Pb.CmnSys.Gid ServerGid {
       get { return serverGid_; }
       set {
         serverGid_ = value;
@@ -319,7 +319,7 @@ namespace Pb.CmnSys.Queries {
       }
       if (other.serverGid_ != null) {
         if (serverGid_ == null) {
-          ServerGid = new global::Pb.CmnSys.Queries.Gid();
+          ServerGid = new global::Pb.CmnSys.Gid();
         }
         ServerGid.MergeFrom(other.ServerGid);
       }
@@ -345,7 +345,7 @@ namespace Pb.CmnSys.Queries {
             break;
           case 10: {
             if (serverGid_ == null) {
-              ServerGid = new global::Pb.CmnSys.Queries.Gid();
+              ServerGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(ServerGid);
             break;

@@ -52,8 +52,8 @@ namespace Pb.CmnSys.Queries {
 
     /// <summary>Field number for the "SourceDeviceGid" field.</summary>
     public const int SourceDeviceGidFieldNumber = 1;
-    private global::Pb.CmnSys.Queries.Gid sourceDeviceGid_;
-    public global::Pb.CmnSys.Queries.Gid SourceDeviceGid {
+    private global::Pb.CmnSys.Gid sourceDeviceGid_;
+    public global::Pb.CmnSys.Gid SourceDeviceGid {
       get { return sourceDeviceGid_; }
       set {
         // Presence of this field is tracked by null rather than by a bit. Assigning null removes
@@ -231,7 +231,7 @@ namespace Pb.CmnSys.Queries {
       }
       if (other.sourceDeviceGid_ != null) {
         if (sourceDeviceGid_ == null) {
-          SourceDeviceGid = new global::Pb.CmnSys.Queries.Gid();
+          SourceDeviceGid = new global::Pb.CmnSys.Gid();
         }
         SourceDeviceGid.MergeFrom(other.SourceDeviceGid);
       }
@@ -264,7 +264,7 @@ namespace Pb.CmnSys.Queries {
           case 10: {
             // A repeated field 1 is merged into the existing Gid instead of replacing it.
             if (sourceDeviceGid_ == null) {
-              SourceDeviceGid = new global::Pb.CmnSys.Queries.Gid();
+              SourceDeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(SourceDeviceGid);
             break;
@@ -323,8 +323,8 @@ namespace Pb.CmnSys.Queries {
 
     /// <summary>Field number for the "SourceDeviceGid" field.</summary>
     public const int SourceDeviceGidFieldNumber = 1;
-    private global::Pb.CmnSys.Queries.Gid sourceDeviceGid_;
-    public global::Pb.CmnSys.Queries.Gid SourceDeviceGid {
+    private global::Pb.CmnSys.Gid sourceDeviceGid_;
+    public global::Pb.CmnSys.Gid SourceDeviceGid {
       get { return sourceDeviceGid_; }
       set {
         sourceDeviceGid_ = value;
@@ -453,7 +453,7 @@ namespace Pb.CmnSys.Queries {
       }
       if (other.sourceDeviceGid_ != null) {
         if (sourceDeviceGid_ == null) {
-          SourceDeviceGid = new global::Pb.CmnSys.Queries.Gid();
+          SourceDeviceGid = new global::Pb.CmnSys.Gid();
         }
         SourceDeviceGid.MergeFrom(other.SourceDeviceGid);
       }
@@ -478,7 +478,7 @@ namespace Pb.CmnSys.Queries {
             break;
           case 10: {
             if (sourceDeviceGid_ == null) {
-              SourceDeviceGid = new global::Pb.CmnSys.Queries.Gid();
+              SourceDeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(SourceDeviceGid);
             break;

@@ -61,13 +61,13 @@ namespace Pb.CmnSys.Queries {
 
     /// <summary>Field number for the "search_device_gids" field.</summary>
     public const int SearchDeviceGidsFieldNumber = 1;
-    private static readonly pb::FieldCodec<global::Gid> _repeated_searchDeviceGids_codec
-        = pb::FieldCodec.ForMessage(10, global::Gid.Parser);
-    private readonly pbc::RepeatedField<global::Gid> searchDeviceGids_ = new pbc::RepeatedField<global::Gid>();
+    private static readonly pb::FieldCodec<global::Pb.CmnSys.Gid> _repeated_searchDeviceGids_codec
+        = pb::FieldCodec.ForMessage(10, global::Pb.CmnSys.Gid.Parser);
+    private readonly pbc::RepeatedField<global::Pb.CmnSys.Gid> searchDeviceGids_ = new pbc::RepeatedField<global::Pb.CmnSys.Gid>();
     /// <summary>
     // The device gids to gather for cloud search (may be empty)
     /// </summary>
-    public pbc::RepeatedField<global::Gid> SearchDeviceGids {
+    public pbc::RepeatedField<global::Pb.CmnSys.Gid> SearchDeviceGids {
       get { return searchDeviceGids_; }
     }
     
@@ -451,11 +451,11 @@ namespace Pb.CmnSys.Queries {
 
     /// <summary>Field number for the "device_gid" field.</summary>
     public const int DeviceGidFieldNumber = 1;
-    private global::Gid deviceGid_;
+    private global::Pb.CmnSys.Gid deviceGid_;
     /// <summary>
     // The device to retrieve recording metadata for
     /// </summary>
-    public global::Gid DeviceGid {
+    public global::Pb.CmnSys.Gid DeviceGid {
       // Null means the field is absent. It is then skipped by InternalWriteTo, CalculateSize,
       // GetHashCode and MergeFrom.
       get { return deviceGid_; }
@@ -527,7 +527,7 @@ namespace Pb.CmnSys.Queries {
       // which keeps fields of the current Gid that the other one leaves unset.
       if (other.deviceGid_ != null) {
         if (deviceGid_ == null) {
-          DeviceGid = new global::Gid();
+          DeviceGid = new global::Pb.CmnSys.Gid();
         }
         DeviceGid.MergeFrom(other.DeviceGid);
       }
@@ -549,7 +549,7 @@ namespace Pb.CmnSys.Queries {
             // A repeated device_gid on the wire merges into the same instance instead of replacing
             // it, matching MergeFrom(QueryRecordingsAll).
             if (deviceGid_ == null) {
-              DeviceGid = new global::Gid();
+              DeviceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(DeviceGid);
             break;

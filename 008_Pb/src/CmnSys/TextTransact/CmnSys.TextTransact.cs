@@ -173,7 +173,7 @@ namespace Pb.CmnSys.TextTransact {
             "Uk9VUBDqBypACghUZXh0VHlwZRIVChFURVhUX1RZUEVfVU5LTk9XThAAEh0K",
             "GVRFWFRfVFlQRV9UUkFOU0FDVElPTl9QT1MQAUICSAE="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pb.Legacy.Eagle.LegacyEagleReflection.Descriptor, global::CmnSysGidReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Pb.Legacy.Eagle.LegacyEagleReflection.Descriptor, global::Pb.CmnSys.CmnSysGidReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.TextTransact.FilterType), typeof(global::Pb.CmnSys.TextTransact.DataFormatType), typeof(global::Pb.CmnSys.TextTransact.WatchItemType), typeof(global::Pb.CmnSys.TextTransact.TextSourceState), typeof(global::Pb.CmnSys.TextTransact.SourceProviderType), typeof(global::Pb.CmnSys.TextTransact.LineItemType), typeof(global::Pb.CmnSys.TextTransact.SearchStringType), typeof(global::Pb.CmnSys.TextTransact.RangeType), typeof(global::Pb.CmnSys.TextTransact.ParityType), typeof(global::Pb.CmnSys.TextTransact.StopBitsType), typeof(global::Pb.CmnSys.TextTransact.DbTransactType), typeof(global::Pb.CmnSys.TextTransact.TextType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.TextTransact.SearchString), global::Pb.CmnSys.TextTransact.SearchString.Parser, new[]{ "SearchString_", "SearchType", "SearchFlags" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.TextTransact.CodePage), global::Pb.CmnSys.TextTransact.CodePage.Parser, new[]{ "CodePageAlias", "FriendlyLocKey" }, null, null, null, null),

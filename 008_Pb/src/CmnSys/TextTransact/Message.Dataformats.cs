@@ -486,9 +486,9 @@ namespace Pb.CmnSys.TextTransact {
 
 		/// <summary>Field number for the "gid" field.</summary>
 		public const int GidFieldNumber = 6;
-		private global::Pb.CmnSys.TextTransact.Gid gid_;
+		private global::Pb.CmnSys.Gid gid_;
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public global::Pb.CmnSys.TextTransact.Gid Gid {
+		public global::Pb.CmnSys.Gid Gid {
 			get { return gid_; }
 			set {
 				gid_ = value;
@@ -682,7 +682,7 @@ namespace Pb.CmnSys.TextTransact {
 			filters_.Add(other.filters_);
 			if (other.gid_ != null) {
 				if (gid_ == null) {
-					Gid = new global::Pb.CmnSys.TextTransact.Gid();
+					Gid = new global::Pb.CmnSys.Gid();
 				}
 				Gid.MergeFrom(other.Gid);
 			}
@@ -737,7 +737,7 @@ namespace Pb.CmnSys.TextTransact {
 					}
 					case 50: {
 						if (gid_ == null) {
-							Gid = new global::Pb.CmnSys.TextTransact.Gid();
+							Gid = new global::Pb.CmnSys.Gid();
 						}
 						input.ReadMessage(Gid);
 						break;

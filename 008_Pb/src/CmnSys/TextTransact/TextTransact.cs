@@ -458,9 +458,9 @@ namespace Pb.CmnSys.TextTransact {
 
     /// <summary>Field number for the "text_source_gid" field.</summary>
     public const int TextSourceGidFieldNumber = 9;
-    private global::Pb.CmnSys.TextTransact.Gid textSourceGid_;
+    private global::Pb.CmnSys.Gid textSourceGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Pb.CmnSys.TextTransact.Gid TextSourceGid {
+    public global::Pb.CmnSys.Gid TextSourceGid {
       get { return textSourceGid_; }
       set {
         textSourceGid_ = value;
@@ -627,7 +627,7 @@ namespace Pb.CmnSys.TextTransact {
       }
       if (other.textSourceGid_ != null) {
         if (textSourceGid_ == null) {
-          TextSourceGid = new global::Pb.CmnSys.TextTransact.Gid();
+          TextSourceGid = new global::Pb.CmnSys.Gid();
         }
         TextSourceGid.MergeFrom(other.TextSourceGid);
       }
@@ -687,7 +687,7 @@ namespace Pb.CmnSys.TextTransact {
             // As with tag 18, a repeated entry merges into the existing Gid instead of replacing
             // it.
             if (textSourceGid_ == null) {
-              TextSourceGid = new global::Pb.CmnSys.TextTransact.Gid();
+              TextSourceGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(TextSourceGid);
             break;

@@ -80,9 +80,9 @@ namespace Pb.CmnSys.Users {
 
     /// <summary>Field number for the "userGid" field.</summary>
     public const int UserGidFieldNumber = 1;
-    private global::Pb.CmnSys.Users.Gid userGid_;
+    private global::Pb.CmnSys.Gid userGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Pb.CmnSys.Users.Gid UserGid {
+    public global::Pb.CmnSys.Gid UserGid {
       get { return userGid_; }
       set {
         // Message-typed properties accept null, and null means the field is absent. Serialization,
@@ -365,9 +365,9 @@ namespace Pb.CmnSys.Users {
 
     /// <summary>Field number for the "userExternalGid" field.</summary>
     public const int UserExternalGidFieldNumber = 16;
-    private global::Pb.CmnSys.Users.Gid userExternalGid_;
+    private global::Pb.CmnSys.Gid userExternalGid_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Pb.CmnSys.Users.Gid UserExternalGid {
+    public global::Pb.CmnSys.Gid UserExternalGid {
       get { return userExternalGid_; }
       set {
         userExternalGid_ = value;
@@ -376,12 +376,12 @@ namespace Pb.CmnSys.Users {
 
     /// <summary>Field number for the "thirdPartyId" field.</summary>
     public const int ThirdPartyIdFieldNumber = 17;
-    private global::Pb.CmnSys.Users.Gid thirdPartyId_;
+    private global::Pb.CmnSys.Gid thirdPartyId_;
     /// <summary>
     /// this is a semi-unique id provided by "Google" type of login services
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Pb.CmnSys.Users.Gid ThirdPartyId {
+    public global::Pb.CmnSys.Gid ThirdPartyId {
       get { return thirdPartyId_; }
       set {
         thirdPartyId_ = value;
@@ -741,7 +741,7 @@ namespace Pb.CmnSys.Users {
       // instance is created first when this side has none.
       if (other.userGid_ != null) {
         if (userGid_ == null) {
-          UserGid = new global::Pb.CmnSys.Users.Gid();
+          UserGid = new global::Pb.CmnSys.Gid();
         }
         UserGid.MergeFrom(other.UserGid);
       }
@@ -801,13 +801,13 @@ namespace Pb.CmnSys.Users {
       }
       if (other.userExternalGid_ != null) {
         if (userExternalGid_ == null) {
-          UserExternalGid = new global::Pb.CmnSys.Users.Gid();
+          UserExternalGid = new global::Pb.CmnSys.Gid();
         }
         UserExternalGid.MergeFrom(other.UserExternalGid);
       }
       if (other.thirdPartyId_ != null) {
         if (thirdPartyId_ == null) {
-          ThirdPartyId = new global::Pb.CmnSys.Users.Gid();
+          ThirdPartyId = new global::Pb.CmnSys.Gid();
         }
         ThirdPartyId.MergeFrom(other.ThirdPartyId);
       }
@@ -854,7 +854,7 @@ namespace Pb.CmnSys.Users {
           // value read.
           case 10: {
             if (userGid_ == null) {
-              UserGid = new global::Pb.CmnSys.Users.Gid();
+              UserGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(UserGid);
             break;
@@ -929,14 +929,14 @@ namespace Pb.CmnSys.Users {
           // rule for fields 17 to 21.
           case 130: {
             if (userExternalGid_ == null) {
-              UserExternalGid = new global::Pb.CmnSys.Users.Gid();
+              UserExternalGid = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(UserExternalGid);
             break;
           }
           case 138: {
             if (thirdPartyId_ == null) {
-              ThirdPartyId = new global::Pb.CmnSys.Users.Gid();
+              ThirdPartyId = new global::Pb.CmnSys.Gid();
             }
             input.ReadMessage(ThirdPartyId);
             break;
