@@ -206,6 +206,212 @@ namespace Pb.CmnSys.DevCmds {
     /// are none.
     /// </summary>
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltVector() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltVector(PanTiltVector other) : this() {
+      _hasBits0 = other._hasBits0;
+      pan_ = other.pan_;
+      tilt_ = other.tilt_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltVector Clone() {
+      return new PanTiltVector(this);
+    }
+
+    /// <summary>Field number for the "pan" field.</summary>
+    public const int PanFieldNumber = 1;
+    private readonly static float PanDefaultValue = 0F;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Pan {
+      get { if ((_hasBits0 & 1) != 0) { return pan_; } else { return PanDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        pan_ = value;
+      }
+    }
+    /// <summary>Gets whether the "pan" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasPan {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "pan" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearPan() {
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "tilt" field.</summary>
+    public const int TiltFieldNumber = 2;
+    private readonly static float TiltDefaultValue = 0F;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Tilt {
+      get { if ((_hasBits0 & 2) != 0) { return tilt_; } else { return TiltDefaultValue; } }
+      set {
+        _hasBits0 |= 2;
+        tilt_ = value;
+      }
+    }
+    /// <summary>Gets whether the "tilt" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasTilt {
+      get { return (_hasBits0 & 2) != 0; }
+    }
+    /// <summary>Clears the value of the "tilt" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearTilt() {
+      _hasBits0 &= ~2;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PanTiltVector);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PanTiltVector other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Pan, other.Pan)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Tilt, other.Tilt)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasPan) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Pan);
+      if (HasTilt) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Tilt);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasPan) {
+        output.WriteRawTag(13);
+        output.WriteFloat(Pan);
+      }
+      if (HasTilt) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Tilt);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasPan) {
+        size += 1 + 4;
+      }
+      if (HasTilt) {
+        size += 1 + 4;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PanTiltVector other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasPan) {
+        Pan = other.Pan;
+      }
+      if (other.HasTilt) {
+        Tilt = other.Tilt;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 13: {
+            Pan = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            Tilt = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   public sealed partial class ZoomVector : pb::IMessage<ZoomVector>
@@ -218,6 +424,170 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<ZoomVector> _parser = new pb::MessageParser<ZoomVector>(() => new ZoomVector());
     public static readonly pb::MessageParser<ZoomVector> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomVector() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomVector(ZoomVector other) : this() {
+      _hasBits0 = other._hasBits0;
+      zoom_ = other.zoom_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomVector Clone() {
+      return new ZoomVector(this);
+    }
+
+    /// <summary>Field number for the "zoom" field.</summary>
+    public const int ZoomFieldNumber = 1;
+    private readonly static float ZoomDefaultValue = 0F;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float Zoom {
+      get { if ((_hasBits0 & 1) != 0) { return zoom_; } else { return ZoomDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        zoom_ = value;
+      }
+    }
+    /// <summary>Gets whether the "zoom" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasZoom {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "zoom" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearZoom() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ZoomVector);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ZoomVector other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Zoom, other.Zoom)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasZoom) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Zoom);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasZoom) {
+        output.WriteRawTag(13);
+        output.WriteFloat(Zoom);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasZoom) {
+        size += 1 + 4;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ZoomVector other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasZoom) {
+        Zoom = other.Zoom;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 13: {
+            Zoom = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   /// <summary>
@@ -234,6 +604,204 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PanTiltPosition> _parser = new pb::MessageParser<PanTiltPosition>(() => new PanTiltPosition());
     public static readonly pb::MessageParser<PanTiltPosition> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltPosition() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltPosition(PanTiltPosition other) : this() {
+      _hasBits0 = other._hasBits0;
+      panTiltVector_ = other.panTiltVector_ != null ? other.panTiltVector_.Clone() : null;
+      panTiltPositionSpace_ = other.panTiltPositionSpace_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltPosition Clone() {
+      return new PanTiltPosition(this);
+    }
+
+    /// <summary>Field number for the "panTiltVector" field.</summary>
+    public const int PanTiltVectorFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltVector PanTiltVector {
+      get { return panTiltVector_; }
+      set {
+        panTiltVector_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "panTiltPositionSpace" field.</summary>
+    public const int PanTiltPositionSpaceFieldNumber = 2;
+    private readonly static global::Pb.CmnSys.DevCmds.PanTiltPositionSpace PanTiltPositionSpaceDefaultValue = global::Pb.CmnSys.DevCmds.PanTiltPositionSpace.PtPositionUnknown;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltPositionSpace PanTiltPositionSpace {
+      get { if ((_hasBits0 & 1) != 0) { return panTiltPositionSpace_; } else { return PanTiltPositionSpaceDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        panTiltPositionSpace_ = value;
+      }
+    }
+    /// <summary>Gets whether the "panTiltPositionSpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasPanTiltPositionSpace {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "panTiltPositionSpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearPanTiltPositionSpace() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PanTiltPosition);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PanTiltPosition other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PanTiltVector, other.PanTiltVector)) return false;
+      if (PanTiltPositionSpace != other.PanTiltPositionSpace) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (panTiltVector_ != null) hash ^= PanTiltVector.GetHashCode();
+      if (HasPanTiltPositionSpace) hash ^= PanTiltPositionSpace.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (panTiltVector_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PanTiltVector);
+      }
+      if (HasPanTiltPositionSpace) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) PanTiltPositionSpace);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (panTiltVector_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltVector);
+      }
+      if (HasPanTiltPositionSpace) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PanTiltPositionSpace);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PanTiltPosition other) {
+      if (other == null) {
+        return;
+      }
+      if (other.panTiltVector_ != null) {
+        if (panTiltVector_ == null) {
+          PanTiltVector = new global::Pb.CmnSys.DevCmds.PanTiltVector();
+        }
+        PanTiltVector.MergeFrom(other.PanTiltVector);
+      }
+      if (other.HasPanTiltPositionSpace) {
+        PanTiltPositionSpace = other.PanTiltPositionSpace;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (panTiltVector_ == null) {
+              PanTiltVector = new global::Pb.CmnSys.DevCmds.PanTiltVector();
+            }
+            input.ReadMessage(PanTiltVector);
+            break;
+          }
+          case 16: {
+            PanTiltPositionSpace = (global::Pb.CmnSys.DevCmds.PanTiltPositionSpace) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   public sealed partial class ZoomPosition : pb::IMessage<ZoomPosition>
@@ -246,6 +814,204 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<ZoomPosition> _parser = new pb::MessageParser<ZoomPosition>(() => new ZoomPosition());
     public static readonly pb::MessageParser<ZoomPosition> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomPosition() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomPosition(ZoomPosition other) : this() {
+      _hasBits0 = other._hasBits0;
+      zoomVector_ = other.zoomVector_ != null ? other.zoomVector_.Clone() : null;
+      zoomPositionSpace_ = other.zoomPositionSpace_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomPosition Clone() {
+      return new ZoomPosition(this);
+    }
+
+    /// <summary>Field number for the "zoomVector" field.</summary>
+    public const int ZoomVectorFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomVector ZoomVector {
+      get { return zoomVector_; }
+      set {
+        zoomVector_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "zoomPositionSpace" field.</summary>
+    public const int ZoomPositionSpaceFieldNumber = 2;
+    private readonly static global::Pb.CmnSys.DevCmds.ZoomPositionSpace ZoomPositionSpaceDefaultValue = global::Pb.CmnSys.DevCmds.ZoomPositionSpace.ZPositionUnknown;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomPositionSpace ZoomPositionSpace {
+      get { if ((_hasBits0 & 1) != 0) { return zoomPositionSpace_; } else { return ZoomPositionSpaceDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        zoomPositionSpace_ = value;
+      }
+    }
+    /// <summary>Gets whether the "zoomPositionSpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasZoomPositionSpace {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "zoomPositionSpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearZoomPositionSpace() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ZoomPosition);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ZoomPosition other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(ZoomVector, other.ZoomVector)) return false;
+      if (ZoomPositionSpace != other.ZoomPositionSpace) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (zoomVector_ != null) hash ^= ZoomVector.GetHashCode();
+      if (HasZoomPositionSpace) hash ^= ZoomPositionSpace.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (zoomVector_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(ZoomVector);
+      }
+      if (HasZoomPositionSpace) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) ZoomPositionSpace);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (zoomVector_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomVector);
+      }
+      if (HasZoomPositionSpace) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ZoomPositionSpace);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ZoomPosition other) {
+      if (other == null) {
+        return;
+      }
+      if (other.zoomVector_ != null) {
+        if (zoomVector_ == null) {
+          ZoomVector = new global::Pb.CmnSys.DevCmds.ZoomVector();
+        }
+        ZoomVector.MergeFrom(other.ZoomVector);
+      }
+      if (other.HasZoomPositionSpace) {
+        ZoomPositionSpace = other.ZoomPositionSpace;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (zoomVector_ == null) {
+              ZoomVector = new global::Pb.CmnSys.DevCmds.ZoomVector();
+            }
+            input.ReadMessage(ZoomVector);
+            break;
+          }
+          case 16: {
+            ZoomPositionSpace = (global::Pb.CmnSys.DevCmds.ZoomPositionSpace) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   /// <summary>
@@ -261,6 +1027,204 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PanTiltSpeed> _parser = new pb::MessageParser<PanTiltSpeed>(() => new PanTiltSpeed());
     public static readonly pb::MessageParser<PanTiltSpeed> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltSpeed() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltSpeed(PanTiltSpeed other) : this() {
+      _hasBits0 = other._hasBits0;
+      panTiltVector_ = other.panTiltVector_ != null ? other.panTiltVector_.Clone() : null;
+      panTiltSpeedSpace_ = other.panTiltSpeedSpace_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltSpeed Clone() {
+      return new PanTiltSpeed(this);
+    }
+
+    /// <summary>Field number for the "panTiltVector" field.</summary>
+    public const int PanTiltVectorFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltVector PanTiltVector {
+      get { return panTiltVector_; }
+      set {
+        panTiltVector_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "panTiltSpeedSpace" field.</summary>
+    public const int PanTiltSpeedSpaceFieldNumber = 2;
+    private readonly static global::Pb.CmnSys.DevCmds.PanTiltSpeedSpace PanTiltSpeedSpaceDefaultValue = global::Pb.CmnSys.DevCmds.PanTiltSpeedSpace.PtSpeedUnknown;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltSpeedSpace PanTiltSpeedSpace {
+      get { if ((_hasBits0 & 1) != 0) { return panTiltSpeedSpace_; } else { return PanTiltSpeedSpaceDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        panTiltSpeedSpace_ = value;
+      }
+    }
+    /// <summary>Gets whether the "panTiltSpeedSpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasPanTiltSpeedSpace {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "panTiltSpeedSpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearPanTiltSpeedSpace() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PanTiltSpeed);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PanTiltSpeed other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PanTiltVector, other.PanTiltVector)) return false;
+      if (PanTiltSpeedSpace != other.PanTiltSpeedSpace) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (panTiltVector_ != null) hash ^= PanTiltVector.GetHashCode();
+      if (HasPanTiltSpeedSpace) hash ^= PanTiltSpeedSpace.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (panTiltVector_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PanTiltVector);
+      }
+      if (HasPanTiltSpeedSpace) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) PanTiltSpeedSpace);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (panTiltVector_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltVector);
+      }
+      if (HasPanTiltSpeedSpace) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PanTiltSpeedSpace);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PanTiltSpeed other) {
+      if (other == null) {
+        return;
+      }
+      if (other.panTiltVector_ != null) {
+        if (panTiltVector_ == null) {
+          PanTiltVector = new global::Pb.CmnSys.DevCmds.PanTiltVector();
+        }
+        PanTiltVector.MergeFrom(other.PanTiltVector);
+      }
+      if (other.HasPanTiltSpeedSpace) {
+        PanTiltSpeedSpace = other.PanTiltSpeedSpace;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (panTiltVector_ == null) {
+              PanTiltVector = new global::Pb.CmnSys.DevCmds.PanTiltVector();
+            }
+            input.ReadMessage(PanTiltVector);
+            break;
+          }
+          case 16: {
+            PanTiltSpeedSpace = (global::Pb.CmnSys.DevCmds.PanTiltSpeedSpace) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   public sealed partial class ZoomSpeed : pb::IMessage<ZoomSpeed>
@@ -273,6 +1237,204 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<ZoomSpeed> _parser = new pb::MessageParser<ZoomSpeed>(() => new ZoomSpeed());
     public static readonly pb::MessageParser<ZoomSpeed> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomSpeed() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomSpeed(ZoomSpeed other) : this() {
+      _hasBits0 = other._hasBits0;
+      zoomVector_ = other.zoomVector_ != null ? other.zoomVector_.Clone() : null;
+      zoomSpeedSpace_ = other.zoomSpeedSpace_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomSpeed Clone() {
+      return new ZoomSpeed(this);
+    }
+
+    /// <summary>Field number for the "zoomVector" field.</summary>
+    public const int ZoomVectorFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomVector ZoomVector {
+      get { return zoomVector_; }
+      set {
+        zoomVector_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "zoomSpeedSpace" field.</summary>
+    public const int ZoomSpeedSpaceFieldNumber = 2;
+    private readonly static global::Pb.CmnSys.DevCmds.ZoomSpeedSpace ZoomSpeedSpaceDefaultValue = global::Pb.CmnSys.DevCmds.ZoomSpeedSpace.ZSpeedUnknown;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomSpeedSpace ZoomSpeedSpace {
+      get { if ((_hasBits0 & 1) != 0) { return zoomSpeedSpace_; } else { return ZoomSpeedSpaceDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        zoomSpeedSpace_ = value;
+      }
+    }
+    /// <summary>Gets whether the "zoomSpeedSpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasZoomSpeedSpace {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "zoomSpeedSpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearZoomSpeedSpace() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ZoomSpeed);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ZoomSpeed other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(ZoomVector, other.ZoomVector)) return false;
+      if (ZoomSpeedSpace != other.ZoomSpeedSpace) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (zoomVector_ != null) hash ^= ZoomVector.GetHashCode();
+      if (HasZoomSpeedSpace) hash ^= ZoomSpeedSpace.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (zoomVector_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(ZoomVector);
+      }
+      if (HasZoomSpeedSpace) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) ZoomSpeedSpace);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (zoomVector_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomVector);
+      }
+      if (HasZoomSpeedSpace) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ZoomSpeedSpace);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ZoomSpeed other) {
+      if (other == null) {
+        return;
+      }
+      if (other.zoomVector_ != null) {
+        if (zoomVector_ == null) {
+          ZoomVector = new global::Pb.CmnSys.DevCmds.ZoomVector();
+        }
+        ZoomVector.MergeFrom(other.ZoomVector);
+      }
+      if (other.HasZoomSpeedSpace) {
+        ZoomSpeedSpace = other.ZoomSpeedSpace;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (zoomVector_ == null) {
+              ZoomVector = new global::Pb.CmnSys.DevCmds.ZoomVector();
+            }
+            input.ReadMessage(ZoomVector);
+            break;
+          }
+          case 16: {
+            ZoomSpeedSpace = (global::Pb.CmnSys.DevCmds.ZoomSpeedSpace) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   public sealed partial class PanTiltRequest : pb::IMessage<PanTiltRequest>
@@ -285,6 +1447,195 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PanTiltRequest> _parser = new pb::MessageParser<PanTiltRequest>(() => new PanTiltRequest());
     public static readonly pb::MessageParser<PanTiltRequest> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltRequest() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltRequest(PanTiltRequest other) : this() {
+      panTiltPosition_ = other.panTiltPosition_ != null ? other.panTiltPosition_.Clone() : null;
+      panTiltSpeed_ = other.panTiltSpeed_ != null ? other.panTiltSpeed_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PanTiltRequest Clone() {
+      return new PanTiltRequest(this);
+    }
+
+    /// <summary>Field number for the "panTiltPosition" field.</summary>
+    public const int PanTiltPositionFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltPosition PanTiltPosition {
+      get { return panTiltPosition_; }
+      set {
+        panTiltPosition_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "panTiltSpeed" field.</summary>
+    public const int PanTiltSpeedFieldNumber = 2;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltSpeed PanTiltSpeed {
+      get { return panTiltSpeed_; }
+      set {
+        panTiltSpeed_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PanTiltRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PanTiltRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PanTiltPosition, other.PanTiltPosition)) return false;
+      if (!object.Equals(PanTiltSpeed, other.PanTiltSpeed)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (panTiltPosition_ != null) hash ^= PanTiltPosition.GetHashCode();
+      if (panTiltSpeed_ != null) hash ^= PanTiltSpeed.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (panTiltPosition_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PanTiltPosition);
+      }
+      if (panTiltSpeed_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(PanTiltSpeed);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (panTiltPosition_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltPosition);
+      }
+      if (panTiltSpeed_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltSpeed);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PanTiltRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.panTiltPosition_ != null) {
+        if (panTiltPosition_ == null) {
+          PanTiltPosition = new global::Pb.CmnSys.DevCmds.PanTiltPosition();
+        }
+        PanTiltPosition.MergeFrom(other.PanTiltPosition);
+      }
+      if (other.panTiltSpeed_ != null) {
+        if (panTiltSpeed_ == null) {
+          PanTiltSpeed = new global::Pb.CmnSys.DevCmds.PanTiltSpeed();
+        }
+        PanTiltSpeed.MergeFrom(other.PanTiltSpeed);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (panTiltPosition_ == null) {
+              PanTiltPosition = new global::Pb.CmnSys.DevCmds.PanTiltPosition();
+            }
+            input.ReadMessage(PanTiltPosition);
+            break;
+          }
+          case 18: {
+            if (panTiltSpeed_ == null) {
+              PanTiltSpeed = new global::Pb.CmnSys.DevCmds.PanTiltSpeed();
+            }
+            input.ReadMessage(PanTiltSpeed);
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   public sealed partial class ZoomRequest : pb::IMessage<ZoomRequest>
@@ -297,6 +1648,195 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<ZoomRequest> _parser = new pb::MessageParser<ZoomRequest>(() => new ZoomRequest());
     public static readonly pb::MessageParser<ZoomRequest> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomRequest() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomRequest(ZoomRequest other) : this() {
+      zoomPosition_ = other.zoomPosition_ != null ? other.zoomPosition_.Clone() : null;
+      zoomSpeed_ = other.zoomSpeed_ != null ? other.zoomSpeed_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ZoomRequest Clone() {
+      return new ZoomRequest(this);
+    }
+
+    /// <summary>Field number for the "zoomPosition" field.</summary>
+    public const int ZoomPositionFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomPosition ZoomPosition {
+      get { return zoomPosition_; }
+      set {
+        zoomPosition_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "zoomSpeed" field.</summary>
+    public const int ZoomSpeedFieldNumber = 2;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomSpeed ZoomSpeed {
+      get { return zoomSpeed_; }
+      set {
+        zoomSpeed_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ZoomRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ZoomRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(ZoomPosition, other.ZoomPosition)) return false;
+      if (!object.Equals(ZoomSpeed, other.ZoomSpeed)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (zoomPosition_ != null) hash ^= ZoomPosition.GetHashCode();
+      if (zoomSpeed_ != null) hash ^= ZoomSpeed.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (zoomPosition_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(ZoomPosition);
+      }
+      if (zoomSpeed_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(ZoomSpeed);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (zoomPosition_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomPosition);
+      }
+      if (zoomSpeed_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomSpeed);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ZoomRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.zoomPosition_ != null) {
+        if (zoomPosition_ == null) {
+          ZoomPosition = new global::Pb.CmnSys.DevCmds.ZoomPosition();
+        }
+        ZoomPosition.MergeFrom(other.ZoomPosition);
+      }
+      if (other.zoomSpeed_ != null) {
+        if (zoomSpeed_ == null) {
+          ZoomSpeed = new global::Pb.CmnSys.DevCmds.ZoomSpeed();
+        }
+        ZoomSpeed.MergeFrom(other.ZoomSpeed);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (zoomPosition_ == null) {
+              ZoomPosition = new global::Pb.CmnSys.DevCmds.ZoomPosition();
+            }
+            input.ReadMessage(ZoomPosition);
+            break;
+          }
+          case 18: {
+            if (zoomSpeed_ == null) {
+              ZoomSpeed = new global::Pb.CmnSys.DevCmds.ZoomSpeed();
+            }
+            input.ReadMessage(ZoomSpeed);
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   /// <summary>
@@ -313,6 +1853,195 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PTZAbsoluteMoveReq> _parser = new pb::MessageParser<PTZAbsoluteMoveReq>(() => new PTZAbsoluteMoveReq());
     public static readonly pb::MessageParser<PTZAbsoluteMoveReq> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZAbsoluteMoveReq() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZAbsoluteMoveReq(PTZAbsoluteMoveReq other) : this() {
+      panTiltRequest_ = other.panTiltRequest_ != null ? other.panTiltRequest_.Clone() : null;
+      zoomRequest_ = other.zoomRequest_ != null ? other.zoomRequest_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZAbsoluteMoveReq Clone() {
+      return new PTZAbsoluteMoveReq(this);
+    }
+
+    /// <summary>Field number for the "panTiltRequest" field.</summary>
+    public const int PanTiltRequestFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltRequest PanTiltRequest {
+      get { return panTiltRequest_; }
+      set {
+        panTiltRequest_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "zoomRequest" field.</summary>
+    public const int ZoomRequestFieldNumber = 2;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomRequest ZoomRequest {
+      get { return zoomRequest_; }
+      set {
+        zoomRequest_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PTZAbsoluteMoveReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PTZAbsoluteMoveReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PanTiltRequest, other.PanTiltRequest)) return false;
+      if (!object.Equals(ZoomRequest, other.ZoomRequest)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (panTiltRequest_ != null) hash ^= PanTiltRequest.GetHashCode();
+      if (zoomRequest_ != null) hash ^= ZoomRequest.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (panTiltRequest_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PanTiltRequest);
+      }
+      if (zoomRequest_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(ZoomRequest);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (panTiltRequest_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltRequest);
+      }
+      if (zoomRequest_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomRequest);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PTZAbsoluteMoveReq other) {
+      if (other == null) {
+        return;
+      }
+      if (other.panTiltRequest_ != null) {
+        if (panTiltRequest_ == null) {
+          PanTiltRequest = new global::Pb.CmnSys.DevCmds.PanTiltRequest();
+        }
+        PanTiltRequest.MergeFrom(other.PanTiltRequest);
+      }
+      if (other.zoomRequest_ != null) {
+        if (zoomRequest_ == null) {
+          ZoomRequest = new global::Pb.CmnSys.DevCmds.ZoomRequest();
+        }
+        ZoomRequest.MergeFrom(other.ZoomRequest);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (panTiltRequest_ == null) {
+              PanTiltRequest = new global::Pb.CmnSys.DevCmds.PanTiltRequest();
+            }
+            input.ReadMessage(PanTiltRequest);
+            break;
+          }
+          case 18: {
+            if (zoomRequest_ == null) {
+              ZoomRequest = new global::Pb.CmnSys.DevCmds.ZoomRequest();
+            }
+            input.ReadMessage(ZoomRequest);
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   /// <summary>
@@ -328,6 +2057,195 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PTZContinuousMoveReq> _parser = new pb::MessageParser<PTZContinuousMoveReq>(() => new PTZContinuousMoveReq());
     public static readonly pb::MessageParser<PTZContinuousMoveReq> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZContinuousMoveReq() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZContinuousMoveReq(PTZContinuousMoveReq other) : this() {
+      panTiltSpeed_ = other.panTiltSpeed_ != null ? other.panTiltSpeed_.Clone() : null;
+      zoomSpeed_ = other.zoomSpeed_ != null ? other.zoomSpeed_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZContinuousMoveReq Clone() {
+      return new PTZContinuousMoveReq(this);
+    }
+
+    /// <summary>Field number for the "panTiltSpeed" field.</summary>
+    public const int PanTiltSpeedFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltSpeed PanTiltSpeed {
+      get { return panTiltSpeed_; }
+      set {
+        panTiltSpeed_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "zoomSpeed" field.</summary>
+    public const int ZoomSpeedFieldNumber = 2;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomSpeed ZoomSpeed {
+      get { return zoomSpeed_; }
+      set {
+        zoomSpeed_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PTZContinuousMoveReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PTZContinuousMoveReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PanTiltSpeed, other.PanTiltSpeed)) return false;
+      if (!object.Equals(ZoomSpeed, other.ZoomSpeed)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (panTiltSpeed_ != null) hash ^= PanTiltSpeed.GetHashCode();
+      if (zoomSpeed_ != null) hash ^= ZoomSpeed.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (panTiltSpeed_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PanTiltSpeed);
+      }
+      if (zoomSpeed_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(ZoomSpeed);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (panTiltSpeed_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltSpeed);
+      }
+      if (zoomSpeed_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomSpeed);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PTZContinuousMoveReq other) {
+      if (other == null) {
+        return;
+      }
+      if (other.panTiltSpeed_ != null) {
+        if (panTiltSpeed_ == null) {
+          PanTiltSpeed = new global::Pb.CmnSys.DevCmds.PanTiltSpeed();
+        }
+        PanTiltSpeed.MergeFrom(other.PanTiltSpeed);
+      }
+      if (other.zoomSpeed_ != null) {
+        if (zoomSpeed_ == null) {
+          ZoomSpeed = new global::Pb.CmnSys.DevCmds.ZoomSpeed();
+        }
+        ZoomSpeed.MergeFrom(other.ZoomSpeed);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (panTiltSpeed_ == null) {
+              PanTiltSpeed = new global::Pb.CmnSys.DevCmds.PanTiltSpeed();
+            }
+            input.ReadMessage(PanTiltSpeed);
+            break;
+          }
+          case 18: {
+            if (zoomSpeed_ == null) {
+              ZoomSpeed = new global::Pb.CmnSys.DevCmds.ZoomSpeed();
+            }
+            input.ReadMessage(ZoomSpeed);
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   /// <summary>
@@ -343,6 +2261,195 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PTZRelativeMoveReq> _parser = new pb::MessageParser<PTZRelativeMoveReq>(() => new PTZRelativeMoveReq());
     public static readonly pb::MessageParser<PTZRelativeMoveReq> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZRelativeMoveReq() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZRelativeMoveReq(PTZRelativeMoveReq other) : this() {
+      panTiltRequest_ = other.panTiltRequest_ != null ? other.panTiltRequest_.Clone() : null;
+      zoomRequest_ = other.zoomRequest_ != null ? other.zoomRequest_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZRelativeMoveReq Clone() {
+      return new PTZRelativeMoveReq(this);
+    }
+
+    /// <summary>Field number for the "panTiltRequest" field.</summary>
+    public const int PanTiltRequestFieldNumber = 1;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.PanTiltRequest PanTiltRequest {
+      get { return panTiltRequest_; }
+      set {
+        panTiltRequest_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "zoomRequest" field.</summary>
+    public const int ZoomRequestFieldNumber = 2;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.DevCmds.ZoomRequest ZoomRequest {
+      get { return zoomRequest_; }
+      set {
+        zoomRequest_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PTZRelativeMoveReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PTZRelativeMoveReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(PanTiltRequest, other.PanTiltRequest)) return false;
+      if (!object.Equals(ZoomRequest, other.ZoomRequest)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (panTiltRequest_ != null) hash ^= PanTiltRequest.GetHashCode();
+      if (zoomRequest_ != null) hash ^= ZoomRequest.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (panTiltRequest_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(PanTiltRequest);
+      }
+      if (zoomRequest_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(ZoomRequest);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (panTiltRequest_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PanTiltRequest);
+      }
+      if (zoomRequest_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ZoomRequest);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PTZRelativeMoveReq other) {
+      if (other == null) {
+        return;
+      }
+      if (other.panTiltRequest_ != null) {
+        if (panTiltRequest_ == null) {
+          PanTiltRequest = new global::Pb.CmnSys.DevCmds.PanTiltRequest();
+        }
+        PanTiltRequest.MergeFrom(other.PanTiltRequest);
+      }
+      if (other.zoomRequest_ != null) {
+        if (zoomRequest_ == null) {
+          ZoomRequest = new global::Pb.CmnSys.DevCmds.ZoomRequest();
+        }
+        ZoomRequest.MergeFrom(other.ZoomRequest);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (panTiltRequest_ == null) {
+              PanTiltRequest = new global::Pb.CmnSys.DevCmds.PanTiltRequest();
+            }
+            input.ReadMessage(PanTiltRequest);
+            break;
+          }
+          case 18: {
+            if (zoomRequest_ == null) {
+              ZoomRequest = new global::Pb.CmnSys.DevCmds.ZoomRequest();
+            }
+            input.ReadMessage(ZoomRequest);
+            break;
+          }
+        }
+      }
+    }
+  
   }
 
   public sealed partial class PTZStopReq : pb::IMessage<PTZStopReq>
@@ -355,6 +2462,127 @@ namespace Pb.CmnSys.DevCmds {
     private static readonly pb::MessageParser<PTZStopReq> _parser = new pb::MessageParser<PTZStopReq>(() => new PTZStopReq());
     public static readonly pb::MessageParser<PTZStopReq> Parser = _parser;
     private pb::UnknownFieldSet _unknownFields;
+  
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.DevCmds.CmnSysSvcDeviceCmdsReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZStopReq() {
+      OnConstruction();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZStopReq(PTZStopReq other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PTZStopReq Clone() {
+      return new PTZStopReq(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PTZStopReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PTZStopReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PTZStopReq other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+        }
+      }
+    }
+  
   }
 
   #endregion Messages

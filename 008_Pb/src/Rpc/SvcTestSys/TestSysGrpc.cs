@@ -2,6 +2,10 @@
 #region Designer generated code
 
 using grpc = global::Grpc.Core;
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
 
 namespace Pb.Rpc.SvcTestSys {
   public static partial class TestSys
@@ -718,6 +722,1280 @@ namespace Pb.Rpc.SvcTestSys {
         __Marshaller_Pb_Rpc_SvcTestSys_MasterElectionWhoIsElectedReq,
         __Marshaller_Pb_Rpc_SvcTestSys_MasterElectionWhoIsElectedRsp);
 
+  
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
+    {
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+      if (message is global::Google.Protobuf.IBufferMessage)
+      {
+        context.SetPayloadLength(message.CalculateSize());
+        global::Google.Protobuf.MessageExtensions.WriteTo(message, context.GetBufferWriter());
+        context.Complete();
+        return;
+      }
+      #endif
+      context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static class __Helper_MessageCache<T>
+    {
+      public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    static T __Helper_DeserializeMessage<T>(grpc::DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
+    {
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+      if (__Helper_MessageCache<T>.IsBufferMessage)
+      {
+        return parser.ParseFrom(context.PayloadAsReadOnlySequence());
+      }
+      #endif
+      return parser.ParseFrom(context.PayloadAsNewBuffer());
+    }
+
+    /// <summary>Service descriptor</summary>
+    public static global::Google.Protobuf.Reflection.ServiceDescriptor Descriptor
+    {
+      get { return global::Pb.Rpc.SvcTestSys.CmnServSvcTestSysReflection.Descriptor.Services[0]; }
+    }
+
+    /// <summary>Base class for server-side implementations of TestSys</summary>
+    [grpc::BindServiceMethod(typeof(TestSys), "BindService")]
+    public abstract partial class TestSysBase
+    {
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.TimeQueryRsp> TimeQuery(global::Pb.Rpc.SvcTestSys.TimeQueryReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.SetPacketLossRsp> SetPacketLoss(global::Pb.Rpc.SvcTestSys.SetPacketLossReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesRsp> GetVsGroupHostServices(global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesRsp> GetVsSyncedGroupHostServices(global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.StartVsServiceRsp> StartVsService(global::Pb.Rpc.SvcTestSys.StartVsServiceReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.StopVsServiceRsp> StopVsService(global::Pb.Rpc.SvcTestSys.StopVsServiceReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.GetVsMembershipRsp> GetVsMembership(global::Pb.Rpc.SvcTestSys.GetVsMembershipReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.EnableVsRecordingRsp> EnableVsRecording(global::Pb.Rpc.SvcTestSys.EnableVsRecordingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.PopVsMembershipRsp> PopVsMembership(global::Pb.Rpc.SvcTestSys.PopVsMembershipReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.PopVsLastMessageRsp> PopVsLastMessage(global::Pb.Rpc.SvcTestSys.PopVsLastMessageReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.BroadcastVsMessageRsp> BroadcastVsMessage(global::Pb.Rpc.SvcTestSys.BroadcastVsMessageReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickRsp> VsSyncedGroupTick(global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateRsp> VsSyncedGroupGetState(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersRsp> VsSyncedGroupGetMembers(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.VSRepeatMessageRsp> VSRepeatMessage(global::Pb.Rpc.SvcTestSys.VSRepeatMessageReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.StartGossipServiceRsp> StartGossipService(global::Pb.Rpc.SvcTestSys.StartGossipServiceReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.StopGossipServiceRsp> StopGossipService(global::Pb.Rpc.SvcTestSys.StopGossipServiceReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.EnableGossipRecordingRsp> EnableGossipRecording(global::Pb.Rpc.SvcTestSys.EnableGossipRecordingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateRsp> GenerateGossipUpdate(global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.GetGossipRecordingRsp> GetGossipRecording(global::Pb.Rpc.SvcTestSys.GetGossipRecordingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentRsp> GetGossipLastUpdateSent(global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesRsp> ConsistencySetEntries(global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesRsp> ConsistencyGetEntries(global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesRsp> ConsistencyRemEntries(global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesRsp> ConsistencySynEntries(global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsRsp> ConsistencyGetDomains(global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesRsp> ConsistencyClearEntries(global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyConfigureRsp> ConsistencyConfigure(global::Pb.Rpc.SvcTestSys.ConsistencyConfigureReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncRsp> ConsistencyForceSync(global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingRsp> ConsistencyStartMessaging(global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingRsp> ConsistencyStopMessaging(global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingRsp> ConsistencyEnableRecording(global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingRsp> ConsistencyGetRecording(global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestRsp> SyncedConnectionStartTest(global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestRsp> SyncedConnectionStopTest(global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneRsp> SyncedConnectionIsDone(global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateRsp> SyncedConnectionGetState(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersRsp> SyncedConnectionGetRegCfgMembers(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.TestElectionRegisterRsp> TestElectionRegister(global::Pb.Rpc.SvcTestSys.TestElectionRegisterReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.TestElectionSetParamsRsp> TestElectionSetParams(global::Pb.Rpc.SvcTestSys.TestElectionSetParamsReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedRsp> TestElectionWhoIsElected(global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::System.Threading.Tasks.Task<global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedRsp> MasterElectionWhoIsElected(global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedReq request, grpc::ServerCallContext context)
+      {
+        throw new grpc::RpcException(new grpc::Status(grpc::StatusCode.Unimplemented, ""));
+      }
+
+    }
+
+    /// <summary>Client for TestSys</summary>
+    public partial class TestSysClient : grpc::ClientBase<TestSysClient>
+    {
+      /// <summary>Creates a new client for TestSys</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public TestSysClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for TestSys that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public TestSysClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected TestSysClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected TestSysClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
+
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TimeQueryRsp TimeQuery(global::Pb.Rpc.SvcTestSys.TimeQueryReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TimeQuery(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TimeQueryRsp TimeQuery(global::Pb.Rpc.SvcTestSys.TimeQueryReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_TimeQuery, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TimeQueryRsp> TimeQueryAsync(global::Pb.Rpc.SvcTestSys.TimeQueryReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TimeQueryAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TimeQueryRsp> TimeQueryAsync(global::Pb.Rpc.SvcTestSys.TimeQueryReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_TimeQuery, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SetPacketLossRsp SetPacketLoss(global::Pb.Rpc.SvcTestSys.SetPacketLossReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetPacketLoss(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SetPacketLossRsp SetPacketLoss(global::Pb.Rpc.SvcTestSys.SetPacketLossReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SetPacketLoss, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SetPacketLossRsp> SetPacketLossAsync(global::Pb.Rpc.SvcTestSys.SetPacketLossReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SetPacketLossAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SetPacketLossRsp> SetPacketLossAsync(global::Pb.Rpc.SvcTestSys.SetPacketLossReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SetPacketLoss, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesRsp GetVsGroupHostServices(global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetVsGroupHostServices(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesRsp GetVsGroupHostServices(global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetVsGroupHostServices, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesRsp> GetVsGroupHostServicesAsync(global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetVsGroupHostServicesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesRsp> GetVsGroupHostServicesAsync(global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetVsGroupHostServices, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesRsp GetVsSyncedGroupHostServices(global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetVsSyncedGroupHostServices(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesRsp GetVsSyncedGroupHostServices(global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetVsSyncedGroupHostServices, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesRsp> GetVsSyncedGroupHostServicesAsync(global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetVsSyncedGroupHostServicesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesRsp> GetVsSyncedGroupHostServicesAsync(global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetVsSyncedGroupHostServices, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StartVsServiceRsp StartVsService(global::Pb.Rpc.SvcTestSys.StartVsServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StartVsService(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StartVsServiceRsp StartVsService(global::Pb.Rpc.SvcTestSys.StartVsServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_StartVsService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StartVsServiceRsp> StartVsServiceAsync(global::Pb.Rpc.SvcTestSys.StartVsServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StartVsServiceAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StartVsServiceRsp> StartVsServiceAsync(global::Pb.Rpc.SvcTestSys.StartVsServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_StartVsService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StopVsServiceRsp StopVsService(global::Pb.Rpc.SvcTestSys.StopVsServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StopVsService(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StopVsServiceRsp StopVsService(global::Pb.Rpc.SvcTestSys.StopVsServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_StopVsService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StopVsServiceRsp> StopVsServiceAsync(global::Pb.Rpc.SvcTestSys.StopVsServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StopVsServiceAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StopVsServiceRsp> StopVsServiceAsync(global::Pb.Rpc.SvcTestSys.StopVsServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_StopVsService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetVsMembershipRsp GetVsMembership(global::Pb.Rpc.SvcTestSys.GetVsMembershipReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetVsMembership(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetVsMembershipRsp GetVsMembership(global::Pb.Rpc.SvcTestSys.GetVsMembershipReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetVsMembership, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetVsMembershipRsp> GetVsMembershipAsync(global::Pb.Rpc.SvcTestSys.GetVsMembershipReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetVsMembershipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetVsMembershipRsp> GetVsMembershipAsync(global::Pb.Rpc.SvcTestSys.GetVsMembershipReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetVsMembership, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.EnableVsRecordingRsp EnableVsRecording(global::Pb.Rpc.SvcTestSys.EnableVsRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return EnableVsRecording(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.EnableVsRecordingRsp EnableVsRecording(global::Pb.Rpc.SvcTestSys.EnableVsRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_EnableVsRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.EnableVsRecordingRsp> EnableVsRecordingAsync(global::Pb.Rpc.SvcTestSys.EnableVsRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return EnableVsRecordingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.EnableVsRecordingRsp> EnableVsRecordingAsync(global::Pb.Rpc.SvcTestSys.EnableVsRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_EnableVsRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.PopVsMembershipRsp PopVsMembership(global::Pb.Rpc.SvcTestSys.PopVsMembershipReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PopVsMembership(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.PopVsMembershipRsp PopVsMembership(global::Pb.Rpc.SvcTestSys.PopVsMembershipReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PopVsMembership, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.PopVsMembershipRsp> PopVsMembershipAsync(global::Pb.Rpc.SvcTestSys.PopVsMembershipReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PopVsMembershipAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.PopVsMembershipRsp> PopVsMembershipAsync(global::Pb.Rpc.SvcTestSys.PopVsMembershipReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_PopVsMembership, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.PopVsLastMessageRsp PopVsLastMessage(global::Pb.Rpc.SvcTestSys.PopVsLastMessageReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PopVsLastMessage(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.PopVsLastMessageRsp PopVsLastMessage(global::Pb.Rpc.SvcTestSys.PopVsLastMessageReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PopVsLastMessage, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.PopVsLastMessageRsp> PopVsLastMessageAsync(global::Pb.Rpc.SvcTestSys.PopVsLastMessageReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return PopVsLastMessageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.PopVsLastMessageRsp> PopVsLastMessageAsync(global::Pb.Rpc.SvcTestSys.PopVsLastMessageReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_PopVsLastMessage, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.BroadcastVsMessageRsp BroadcastVsMessage(global::Pb.Rpc.SvcTestSys.BroadcastVsMessageReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return BroadcastVsMessage(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.BroadcastVsMessageRsp BroadcastVsMessage(global::Pb.Rpc.SvcTestSys.BroadcastVsMessageReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_BroadcastVsMessage, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.BroadcastVsMessageRsp> BroadcastVsMessageAsync(global::Pb.Rpc.SvcTestSys.BroadcastVsMessageReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return BroadcastVsMessageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.BroadcastVsMessageRsp> BroadcastVsMessageAsync(global::Pb.Rpc.SvcTestSys.BroadcastVsMessageReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_BroadcastVsMessage, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickRsp VsSyncedGroupTick(global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VsSyncedGroupTick(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickRsp VsSyncedGroupTick(global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_VsSyncedGroupTick, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickRsp> VsSyncedGroupTickAsync(global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VsSyncedGroupTickAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickRsp> VsSyncedGroupTickAsync(global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_VsSyncedGroupTick, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateRsp VsSyncedGroupGetState(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VsSyncedGroupGetState(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateRsp VsSyncedGroupGetState(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_VsSyncedGroupGetState, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateRsp> VsSyncedGroupGetStateAsync(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VsSyncedGroupGetStateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateRsp> VsSyncedGroupGetStateAsync(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_VsSyncedGroupGetState, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersRsp VsSyncedGroupGetMembers(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VsSyncedGroupGetMembers(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersRsp VsSyncedGroupGetMembers(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_VsSyncedGroupGetMembers, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersRsp> VsSyncedGroupGetMembersAsync(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VsSyncedGroupGetMembersAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersRsp> VsSyncedGroupGetMembersAsync(global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_VsSyncedGroupGetMembers, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VSRepeatMessageRsp VSRepeatMessage(global::Pb.Rpc.SvcTestSys.VSRepeatMessageReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VSRepeatMessage(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.VSRepeatMessageRsp VSRepeatMessage(global::Pb.Rpc.SvcTestSys.VSRepeatMessageReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_VSRepeatMessage, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VSRepeatMessageRsp> VSRepeatMessageAsync(global::Pb.Rpc.SvcTestSys.VSRepeatMessageReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return VSRepeatMessageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.VSRepeatMessageRsp> VSRepeatMessageAsync(global::Pb.Rpc.SvcTestSys.VSRepeatMessageReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_VSRepeatMessage, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StartGossipServiceRsp StartGossipService(global::Pb.Rpc.SvcTestSys.StartGossipServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StartGossipService(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StartGossipServiceRsp StartGossipService(global::Pb.Rpc.SvcTestSys.StartGossipServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_StartGossipService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StartGossipServiceRsp> StartGossipServiceAsync(global::Pb.Rpc.SvcTestSys.StartGossipServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StartGossipServiceAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StartGossipServiceRsp> StartGossipServiceAsync(global::Pb.Rpc.SvcTestSys.StartGossipServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_StartGossipService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StopGossipServiceRsp StopGossipService(global::Pb.Rpc.SvcTestSys.StopGossipServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StopGossipService(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.StopGossipServiceRsp StopGossipService(global::Pb.Rpc.SvcTestSys.StopGossipServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_StopGossipService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StopGossipServiceRsp> StopGossipServiceAsync(global::Pb.Rpc.SvcTestSys.StopGossipServiceReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return StopGossipServiceAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.StopGossipServiceRsp> StopGossipServiceAsync(global::Pb.Rpc.SvcTestSys.StopGossipServiceReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_StopGossipService, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.EnableGossipRecordingRsp EnableGossipRecording(global::Pb.Rpc.SvcTestSys.EnableGossipRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return EnableGossipRecording(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.EnableGossipRecordingRsp EnableGossipRecording(global::Pb.Rpc.SvcTestSys.EnableGossipRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_EnableGossipRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.EnableGossipRecordingRsp> EnableGossipRecordingAsync(global::Pb.Rpc.SvcTestSys.EnableGossipRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return EnableGossipRecordingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.EnableGossipRecordingRsp> EnableGossipRecordingAsync(global::Pb.Rpc.SvcTestSys.EnableGossipRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_EnableGossipRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateRsp GenerateGossipUpdate(global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GenerateGossipUpdate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateRsp GenerateGossipUpdate(global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GenerateGossipUpdate, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateRsp> GenerateGossipUpdateAsync(global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GenerateGossipUpdateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateRsp> GenerateGossipUpdateAsync(global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GenerateGossipUpdate, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetGossipRecordingRsp GetGossipRecording(global::Pb.Rpc.SvcTestSys.GetGossipRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetGossipRecording(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetGossipRecordingRsp GetGossipRecording(global::Pb.Rpc.SvcTestSys.GetGossipRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetGossipRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetGossipRecordingRsp> GetGossipRecordingAsync(global::Pb.Rpc.SvcTestSys.GetGossipRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetGossipRecordingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetGossipRecordingRsp> GetGossipRecordingAsync(global::Pb.Rpc.SvcTestSys.GetGossipRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetGossipRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentRsp GetGossipLastUpdateSent(global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetGossipLastUpdateSent(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentRsp GetGossipLastUpdateSent(global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetGossipLastUpdateSent, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentRsp> GetGossipLastUpdateSentAsync(global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return GetGossipLastUpdateSentAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentRsp> GetGossipLastUpdateSentAsync(global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetGossipLastUpdateSent, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesRsp ConsistencySetEntries(global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencySetEntries(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesRsp ConsistencySetEntries(global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencySetEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesRsp> ConsistencySetEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencySetEntriesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesRsp> ConsistencySetEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencySetEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesRsp ConsistencyGetEntries(global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyGetEntries(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesRsp ConsistencyGetEntries(global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyGetEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesRsp> ConsistencyGetEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyGetEntriesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesRsp> ConsistencyGetEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyGetEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesRsp ConsistencyRemEntries(global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyRemEntries(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesRsp ConsistencyRemEntries(global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyRemEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesRsp> ConsistencyRemEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyRemEntriesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesRsp> ConsistencyRemEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyRemEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesRsp ConsistencySynEntries(global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencySynEntries(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesRsp ConsistencySynEntries(global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencySynEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesRsp> ConsistencySynEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencySynEntriesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesRsp> ConsistencySynEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencySynEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsRsp ConsistencyGetDomains(global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyGetDomains(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsRsp ConsistencyGetDomains(global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyGetDomains, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsRsp> ConsistencyGetDomainsAsync(global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyGetDomainsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsRsp> ConsistencyGetDomainsAsync(global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyGetDomains, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesRsp ConsistencyClearEntries(global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyClearEntries(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesRsp ConsistencyClearEntries(global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyClearEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesRsp> ConsistencyClearEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyClearEntriesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesRsp> ConsistencyClearEntriesAsync(global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyClearEntries, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyConfigureRsp ConsistencyConfigure(global::Pb.Rpc.SvcTestSys.ConsistencyConfigureReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyConfigure(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyConfigureRsp ConsistencyConfigure(global::Pb.Rpc.SvcTestSys.ConsistencyConfigureReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyConfigure, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyConfigureRsp> ConsistencyConfigureAsync(global::Pb.Rpc.SvcTestSys.ConsistencyConfigureReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyConfigureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyConfigureRsp> ConsistencyConfigureAsync(global::Pb.Rpc.SvcTestSys.ConsistencyConfigureReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyConfigure, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncRsp ConsistencyForceSync(global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyForceSync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncRsp ConsistencyForceSync(global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyForceSync, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncRsp> ConsistencyForceSyncAsync(global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyForceSyncAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncRsp> ConsistencyForceSyncAsync(global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyForceSync, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingRsp ConsistencyStartMessaging(global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyStartMessaging(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingRsp ConsistencyStartMessaging(global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyStartMessaging, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingRsp> ConsistencyStartMessagingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyStartMessagingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingRsp> ConsistencyStartMessagingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyStartMessaging, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingRsp ConsistencyStopMessaging(global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyStopMessaging(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingRsp ConsistencyStopMessaging(global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyStopMessaging, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingRsp> ConsistencyStopMessagingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyStopMessagingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingRsp> ConsistencyStopMessagingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyStopMessaging, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingRsp ConsistencyEnableRecording(global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyEnableRecording(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingRsp ConsistencyEnableRecording(global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyEnableRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingRsp> ConsistencyEnableRecordingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyEnableRecordingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingRsp> ConsistencyEnableRecordingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyEnableRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingRsp ConsistencyGetRecording(global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyGetRecording(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingRsp ConsistencyGetRecording(global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ConsistencyGetRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingRsp> ConsistencyGetRecordingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return ConsistencyGetRecordingAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingRsp> ConsistencyGetRecordingAsync(global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ConsistencyGetRecording, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestRsp SyncedConnectionStartTest(global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionStartTest(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestRsp SyncedConnectionStartTest(global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SyncedConnectionStartTest, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestRsp> SyncedConnectionStartTestAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionStartTestAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestRsp> SyncedConnectionStartTestAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SyncedConnectionStartTest, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestRsp SyncedConnectionStopTest(global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionStopTest(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestRsp SyncedConnectionStopTest(global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SyncedConnectionStopTest, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestRsp> SyncedConnectionStopTestAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionStopTestAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestRsp> SyncedConnectionStopTestAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SyncedConnectionStopTest, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneRsp SyncedConnectionIsDone(global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionIsDone(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneRsp SyncedConnectionIsDone(global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SyncedConnectionIsDone, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneRsp> SyncedConnectionIsDoneAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionIsDoneAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneRsp> SyncedConnectionIsDoneAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SyncedConnectionIsDone, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateRsp SyncedConnectionGetState(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionGetState(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateRsp SyncedConnectionGetState(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SyncedConnectionGetState, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateRsp> SyncedConnectionGetStateAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionGetStateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateRsp> SyncedConnectionGetStateAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SyncedConnectionGetState, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersRsp SyncedConnectionGetRegCfgMembers(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionGetRegCfgMembers(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersRsp SyncedConnectionGetRegCfgMembers(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_SyncedConnectionGetRegCfgMembers, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersRsp> SyncedConnectionGetRegCfgMembersAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return SyncedConnectionGetRegCfgMembersAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersRsp> SyncedConnectionGetRegCfgMembersAsync(global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_SyncedConnectionGetRegCfgMembers, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TestElectionRegisterRsp TestElectionRegister(global::Pb.Rpc.SvcTestSys.TestElectionRegisterReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TestElectionRegister(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TestElectionRegisterRsp TestElectionRegister(global::Pb.Rpc.SvcTestSys.TestElectionRegisterReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_TestElectionRegister, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TestElectionRegisterRsp> TestElectionRegisterAsync(global::Pb.Rpc.SvcTestSys.TestElectionRegisterReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TestElectionRegisterAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TestElectionRegisterRsp> TestElectionRegisterAsync(global::Pb.Rpc.SvcTestSys.TestElectionRegisterReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_TestElectionRegister, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TestElectionSetParamsRsp TestElectionSetParams(global::Pb.Rpc.SvcTestSys.TestElectionSetParamsReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TestElectionSetParams(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TestElectionSetParamsRsp TestElectionSetParams(global::Pb.Rpc.SvcTestSys.TestElectionSetParamsReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_TestElectionSetParams, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TestElectionSetParamsRsp> TestElectionSetParamsAsync(global::Pb.Rpc.SvcTestSys.TestElectionSetParamsReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TestElectionSetParamsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TestElectionSetParamsRsp> TestElectionSetParamsAsync(global::Pb.Rpc.SvcTestSys.TestElectionSetParamsReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_TestElectionSetParams, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedRsp TestElectionWhoIsElected(global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TestElectionWhoIsElected(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedRsp TestElectionWhoIsElected(global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_TestElectionWhoIsElected, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedRsp> TestElectionWhoIsElectedAsync(global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return TestElectionWhoIsElectedAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedRsp> TestElectionWhoIsElectedAsync(global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_TestElectionWhoIsElected, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedRsp MasterElectionWhoIsElected(global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return MasterElectionWhoIsElected(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedRsp MasterElectionWhoIsElected(global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_MasterElectionWhoIsElected, null, options, request);
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedRsp> MasterElectionWhoIsElectedAsync(global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedReq request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      {
+        return MasterElectionWhoIsElectedAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public virtual grpc::AsyncUnaryCall<global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedRsp> MasterElectionWhoIsElectedAsync(global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedReq request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_MasterElectionWhoIsElected, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected override TestSysClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new TestSysClient(configuration);
+      }
+    }
+
+    /// <summary>Creates service definition that can be registered with a server</summary>
+    /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    public static grpc::ServerServiceDefinition BindService(TestSysBase serviceImpl)
+    {
+      return grpc::ServerServiceDefinition.CreateBuilder()
+          .AddMethod(__Method_TimeQuery, serviceImpl.TimeQuery)
+          .AddMethod(__Method_SetPacketLoss, serviceImpl.SetPacketLoss)
+          .AddMethod(__Method_GetVsGroupHostServices, serviceImpl.GetVsGroupHostServices)
+          .AddMethod(__Method_GetVsSyncedGroupHostServices, serviceImpl.GetVsSyncedGroupHostServices)
+          .AddMethod(__Method_StartVsService, serviceImpl.StartVsService)
+          .AddMethod(__Method_StopVsService, serviceImpl.StopVsService)
+          .AddMethod(__Method_GetVsMembership, serviceImpl.GetVsMembership)
+          .AddMethod(__Method_EnableVsRecording, serviceImpl.EnableVsRecording)
+          .AddMethod(__Method_PopVsMembership, serviceImpl.PopVsMembership)
+          .AddMethod(__Method_PopVsLastMessage, serviceImpl.PopVsLastMessage)
+          .AddMethod(__Method_BroadcastVsMessage, serviceImpl.BroadcastVsMessage)
+          .AddMethod(__Method_VsSyncedGroupTick, serviceImpl.VsSyncedGroupTick)
+          .AddMethod(__Method_VsSyncedGroupGetState, serviceImpl.VsSyncedGroupGetState)
+          .AddMethod(__Method_VsSyncedGroupGetMembers, serviceImpl.VsSyncedGroupGetMembers)
+          .AddMethod(__Method_VSRepeatMessage, serviceImpl.VSRepeatMessage)
+          .AddMethod(__Method_StartGossipService, serviceImpl.StartGossipService)
+          .AddMethod(__Method_StopGossipService, serviceImpl.StopGossipService)
+          .AddMethod(__Method_EnableGossipRecording, serviceImpl.EnableGossipRecording)
+          .AddMethod(__Method_GenerateGossipUpdate, serviceImpl.GenerateGossipUpdate)
+          .AddMethod(__Method_GetGossipRecording, serviceImpl.GetGossipRecording)
+          .AddMethod(__Method_GetGossipLastUpdateSent, serviceImpl.GetGossipLastUpdateSent)
+          .AddMethod(__Method_ConsistencySetEntries, serviceImpl.ConsistencySetEntries)
+          .AddMethod(__Method_ConsistencyGetEntries, serviceImpl.ConsistencyGetEntries)
+          .AddMethod(__Method_ConsistencyRemEntries, serviceImpl.ConsistencyRemEntries)
+          .AddMethod(__Method_ConsistencySynEntries, serviceImpl.ConsistencySynEntries)
+          .AddMethod(__Method_ConsistencyGetDomains, serviceImpl.ConsistencyGetDomains)
+          .AddMethod(__Method_ConsistencyClearEntries, serviceImpl.ConsistencyClearEntries)
+          .AddMethod(__Method_ConsistencyConfigure, serviceImpl.ConsistencyConfigure)
+          .AddMethod(__Method_ConsistencyForceSync, serviceImpl.ConsistencyForceSync)
+          .AddMethod(__Method_ConsistencyStartMessaging, serviceImpl.ConsistencyStartMessaging)
+          .AddMethod(__Method_ConsistencyStopMessaging, serviceImpl.ConsistencyStopMessaging)
+          .AddMethod(__Method_ConsistencyEnableRecording, serviceImpl.ConsistencyEnableRecording)
+          .AddMethod(__Method_ConsistencyGetRecording, serviceImpl.ConsistencyGetRecording)
+          .AddMethod(__Method_SyncedConnectionStartTest, serviceImpl.SyncedConnectionStartTest)
+          .AddMethod(__Method_SyncedConnectionStopTest, serviceImpl.SyncedConnectionStopTest)
+          .AddMethod(__Method_SyncedConnectionIsDone, serviceImpl.SyncedConnectionIsDone)
+          .AddMethod(__Method_SyncedConnectionGetState, serviceImpl.SyncedConnectionGetState)
+          .AddMethod(__Method_SyncedConnectionGetRegCfgMembers, serviceImpl.SyncedConnectionGetRegCfgMembers)
+          .AddMethod(__Method_TestElectionRegister, serviceImpl.TestElectionRegister)
+          .AddMethod(__Method_TestElectionSetParams, serviceImpl.TestElectionSetParams)
+          .AddMethod(__Method_TestElectionWhoIsElected, serviceImpl.TestElectionWhoIsElected)
+          .AddMethod(__Method_MasterElectionWhoIsElected, serviceImpl.MasterElectionWhoIsElected).Build();
+    }
+
+    /// <summary>Register service method with a service binder with or without implementation. Useful when customizing the service binding logic.
+    /// Note: this method is part of an experimental API that can change or be removed without any prior notice.</summary>
+    /// <param name="serviceBinder">Service methods will be bound by calling <c>AddMethod</c> on this object.</param>
+    /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
+    [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+    public static void BindService(grpc::ServiceBinderBase serviceBinder, TestSysBase serviceImpl)
+    {
+      serviceBinder.AddMethod(__Method_TimeQuery, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.TimeQueryReq, global::Pb.Rpc.SvcTestSys.TimeQueryRsp>(serviceImpl.TimeQuery));
+      serviceBinder.AddMethod(__Method_SetPacketLoss, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.SetPacketLossReq, global::Pb.Rpc.SvcTestSys.SetPacketLossRsp>(serviceImpl.SetPacketLoss));
+      serviceBinder.AddMethod(__Method_GetVsGroupHostServices, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesReq, global::Pb.Rpc.SvcTestSys.GetVsGroupHostServicesRsp>(serviceImpl.GetVsGroupHostServices));
+      serviceBinder.AddMethod(__Method_GetVsSyncedGroupHostServices, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesReq, global::Pb.Rpc.SvcTestSys.GetVsSyncedGroupHostServicesRsp>(serviceImpl.GetVsSyncedGroupHostServices));
+      serviceBinder.AddMethod(__Method_StartVsService, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.StartVsServiceReq, global::Pb.Rpc.SvcTestSys.StartVsServiceRsp>(serviceImpl.StartVsService));
+      serviceBinder.AddMethod(__Method_StopVsService, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.StopVsServiceReq, global::Pb.Rpc.SvcTestSys.StopVsServiceRsp>(serviceImpl.StopVsService));
+      serviceBinder.AddMethod(__Method_GetVsMembership, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.GetVsMembershipReq, global::Pb.Rpc.SvcTestSys.GetVsMembershipRsp>(serviceImpl.GetVsMembership));
+      serviceBinder.AddMethod(__Method_EnableVsRecording, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.EnableVsRecordingReq, global::Pb.Rpc.SvcTestSys.EnableVsRecordingRsp>(serviceImpl.EnableVsRecording));
+      serviceBinder.AddMethod(__Method_PopVsMembership, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.PopVsMembershipReq, global::Pb.Rpc.SvcTestSys.PopVsMembershipRsp>(serviceImpl.PopVsMembership));
+      serviceBinder.AddMethod(__Method_PopVsLastMessage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.PopVsLastMessageReq, global::Pb.Rpc.SvcTestSys.PopVsLastMessageRsp>(serviceImpl.PopVsLastMessage));
+      serviceBinder.AddMethod(__Method_BroadcastVsMessage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.BroadcastVsMessageReq, global::Pb.Rpc.SvcTestSys.BroadcastVsMessageRsp>(serviceImpl.BroadcastVsMessage));
+      serviceBinder.AddMethod(__Method_VsSyncedGroupTick, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickReq, global::Pb.Rpc.SvcTestSys.VsSyncedGroupTickRsp>(serviceImpl.VsSyncedGroupTick));
+      serviceBinder.AddMethod(__Method_VsSyncedGroupGetState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateReq, global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetStateRsp>(serviceImpl.VsSyncedGroupGetState));
+      serviceBinder.AddMethod(__Method_VsSyncedGroupGetMembers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersReq, global::Pb.Rpc.SvcTestSys.VsSyncedGroupGetMembersRsp>(serviceImpl.VsSyncedGroupGetMembers));
+      serviceBinder.AddMethod(__Method_VSRepeatMessage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.VSRepeatMessageReq, global::Pb.Rpc.SvcTestSys.VSRepeatMessageRsp>(serviceImpl.VSRepeatMessage));
+      serviceBinder.AddMethod(__Method_StartGossipService, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.StartGossipServiceReq, global::Pb.Rpc.SvcTestSys.StartGossipServiceRsp>(serviceImpl.StartGossipService));
+      serviceBinder.AddMethod(__Method_StopGossipService, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.StopGossipServiceReq, global::Pb.Rpc.SvcTestSys.StopGossipServiceRsp>(serviceImpl.StopGossipService));
+      serviceBinder.AddMethod(__Method_EnableGossipRecording, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.EnableGossipRecordingReq, global::Pb.Rpc.SvcTestSys.EnableGossipRecordingRsp>(serviceImpl.EnableGossipRecording));
+      serviceBinder.AddMethod(__Method_GenerateGossipUpdate, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateReq, global::Pb.Rpc.SvcTestSys.GenerateGossipUpdateRsp>(serviceImpl.GenerateGossipUpdate));
+      serviceBinder.AddMethod(__Method_GetGossipRecording, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.GetGossipRecordingReq, global::Pb.Rpc.SvcTestSys.GetGossipRecordingRsp>(serviceImpl.GetGossipRecording));
+      serviceBinder.AddMethod(__Method_GetGossipLastUpdateSent, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentReq, global::Pb.Rpc.SvcTestSys.GetGossipLastUpdateSentRsp>(serviceImpl.GetGossipLastUpdateSent));
+      serviceBinder.AddMethod(__Method_ConsistencySetEntries, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesReq, global::Pb.Rpc.SvcTestSys.ConsistencySetEntriesRsp>(serviceImpl.ConsistencySetEntries));
+      serviceBinder.AddMethod(__Method_ConsistencyGetEntries, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesReq, global::Pb.Rpc.SvcTestSys.ConsistencyGetEntriesRsp>(serviceImpl.ConsistencyGetEntries));
+      serviceBinder.AddMethod(__Method_ConsistencyRemEntries, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesReq, global::Pb.Rpc.SvcTestSys.ConsistencyRemEntriesRsp>(serviceImpl.ConsistencyRemEntries));
+      serviceBinder.AddMethod(__Method_ConsistencySynEntries, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesReq, global::Pb.Rpc.SvcTestSys.ConsistencySynEntriesRsp>(serviceImpl.ConsistencySynEntries));
+      serviceBinder.AddMethod(__Method_ConsistencyGetDomains, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsReq, global::Pb.Rpc.SvcTestSys.ConsistencyGetDomainsRsp>(serviceImpl.ConsistencyGetDomains));
+      serviceBinder.AddMethod(__Method_ConsistencyClearEntries, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesReq, global::Pb.Rpc.SvcTestSys.ConsistencyClearEntriesRsp>(serviceImpl.ConsistencyClearEntries));
+      serviceBinder.AddMethod(__Method_ConsistencyConfigure, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyConfigureReq, global::Pb.Rpc.SvcTestSys.ConsistencyConfigureRsp>(serviceImpl.ConsistencyConfigure));
+      serviceBinder.AddMethod(__Method_ConsistencyForceSync, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncReq, global::Pb.Rpc.SvcTestSys.ConsistencyForceSyncRsp>(serviceImpl.ConsistencyForceSync));
+      serviceBinder.AddMethod(__Method_ConsistencyStartMessaging, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingReq, global::Pb.Rpc.SvcTestSys.ConsistencyStartMessagingRsp>(serviceImpl.ConsistencyStartMessaging));
+      serviceBinder.AddMethod(__Method_ConsistencyStopMessaging, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingReq, global::Pb.Rpc.SvcTestSys.ConsistencyStopMessagingRsp>(serviceImpl.ConsistencyStopMessaging));
+      serviceBinder.AddMethod(__Method_ConsistencyEnableRecording, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingReq, global::Pb.Rpc.SvcTestSys.ConsistencyEnableRecordingRsp>(serviceImpl.ConsistencyEnableRecording));
+      serviceBinder.AddMethod(__Method_ConsistencyGetRecording, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingReq, global::Pb.Rpc.SvcTestSys.ConsistencyGetRecordingRsp>(serviceImpl.ConsistencyGetRecording));
+      serviceBinder.AddMethod(__Method_SyncedConnectionStartTest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestReq, global::Pb.Rpc.SvcTestSys.SyncedConnectionStartTestRsp>(serviceImpl.SyncedConnectionStartTest));
+      serviceBinder.AddMethod(__Method_SyncedConnectionStopTest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestReq, global::Pb.Rpc.SvcTestSys.SyncedConnectionStopTestRsp>(serviceImpl.SyncedConnectionStopTest));
+      serviceBinder.AddMethod(__Method_SyncedConnectionIsDone, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneReq, global::Pb.Rpc.SvcTestSys.SyncedConnectionIsDoneRsp>(serviceImpl.SyncedConnectionIsDone));
+      serviceBinder.AddMethod(__Method_SyncedConnectionGetState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateReq, global::Pb.Rpc.SvcTestSys.SyncedConnectionGetStateRsp>(serviceImpl.SyncedConnectionGetState));
+      serviceBinder.AddMethod(__Method_SyncedConnectionGetRegCfgMembers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersReq, global::Pb.Rpc.SvcTestSys.SyncedConnectionGetRegCfgMembersRsp>(serviceImpl.SyncedConnectionGetRegCfgMembers));
+      serviceBinder.AddMethod(__Method_TestElectionRegister, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.TestElectionRegisterReq, global::Pb.Rpc.SvcTestSys.TestElectionRegisterRsp>(serviceImpl.TestElectionRegister));
+      serviceBinder.AddMethod(__Method_TestElectionSetParams, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.TestElectionSetParamsReq, global::Pb.Rpc.SvcTestSys.TestElectionSetParamsRsp>(serviceImpl.TestElectionSetParams));
+      serviceBinder.AddMethod(__Method_TestElectionWhoIsElected, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedReq, global::Pb.Rpc.SvcTestSys.TestElectionWhoIsElectedRsp>(serviceImpl.TestElectionWhoIsElected));
+      serviceBinder.AddMethod(__Method_MasterElectionWhoIsElected, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedReq, global::Pb.Rpc.SvcTestSys.MasterElectionWhoIsElectedRsp>(serviceImpl.MasterElectionWhoIsElected));
+    }
+  
   }
 }
 #endregion

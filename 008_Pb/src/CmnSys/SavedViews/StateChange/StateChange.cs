@@ -728,7 +728,2672 @@ namespace Pb.CmnSys.SavedViews.StateChange {
 
               }
 
-            }
+            
+              [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+              public sealed partial class EmptyPanelOp : pb::IMessage<EmptyPanelOp>
+                  , pb::IBufferMessage
+              {
+                private static readonly pb::MessageParser<EmptyPanelOp> _parser = new pb::MessageParser<EmptyPanelOp>(() => new EmptyPanelOp());
+                private pb::UnknownFieldSet _unknownFields;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pb::MessageParser<EmptyPanelOp> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Descriptor.NestedTypes[0]; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public EmptyPanelOp() {
+                  OnConstruction();
+                }
+
+                partial void OnConstruction();
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public EmptyPanelOp(EmptyPanelOp other) : this() {
+                  _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public EmptyPanelOp Clone() {
+                  return new EmptyPanelOp(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override bool Equals(object other) {
+                  return Equals(other as EmptyPanelOp);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public bool Equals(EmptyPanelOp other) {
+                  if (ReferenceEquals(other, null)) {
+                    return false;
+                  }
+                  if (ReferenceEquals(other, this)) {
+                    return true;
+                  }
+                  return Equals(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override string ToString() {
+                  return pb::JsonFormatter.ToDiagnosticString(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  output.WriteRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(EmptyPanelOp other) {
+                  if (other == null) {
+                    return;
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  input.ReadRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    }
+                  }
+                }
+
+              }
+
+              [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+              public sealed partial class WebPanelOp : pb::IMessage<WebPanelOp>
+                  , pb::IBufferMessage
+              {
+                private static readonly pb::MessageParser<WebPanelOp> _parser = new pb::MessageParser<WebPanelOp>(() => new WebPanelOp());
+                private pb::UnknownFieldSet _unknownFields;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pb::MessageParser<WebPanelOp> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Descriptor.NestedTypes[1]; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public WebPanelOp() {
+                  OnConstruction();
+                }
+
+                partial void OnConstruction();
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public WebPanelOp(WebPanelOp other) : this() {
+                  webpNavigate_ = other.webpNavigate_ != null ? other.webpNavigate_.Clone() : null;
+                  webpZoom_ = other.webpZoom_ != null ? other.webpZoom_.Clone() : null;
+                  webpScrollbarX_ = other.webpScrollbarX_ != null ? other.webpScrollbarX_.Clone() : null;
+                  webpScrollbarY_ = other.webpScrollbarY_ != null ? other.webpScrollbarY_.Clone() : null;
+                  _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public WebPanelOp Clone() {
+                  return new WebPanelOp(this);
+                }
+
+                /// <summary>Field number for the "webp_navigate" field.</summary>
+                public const int WebpNavigateFieldNumber = 101;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelNavigate webpNavigate_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelNavigate WebpNavigate {
+                  get { return webpNavigate_; }
+                  set {
+                    webpNavigate_ = value;
+                  }
+                }
+
+                /// <summary>Field number for the "webp_zoom" field.</summary>
+                public const int WebpZoomFieldNumber = 102;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelZoom webpZoom_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelZoom WebpZoom {
+                  get { return webpZoom_; }
+                  set {
+                    webpZoom_ = value;
+                  }
+                }
+
+                /// <summary>Field number for the "webp_scrollbar_x" field.</summary>
+                public const int WebpScrollbarXFieldNumber = 103;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarX webpScrollbarX_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarX WebpScrollbarX {
+                  get { return webpScrollbarX_; }
+                  set {
+                    webpScrollbarX_ = value;
+                  }
+                }
+
+                /// <summary>Field number for the "webp_scrollbar_y" field.</summary>
+                public const int WebpScrollbarYFieldNumber = 104;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarY webpScrollbarY_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarY WebpScrollbarY {
+                  get { return webpScrollbarY_; }
+                  set {
+                    webpScrollbarY_ = value;
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override bool Equals(object other) {
+                  return Equals(other as WebPanelOp);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public bool Equals(WebPanelOp other) {
+                  if (ReferenceEquals(other, null)) {
+                    return false;
+                  }
+                  if (ReferenceEquals(other, this)) {
+                    return true;
+                  }
+                  if (!object.Equals(WebpNavigate, other.WebpNavigate)) return false;
+                  if (!object.Equals(WebpZoom, other.WebpZoom)) return false;
+                  if (!object.Equals(WebpScrollbarX, other.WebpScrollbarX)) return false;
+                  if (!object.Equals(WebpScrollbarY, other.WebpScrollbarY)) return false;
+                  return Equals(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (webpNavigate_ != null) hash ^= WebpNavigate.GetHashCode();
+                  if (webpZoom_ != null) hash ^= WebpZoom.GetHashCode();
+                  if (webpScrollbarX_ != null) hash ^= WebpScrollbarX.GetHashCode();
+                  if (webpScrollbarY_ != null) hash ^= WebpScrollbarY.GetHashCode();
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override string ToString() {
+                  return pb::JsonFormatter.ToDiagnosticString(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  output.WriteRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                  if (webpNavigate_ != null) {
+                    output.WriteRawTag(170, 6);
+                    output.WriteMessage(WebpNavigate);
+                  }
+                  if (webpZoom_ != null) {
+                    output.WriteRawTag(178, 6);
+                    output.WriteMessage(WebpZoom);
+                  }
+                  if (webpScrollbarX_ != null) {
+                    output.WriteRawTag(186, 6);
+                    output.WriteMessage(WebpScrollbarX);
+                  }
+                  if (webpScrollbarY_ != null) {
+                    output.WriteRawTag(194, 6);
+                    output.WriteMessage(WebpScrollbarY);
+                  }
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (webpNavigate_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(WebpNavigate);
+                  }
+                  if (webpZoom_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(WebpZoom);
+                  }
+                  if (webpScrollbarX_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(WebpScrollbarX);
+                  }
+                  if (webpScrollbarY_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(WebpScrollbarY);
+                  }
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(WebPanelOp other) {
+                  if (other == null) {
+                    return;
+                  }
+                  if (other.webpNavigate_ != null) {
+                    if (webpNavigate_ == null) {
+                      WebpNavigate = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelNavigate();
+                    }
+                    WebpNavigate.MergeFrom(other.WebpNavigate);
+                  }
+                  if (other.webpZoom_ != null) {
+                    if (webpZoom_ == null) {
+                      WebpZoom = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelZoom();
+                    }
+                    WebpZoom.MergeFrom(other.WebpZoom);
+                  }
+                  if (other.webpScrollbarX_ != null) {
+                    if (webpScrollbarX_ == null) {
+                      WebpScrollbarX = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarX();
+                    }
+                    WebpScrollbarX.MergeFrom(other.WebpScrollbarX);
+                  }
+                  if (other.webpScrollbarY_ != null) {
+                    if (webpScrollbarY_ == null) {
+                      WebpScrollbarY = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarY();
+                    }
+                    WebpScrollbarY.MergeFrom(other.WebpScrollbarY);
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  input.ReadRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                      case 810: {
+                        if (webpNavigate_ == null) {
+                          WebpNavigate = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelNavigate();
+                        }
+                        input.ReadMessage(WebpNavigate);
+                        break;
+                      }
+                      case 818: {
+                        if (webpZoom_ == null) {
+                          WebpZoom = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelZoom();
+                        }
+                        input.ReadMessage(WebpZoom);
+                        break;
+                      }
+                      case 826: {
+                        if (webpScrollbarX_ == null) {
+                          WebpScrollbarX = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarX();
+                        }
+                        input.ReadMessage(WebpScrollbarX);
+                        break;
+                      }
+                      case 834: {
+                        if (webpScrollbarY_ == null) {
+                          WebpScrollbarY = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Types.WebPanelScrollbarY();
+                        }
+                        input.ReadMessage(WebpScrollbarY);
+                        break;
+                      }
+                    }
+                  }
+                }
+
+                /// <summary>Container for nested types declared in the WebPanelOp message type.</summary>
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static partial class Types {
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class WebPanelNavigate : pb::IMessage<WebPanelNavigate>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<WebPanelNavigate> _parser = new pb::MessageParser<WebPanelNavigate>(() => new WebPanelNavigate());
+                    private pb::UnknownFieldSet _unknownFields;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<WebPanelNavigate> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Descriptor.NestedTypes[0]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelNavigate() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelNavigate(WebPanelNavigate other) : this() {
+                      url_ = other.url_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelNavigate Clone() {
+                      return new WebPanelNavigate(this);
+                    }
+
+                    /// <summary>Field number for the "url" field.</summary>
+                    public const int UrlFieldNumber = 1;
+                    private readonly static string UrlDefaultValue = "";
+
+                    private string url_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public string Url {
+                      get { return url_ ?? UrlDefaultValue; }
+                      set {
+                        url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+                      }
+                    }
+                    /// <summary>Gets whether the "url" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasUrl {
+                      get { return url_ != null; }
+                    }
+                    /// <summary>Clears the value of the "url" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearUrl() {
+                      url_ = null;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as WebPanelNavigate);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(WebPanelNavigate other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (Url != other.Url) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasUrl) hash ^= Url.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasUrl) {
+                        output.WriteRawTag(10);
+                        output.WriteString(Url);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasUrl) {
+                        size += 1 + pb::CodedOutputStream.ComputeStringSize(Url);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(WebPanelNavigate other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasUrl) {
+                        Url = other.Url;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 10: {
+                            Url = input.ReadString();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class WebPanelZoom : pb::IMessage<WebPanelZoom>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<WebPanelZoom> _parser = new pb::MessageParser<WebPanelZoom>(() => new WebPanelZoom());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<WebPanelZoom> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Descriptor.NestedTypes[1]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelZoom() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelZoom(WebPanelZoom other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      zoomLevel_ = other.zoomLevel_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelZoom Clone() {
+                      return new WebPanelZoom(this);
+                    }
+
+                    /// <summary>Field number for the "zoom_level" field.</summary>
+                    public const int ZoomLevelFieldNumber = 1;
+                    private readonly static float ZoomLevelDefaultValue = 0F;
+
+                    private float zoomLevel_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public float ZoomLevel {
+                      get { if ((_hasBits0 & 1) != 0) { return zoomLevel_; } else { return ZoomLevelDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        zoomLevel_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "zoom_level" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasZoomLevel {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "zoom_level" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearZoomLevel() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as WebPanelZoom);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(WebPanelZoom other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(ZoomLevel, other.ZoomLevel)) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasZoomLevel) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(ZoomLevel);
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasZoomLevel) {
+                        output.WriteRawTag(13);
+                        output.WriteFloat(ZoomLevel);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasZoomLevel) {
+                        size += 1 + 4;
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(WebPanelZoom other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasZoomLevel) {
+                        ZoomLevel = other.ZoomLevel;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 13: {
+                            ZoomLevel = input.ReadFloat();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class WebPanelScrollbarX : pb::IMessage<WebPanelScrollbarX>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<WebPanelScrollbarX> _parser = new pb::MessageParser<WebPanelScrollbarX>(() => new WebPanelScrollbarX());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<WebPanelScrollbarX> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Descriptor.NestedTypes[2]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelScrollbarX() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelScrollbarX(WebPanelScrollbarX other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      scrollbarX_ = other.scrollbarX_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelScrollbarX Clone() {
+                      return new WebPanelScrollbarX(this);
+                    }
+
+                    /// <summary>Field number for the "scrollbar_x" field.</summary>
+                    public const int ScrollbarXFieldNumber = 1;
+                    private readonly static int ScrollbarXDefaultValue = 0;
+
+                    private int scrollbarX_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int ScrollbarX {
+                      get { if ((_hasBits0 & 1) != 0) { return scrollbarX_; } else { return ScrollbarXDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        scrollbarX_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "scrollbar_x" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasScrollbarX {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "scrollbar_x" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearScrollbarX() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as WebPanelScrollbarX);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(WebPanelScrollbarX other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (ScrollbarX != other.ScrollbarX) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasScrollbarX) hash ^= ScrollbarX.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasScrollbarX) {
+                        output.WriteRawTag(8);
+                        output.WriteInt32(ScrollbarX);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasScrollbarX) {
+                        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ScrollbarX);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(WebPanelScrollbarX other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasScrollbarX) {
+                        ScrollbarX = other.ScrollbarX;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 8: {
+                            ScrollbarX = input.ReadInt32();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class WebPanelScrollbarY : pb::IMessage<WebPanelScrollbarY>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<WebPanelScrollbarY> _parser = new pb::MessageParser<WebPanelScrollbarY>(() => new WebPanelScrollbarY());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<WebPanelScrollbarY> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp.Descriptor.NestedTypes[3]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelScrollbarY() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelScrollbarY(WebPanelScrollbarY other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      scrollbarY_ = other.scrollbarY_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public WebPanelScrollbarY Clone() {
+                      return new WebPanelScrollbarY(this);
+                    }
+
+                    /// <summary>Field number for the "scrollbar_y" field.</summary>
+                    public const int ScrollbarYFieldNumber = 1;
+                    private readonly static int ScrollbarYDefaultValue = 0;
+
+                    private int scrollbarY_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int ScrollbarY {
+                      get { if ((_hasBits0 & 1) != 0) { return scrollbarY_; } else { return ScrollbarYDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        scrollbarY_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "scrollbar_y" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasScrollbarY {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "scrollbar_y" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearScrollbarY() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as WebPanelScrollbarY);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(WebPanelScrollbarY other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (ScrollbarY != other.ScrollbarY) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasScrollbarY) hash ^= ScrollbarY.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasScrollbarY) {
+                        output.WriteRawTag(8);
+                        output.WriteInt32(ScrollbarY);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasScrollbarY) {
+                        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ScrollbarY);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(WebPanelScrollbarY other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasScrollbarY) {
+                        ScrollbarY = other.ScrollbarY;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 8: {
+                            ScrollbarY = input.ReadInt32();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                }
+
+              }
+
+              [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+              public sealed partial class TtxPanelOp : pb::IMessage<TtxPanelOp>
+                  , pb::IBufferMessage
+              {
+                private static readonly pb::MessageParser<TtxPanelOp> _parser = new pb::MessageParser<TtxPanelOp>(() => new TtxPanelOp());
+                private pb::UnknownFieldSet _unknownFields;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pb::MessageParser<TtxPanelOp> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Descriptor.NestedTypes[4]; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public TtxPanelOp() {
+                  OnConstruction();
+                }
+
+                partial void OnConstruction();
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public TtxPanelOp(TtxPanelOp other) : this() {
+                  ttxpScrollbarX_ = other.ttxpScrollbarX_ != null ? other.ttxpScrollbarX_.Clone() : null;
+                  ttxpScrollbarY_ = other.ttxpScrollbarY_ != null ? other.ttxpScrollbarY_.Clone() : null;
+                  ttxpSetStreamMode_ = other.ttxpSetStreamMode_ != null ? other.ttxpSetStreamMode_.Clone() : null;
+                  _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public TtxPanelOp Clone() {
+                  return new TtxPanelOp(this);
+                }
+
+                /// <summary>Field number for the "ttxp_scrollbar_x" field.</summary>
+                public const int TtxpScrollbarXFieldNumber = 100;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarX ttxpScrollbarX_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarX TtxpScrollbarX {
+                  get { return ttxpScrollbarX_; }
+                  set {
+                    ttxpScrollbarX_ = value;
+                  }
+                }
+
+                /// <summary>Field number for the "ttxp_scrollbar_y" field.</summary>
+                public const int TtxpScrollbarYFieldNumber = 101;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarY ttxpScrollbarY_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarY TtxpScrollbarY {
+                  get { return ttxpScrollbarY_; }
+                  set {
+                    ttxpScrollbarY_ = value;
+                  }
+                }
+
+                /// <summary>Field number for the "ttxp_set_stream_mode" field.</summary>
+                public const int TtxpSetStreamModeFieldNumber = 102;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelSetStreamMode ttxpSetStreamMode_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelSetStreamMode TtxpSetStreamMode {
+                  get { return ttxpSetStreamMode_; }
+                  set {
+                    ttxpSetStreamMode_ = value;
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override bool Equals(object other) {
+                  return Equals(other as TtxPanelOp);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public bool Equals(TtxPanelOp other) {
+                  if (ReferenceEquals(other, null)) {
+                    return false;
+                  }
+                  if (ReferenceEquals(other, this)) {
+                    return true;
+                  }
+                  if (!object.Equals(TtxpScrollbarX, other.TtxpScrollbarX)) return false;
+                  if (!object.Equals(TtxpScrollbarY, other.TtxpScrollbarY)) return false;
+                  if (!object.Equals(TtxpSetStreamMode, other.TtxpSetStreamMode)) return false;
+                  return Equals(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (ttxpScrollbarX_ != null) hash ^= TtxpScrollbarX.GetHashCode();
+                  if (ttxpScrollbarY_ != null) hash ^= TtxpScrollbarY.GetHashCode();
+                  if (ttxpSetStreamMode_ != null) hash ^= TtxpSetStreamMode.GetHashCode();
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override string ToString() {
+                  return pb::JsonFormatter.ToDiagnosticString(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  output.WriteRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                  if (ttxpScrollbarX_ != null) {
+                    output.WriteRawTag(162, 6);
+                    output.WriteMessage(TtxpScrollbarX);
+                  }
+                  if (ttxpScrollbarY_ != null) {
+                    output.WriteRawTag(170, 6);
+                    output.WriteMessage(TtxpScrollbarY);
+                  }
+                  if (ttxpSetStreamMode_ != null) {
+                    output.WriteRawTag(178, 6);
+                    output.WriteMessage(TtxpSetStreamMode);
+                  }
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (ttxpScrollbarX_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(TtxpScrollbarX);
+                  }
+                  if (ttxpScrollbarY_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(TtxpScrollbarY);
+                  }
+                  if (ttxpSetStreamMode_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(TtxpSetStreamMode);
+                  }
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(TtxPanelOp other) {
+                  if (other == null) {
+                    return;
+                  }
+                  if (other.ttxpScrollbarX_ != null) {
+                    if (ttxpScrollbarX_ == null) {
+                      TtxpScrollbarX = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarX();
+                    }
+                    TtxpScrollbarX.MergeFrom(other.TtxpScrollbarX);
+                  }
+                  if (other.ttxpScrollbarY_ != null) {
+                    if (ttxpScrollbarY_ == null) {
+                      TtxpScrollbarY = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarY();
+                    }
+                    TtxpScrollbarY.MergeFrom(other.TtxpScrollbarY);
+                  }
+                  if (other.ttxpSetStreamMode_ != null) {
+                    if (ttxpSetStreamMode_ == null) {
+                      TtxpSetStreamMode = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelSetStreamMode();
+                    }
+                    TtxpSetStreamMode.MergeFrom(other.TtxpSetStreamMode);
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  input.ReadRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                      case 802: {
+                        if (ttxpScrollbarX_ == null) {
+                          TtxpScrollbarX = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarX();
+                        }
+                        input.ReadMessage(TtxpScrollbarX);
+                        break;
+                      }
+                      case 810: {
+                        if (ttxpScrollbarY_ == null) {
+                          TtxpScrollbarY = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelScrollbarY();
+                        }
+                        input.ReadMessage(TtxpScrollbarY);
+                        break;
+                      }
+                      case 818: {
+                        if (ttxpSetStreamMode_ == null) {
+                          TtxpSetStreamMode = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Types.TtxPanelSetStreamMode();
+                        }
+                        input.ReadMessage(TtxpSetStreamMode);
+                        break;
+                      }
+                    }
+                  }
+                }
+
+                /// <summary>Container for nested types declared in the TtxPanelOp message type.</summary>
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static partial class Types {
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class TtxPanelScrollbarX : pb::IMessage<TtxPanelScrollbarX>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<TtxPanelScrollbarX> _parser = new pb::MessageParser<TtxPanelScrollbarX>(() => new TtxPanelScrollbarX());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<TtxPanelScrollbarX> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Descriptor.NestedTypes[0]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelScrollbarX() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelScrollbarX(TtxPanelScrollbarX other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      scrollbarX_ = other.scrollbarX_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelScrollbarX Clone() {
+                      return new TtxPanelScrollbarX(this);
+                    }
+
+                    /// <summary>Field number for the "scrollbar_x" field.</summary>
+                    public const int ScrollbarXFieldNumber = 1;
+                    private readonly static int ScrollbarXDefaultValue = 0;
+
+                    private int scrollbarX_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int ScrollbarX {
+                      get { if ((_hasBits0 & 1) != 0) { return scrollbarX_; } else { return ScrollbarXDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        scrollbarX_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "scrollbar_x" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasScrollbarX {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "scrollbar_x" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearScrollbarX() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as TtxPanelScrollbarX);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(TtxPanelScrollbarX other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (ScrollbarX != other.ScrollbarX) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasScrollbarX) hash ^= ScrollbarX.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasScrollbarX) {
+                        output.WriteRawTag(8);
+                        output.WriteInt32(ScrollbarX);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasScrollbarX) {
+                        size += 1 + pb::CodedOutputStream.ComputeInt32Size(ScrollbarX);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(TtxPanelScrollbarX other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasScrollbarX) {
+                        ScrollbarX = other.ScrollbarX;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 8: {
+                            ScrollbarX = input.ReadInt32();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class TtxPanelScrollbarY : pb::IMessage<TtxPanelScrollbarY>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<TtxPanelScrollbarY> _parser = new pb::MessageParser<TtxPanelScrollbarY>(() => new TtxPanelScrollbarY());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<TtxPanelScrollbarY> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Descriptor.NestedTypes[1]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelScrollbarY() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelScrollbarY(TtxPanelScrollbarY other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      topTransactionId_ = other.topTransactionId_;
+                      topOffset_ = other.topOffset_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelScrollbarY Clone() {
+                      return new TtxPanelScrollbarY(this);
+                    }
+
+                    /// <summary>Field number for the "top_transaction_id" field.</summary>
+                    public const int TopTransactionIdFieldNumber = 1;
+                    private readonly static ulong TopTransactionIdDefaultValue = 0UL;
+
+                    private ulong topTransactionId_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public ulong TopTransactionId {
+                      get { if ((_hasBits0 & 1) != 0) { return topTransactionId_; } else { return TopTransactionIdDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        topTransactionId_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "top_transaction_id" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasTopTransactionId {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "top_transaction_id" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearTopTransactionId() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    /// <summary>Field number for the "top_offset" field.</summary>
+                    public const int TopOffsetFieldNumber = 2;
+                    private readonly static int TopOffsetDefaultValue = 0;
+
+                    private int topOffset_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int TopOffset {
+                      get { if ((_hasBits0 & 2) != 0) { return topOffset_; } else { return TopOffsetDefaultValue; } }
+                      set {
+                        _hasBits0 |= 2;
+                        topOffset_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "top_offset" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasTopOffset {
+                      get { return (_hasBits0 & 2) != 0; }
+                    }
+                    /// <summary>Clears the value of the "top_offset" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearTopOffset() {
+                      _hasBits0 &= ~2;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as TtxPanelScrollbarY);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(TtxPanelScrollbarY other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (TopTransactionId != other.TopTransactionId) return false;
+                      if (TopOffset != other.TopOffset) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasTopTransactionId) hash ^= TopTransactionId.GetHashCode();
+                      if (HasTopOffset) hash ^= TopOffset.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasTopTransactionId) {
+                        output.WriteRawTag(8);
+                        output.WriteUInt64(TopTransactionId);
+                      }
+                      if (HasTopOffset) {
+                        output.WriteRawTag(16);
+                        output.WriteInt32(TopOffset);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasTopTransactionId) {
+                        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(TopTransactionId);
+                      }
+                      if (HasTopOffset) {
+                        size += 1 + pb::CodedOutputStream.ComputeInt32Size(TopOffset);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(TtxPanelScrollbarY other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasTopTransactionId) {
+                        TopTransactionId = other.TopTransactionId;
+                      }
+                      if (other.HasTopOffset) {
+                        TopOffset = other.TopOffset;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 8: {
+                            TopTransactionId = input.ReadUInt64();
+                            break;
+                          }
+                          case 16: {
+                            TopOffset = input.ReadInt32();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class TtxPanelSetStreamMode : pb::IMessage<TtxPanelSetStreamMode>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<TtxPanelSetStreamMode> _parser = new pb::MessageParser<TtxPanelSetStreamMode>(() => new TtxPanelSetStreamMode());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<TtxPanelSetStreamMode> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp.Descriptor.NestedTypes[2]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelSetStreamMode() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelSetStreamMode(TtxPanelSetStreamMode other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      streamMode_ = other.streamMode_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public TtxPanelSetStreamMode Clone() {
+                      return new TtxPanelSetStreamMode(this);
+                    }
+
+                    /// <summary>Field number for the "stream_mode" field.</summary>
+                    public const int StreamModeFieldNumber = 1;
+                    private readonly static global::Pb.CmnSys.SavedViews.StreamMode StreamModeDefaultValue = global::Pb.CmnSys.SavedViews.StreamMode.Live;
+
+                    private global::Pb.CmnSys.SavedViews.StreamMode streamMode_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public global::Pb.CmnSys.SavedViews.StreamMode StreamMode {
+                      get { if ((_hasBits0 & 1) != 0) { return streamMode_; } else { return StreamModeDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        streamMode_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "stream_mode" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasStreamMode {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "stream_mode" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearStreamMode() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as TtxPanelSetStreamMode);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(TtxPanelSetStreamMode other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (StreamMode != other.StreamMode) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasStreamMode) hash ^= StreamMode.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasStreamMode) {
+                        output.WriteRawTag(8);
+                        output.WriteEnum((int) StreamMode);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasStreamMode) {
+                        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StreamMode);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(TtxPanelSetStreamMode other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasStreamMode) {
+                        StreamMode = other.StreamMode;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 8: {
+                            StreamMode = (global::Pb.CmnSys.SavedViews.StreamMode) input.ReadEnum();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                }
+
+              }
+
+              [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+              public sealed partial class ArmedPanelOp : pb::IMessage<ArmedPanelOp>
+                  , pb::IBufferMessage
+              {
+                private static readonly pb::MessageParser<ArmedPanelOp> _parser = new pb::MessageParser<ArmedPanelOp>(() => new ArmedPanelOp());
+                private pb::UnknownFieldSet _unknownFields;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pb::MessageParser<ArmedPanelOp> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Descriptor.NestedTypes[5]; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public ArmedPanelOp() {
+                  OnConstruction();
+                }
+
+                partial void OnConstruction();
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public ArmedPanelOp(ArmedPanelOp other) : this() {
+                  _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public ArmedPanelOp Clone() {
+                  return new ArmedPanelOp(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override bool Equals(object other) {
+                  return Equals(other as ArmedPanelOp);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public bool Equals(ArmedPanelOp other) {
+                  if (ReferenceEquals(other, null)) {
+                    return false;
+                  }
+                  if (ReferenceEquals(other, this)) {
+                    return true;
+                  }
+                  return Equals(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override string ToString() {
+                  return pb::JsonFormatter.ToDiagnosticString(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  output.WriteRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(ArmedPanelOp other) {
+                  if (other == null) {
+                    return;
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  input.ReadRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    }
+                  }
+                }
+
+              }
+
+              [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+              public sealed partial class DoorSwipePanelOp : pb::IMessage<DoorSwipePanelOp>
+                  , pb::IBufferMessage
+              {
+                private static readonly pb::MessageParser<DoorSwipePanelOp> _parser = new pb::MessageParser<DoorSwipePanelOp>(() => new DoorSwipePanelOp());
+                private pb::UnknownFieldSet _unknownFields;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pb::MessageParser<DoorSwipePanelOp> Parser { get { return _parser; } }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static pbr::MessageDescriptor Descriptor {
+                  get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Descriptor.NestedTypes[6]; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                pbr::MessageDescriptor pb::IMessage.Descriptor {
+                  get { return Descriptor; }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public DoorSwipePanelOp() {
+                  OnConstruction();
+                }
+
+                partial void OnConstruction();
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public DoorSwipePanelOp(DoorSwipePanelOp other) : this() {
+                  doorswipepSetStreamMode_ = other.doorswipepSetStreamMode_ != null ? other.doorswipepSetStreamMode_.Clone() : null;
+                  doorswipepSetBadgeSize_ = other.doorswipepSetBadgeSize_ != null ? other.doorswipepSetBadgeSize_.Clone() : null;
+                  _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public DoorSwipePanelOp Clone() {
+                  return new DoorSwipePanelOp(this);
+                }
+
+                /// <summary>Field number for the "doorswipep_set_stream_mode" field.</summary>
+                public const int DoorswipepSetStreamModeFieldNumber = 101;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetStreamMode doorswipepSetStreamMode_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetStreamMode DoorswipepSetStreamMode {
+                  get { return doorswipepSetStreamMode_; }
+                  set {
+                    doorswipepSetStreamMode_ = value;
+                  }
+                }
+
+                /// <summary>Field number for the "doorswipep_set_badge_size" field.</summary>
+                public const int DoorswipepSetBadgeSizeFieldNumber = 100;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetBadgeSize doorswipepSetBadgeSize_;
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetBadgeSize DoorswipepSetBadgeSize {
+                  get { return doorswipepSetBadgeSize_; }
+                  set {
+                    doorswipepSetBadgeSize_ = value;
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override bool Equals(object other) {
+                  return Equals(other as DoorSwipePanelOp);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public bool Equals(DoorSwipePanelOp other) {
+                  if (ReferenceEquals(other, null)) {
+                    return false;
+                  }
+                  if (ReferenceEquals(other, this)) {
+                    return true;
+                  }
+                  if (!object.Equals(DoorswipepSetStreamMode, other.DoorswipepSetStreamMode)) return false;
+                  if (!object.Equals(DoorswipepSetBadgeSize, other.DoorswipepSetBadgeSize)) return false;
+                  return Equals(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override int GetHashCode() {
+                  int hash = 1;
+                  if (doorswipepSetStreamMode_ != null) hash ^= DoorswipepSetStreamMode.GetHashCode();
+                  if (doorswipepSetBadgeSize_ != null) hash ^= DoorswipepSetBadgeSize.GetHashCode();
+                  if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                  }
+                  return hash;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public override string ToString() {
+                  return pb::JsonFormatter.ToDiagnosticString(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void WriteTo(pb::CodedOutputStream output) {
+                  output.WriteRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                  if (doorswipepSetBadgeSize_ != null) {
+                    output.WriteRawTag(162, 6);
+                    output.WriteMessage(DoorswipepSetBadgeSize);
+                  }
+                  if (doorswipepSetStreamMode_ != null) {
+                    output.WriteRawTag(170, 6);
+                    output.WriteMessage(DoorswipepSetStreamMode);
+                  }
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                  }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public int CalculateSize() {
+                  int size = 0;
+                  if (doorswipepSetStreamMode_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(DoorswipepSetStreamMode);
+                  }
+                  if (doorswipepSetBadgeSize_ != null) {
+                    size += 2 + pb::CodedOutputStream.ComputeMessageSize(DoorswipepSetBadgeSize);
+                  }
+                  if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                  }
+                  return size;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(DoorSwipePanelOp other) {
+                  if (other == null) {
+                    return;
+                  }
+                  if (other.doorswipepSetStreamMode_ != null) {
+                    if (doorswipepSetStreamMode_ == null) {
+                      DoorswipepSetStreamMode = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetStreamMode();
+                    }
+                    DoorswipepSetStreamMode.MergeFrom(other.DoorswipepSetStreamMode);
+                  }
+                  if (other.doorswipepSetBadgeSize_ != null) {
+                    if (doorswipepSetBadgeSize_ == null) {
+                      DoorswipepSetBadgeSize = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetBadgeSize();
+                    }
+                    DoorswipepSetBadgeSize.MergeFrom(other.DoorswipepSetBadgeSize);
+                  }
+                  _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public void MergeFrom(pb::CodedInputStream input) {
+                  input.ReadRawMessage(this);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                  uint tag;
+                  while ((tag = input.ReadTag()) != 0) {
+                  if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                  }
+                  switch(tag) {
+                      default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                      case 802: {
+                        if (doorswipepSetBadgeSize_ == null) {
+                          DoorswipepSetBadgeSize = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetBadgeSize();
+                        }
+                        input.ReadMessage(DoorswipepSetBadgeSize);
+                        break;
+                      }
+                      case 810: {
+                        if (doorswipepSetStreamMode_ == null) {
+                          DoorswipepSetStreamMode = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Types.DoorSwipePanelSetStreamMode();
+                        }
+                        input.ReadMessage(DoorswipepSetStreamMode);
+                        break;
+                      }
+                    }
+                  }
+                }
+
+                /// <summary>Container for nested types declared in the DoorSwipePanelOp message type.</summary>
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                public static partial class Types {
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class DoorSwipePanelSetStreamMode : pb::IMessage<DoorSwipePanelSetStreamMode>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<DoorSwipePanelSetStreamMode> _parser = new pb::MessageParser<DoorSwipePanelSetStreamMode>(() => new DoorSwipePanelSetStreamMode());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<DoorSwipePanelSetStreamMode> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Descriptor.NestedTypes[0]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public DoorSwipePanelSetStreamMode() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public DoorSwipePanelSetStreamMode(DoorSwipePanelSetStreamMode other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      streamMode_ = other.streamMode_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public DoorSwipePanelSetStreamMode Clone() {
+                      return new DoorSwipePanelSetStreamMode(this);
+                    }
+
+                    /// <summary>Field number for the "stream_mode" field.</summary>
+                    public const int StreamModeFieldNumber = 1;
+                    private readonly static global::Pb.CmnSys.SavedViews.StreamMode StreamModeDefaultValue = global::Pb.CmnSys.SavedViews.StreamMode.Live;
+
+                    private global::Pb.CmnSys.SavedViews.StreamMode streamMode_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public global::Pb.CmnSys.SavedViews.StreamMode StreamMode {
+                      get { if ((_hasBits0 & 1) != 0) { return streamMode_; } else { return StreamModeDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        streamMode_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "stream_mode" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasStreamMode {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "stream_mode" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearStreamMode() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as DoorSwipePanelSetStreamMode);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(DoorSwipePanelSetStreamMode other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (StreamMode != other.StreamMode) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasStreamMode) hash ^= StreamMode.GetHashCode();
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasStreamMode) {
+                        output.WriteRawTag(8);
+                        output.WriteEnum((int) StreamMode);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasStreamMode) {
+                        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StreamMode);
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(DoorSwipePanelSetStreamMode other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasStreamMode) {
+                        StreamMode = other.StreamMode;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 8: {
+                            StreamMode = (global::Pb.CmnSys.SavedViews.StreamMode) input.ReadEnum();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                  public sealed partial class DoorSwipePanelSetBadgeSize : pb::IMessage<DoorSwipePanelSetBadgeSize>
+                      , pb::IBufferMessage
+                  {
+                    private static readonly pb::MessageParser<DoorSwipePanelSetBadgeSize> _parser = new pb::MessageParser<DoorSwipePanelSetBadgeSize>(() => new DoorSwipePanelSetBadgeSize());
+                    private pb::UnknownFieldSet _unknownFields;
+                    private int _hasBits0;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<DoorSwipePanelSetBadgeSize> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                      get { return global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp.Descriptor.NestedTypes[1]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                      get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public DoorSwipePanelSetBadgeSize() {
+                      OnConstruction();
+                    }
+
+                    partial void OnConstruction();
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public DoorSwipePanelSetBadgeSize(DoorSwipePanelSetBadgeSize other) : this() {
+                      _hasBits0 = other._hasBits0;
+                      badgeSize_ = other.badgeSize_;
+                      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public DoorSwipePanelSetBadgeSize Clone() {
+                      return new DoorSwipePanelSetBadgeSize(this);
+                    }
+
+                    /// <summary>Field number for the "badge_size" field.</summary>
+                    public const int BadgeSizeFieldNumber = 1;
+                    private readonly static float BadgeSizeDefaultValue = 0F;
+
+                    private float badgeSize_;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public float BadgeSize {
+                      get { if ((_hasBits0 & 1) != 0) { return badgeSize_; } else { return BadgeSizeDefaultValue; } }
+                      set {
+                        _hasBits0 |= 1;
+                        badgeSize_ = value;
+                      }
+                    }
+                    /// <summary>Gets whether the "badge_size" field is set</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool HasBadgeSize {
+                      get { return (_hasBits0 & 1) != 0; }
+                    }
+                    /// <summary>Clears the value of the "badge_size" field</summary>
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void ClearBadgeSize() {
+                      _hasBits0 &= ~1;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                      return Equals(other as DoorSwipePanelSetBadgeSize);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(DoorSwipePanelSetBadgeSize other) {
+                      if (ReferenceEquals(other, null)) {
+                        return false;
+                      }
+                      if (ReferenceEquals(other, this)) {
+                        return true;
+                      }
+                      if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(BadgeSize, other.BadgeSize)) return false;
+                      return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                      int hash = 1;
+                      if (HasBadgeSize) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BadgeSize);
+                      if (_unknownFields != null) {
+                        hash ^= _unknownFields.GetHashCode();
+                      }
+                      return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                      return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                      output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                      if (HasBadgeSize) {
+                        output.WriteRawTag(13);
+                        output.WriteFloat(BadgeSize);
+                      }
+                      if (_unknownFields != null) {
+                        _unknownFields.WriteTo(ref output);
+                      }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                      int size = 0;
+                      if (HasBadgeSize) {
+                        size += 1 + 4;
+                      }
+                      if (_unknownFields != null) {
+                        size += _unknownFields.CalculateSize();
+                      }
+                      return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(DoorSwipePanelSetBadgeSize other) {
+                      if (other == null) {
+                        return;
+                      }
+                      if (other.HasBadgeSize) {
+                        BadgeSize = other.BadgeSize;
+                      }
+                      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                      input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                      uint tag;
+                      while ((tag = input.ReadTag()) != 0) {
+                      if ((tag & 7) == 4) {
+                        // Abort on any end group tag.
+                        return;
+                      }
+                      switch(tag) {
+                          default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                          case 13: {
+                            BadgeSize = input.ReadFloat();
+                            break;
+                          }
+                        }
+                      }
+                    }
+
+                  }
+
+                }
+
+              }
+  
+  }
 
           }
 
