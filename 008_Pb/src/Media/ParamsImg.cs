@@ -12,7 +12,7 @@ using scg = global::System.Collections.Generic;
 namespace Pb.Media {
 #region Messages
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed class ParamsImg : pb::IExtendableMessage<ParamsImg> {
+public sealed class ParamsImg : pb::IExtendableMessage<ParamsImg>, pb::IBufferMessage {
   private static readonly pb::MessageParser<ParamsImg> _parser = new pb::MessageParser<ParamsImg>(() => new ParamsImg());
   public const int ParamSetIdFieldNumber = 1;
   private static readonly uint ParamSetIdDefaultValue = 0;

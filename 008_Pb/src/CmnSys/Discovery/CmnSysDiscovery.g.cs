@@ -24,15 +24,16 @@ namespace Pb.CmnSys.Discovery {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CiZQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLkRpc2NvdmVyeS5wcm90bxITUGIu",
-            "Q21uU3lzLkRpc2NvdmVyeSIMCgpfUmVzZXJ2ZWQwIgwKCl9SZXNlcnZlZDEi",
-            "DAoKX1Jlc2VydmVkMiIMCgpfUmVzZXJ2ZWQzIgwKCl9SZXNlcnZlZDQiRwoJ",
-            "Qm9keVByb2JlEg0KBXR5cGVzGAEgAygJEhsKE3Njb3BlX21hdGNoaW5nX3J1",
-            "bGUYAiABKAkSDgoGc2NvcGVzGAMgAygJIiUKC0JvZHlSZXNvbHZlEhYKDm5v",
-            "ZGVfcmVmZXJlbmNlGAEgASgF"));
+            "Q21uU3lzLkRpc2NvdmVyeSIPCg1Ob2RlUmVmZXJlbmNlIgwKCl9SZXNlcnZl",
+            "ZDEiDAoKX1Jlc2VydmVkMiIMCgpfUmVzZXJ2ZWQzIgwKCl9SZXNlcnZlZDQi",
+            "RwoJQm9keVByb2JlEg0KBXR5cGVzGAEgAygJEhsKE3Njb3BlX21hdGNoaW5n",
+            "X3J1bGUYAiABKAkSDgoGc2NvcGVzGAMgAygJIkkKC0JvZHlSZXNvbHZlEjoK",
+            "Dm5vZGVfcmVmZXJlbmNlGAEgASgLMiIuUGIuQ21uU3lzLkRpc2NvdmVyeS5O",
+            "b2RlUmVmZXJlbmNl"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Discovery._Reserved0), global::Pb.CmnSys.Discovery._Reserved0.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Discovery.NodeReference), global::Pb.CmnSys.Discovery.NodeReference.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Discovery._Reserved1), global::Pb.CmnSys.Discovery._Reserved1.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Discovery._Reserved2), global::Pb.CmnSys.Discovery._Reserved2.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Discovery._Reserved3), global::Pb.CmnSys.Discovery._Reserved3.Parser, null, null, null, null, null),
@@ -44,14 +45,14 @@ namespace Pb.CmnSys.Discovery {
 
   }
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class _Reserved0 : pb::IMessage<_Reserved0>
+  public sealed partial class NodeReference : pb::IMessage<NodeReference>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<_Reserved0> _parser = new pb::MessageParser<_Reserved0>(() => new _Reserved0());
+    private static readonly pb::MessageParser<NodeReference> _parser = new pb::MessageParser<NodeReference>(() => new NodeReference());
     private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<_Reserved0> Parser { get { return _parser; } }
+    public static pb::MessageParser<NodeReference> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -67,7 +68,7 @@ namespace Pb.CmnSys.Discovery {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public _Reserved0() {
+    public NodeReference() {
       OnConstruction();
     }
 
@@ -75,25 +76,25 @@ namespace Pb.CmnSys.Discovery {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public _Reserved0(_Reserved0 other) : this() {
+    public NodeReference(NodeReference other) : this() {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public _Reserved0 Clone() {
-      return new _Reserved0(this);
+    public NodeReference Clone() {
+      return new NodeReference(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
-      return Equals(other as _Reserved0);
+      return Equals(other as NodeReference);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(_Reserved0 other) {
+    public bool Equals(NodeReference other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -145,7 +146,7 @@ namespace Pb.CmnSys.Discovery {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(_Reserved0 other) {
+    public void MergeFrom(NodeReference other) {
       if (other == null) {
         return;
       }

@@ -21,7 +21,6 @@ namespace Pb.CmnSys.Schedule {
     /// One shared parser for the type. Its factory creates a fresh message with no fields set for
     /// every parse.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<RecurrenceDaily> _parser = new pb::MessageParser<RecurrenceDaily>(() => new RecurrenceDaily());
@@ -265,7 +264,6 @@ namespace Pb.CmnSys.Schedule {
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public sealed partial class RecurrenceWeekly : pb::IMessage<RecurrenceWeekly>
       , pb::IDeepCloneable<RecurrenceWeekly>, pb::IBufferMessage {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<RecurrenceWeekly> _parser = new pb::MessageParser<RecurrenceWeekly>(() => new RecurrenceWeekly());
@@ -533,7 +531,6 @@ namespace Pb.CmnSys.Schedule {
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public sealed partial class RecurrenceYearly : pb::IMessage<RecurrenceYearly>
       , pb::IDeepCloneable<RecurrenceYearly>, pb::IBufferMessage {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<RecurrenceYearly> _parser = new pb::MessageParser<RecurrenceYearly>(() => new RecurrenceYearly());

@@ -12017,13 +12017,11 @@ namespace Pb.CmnSys.SystemInfos {
   public sealed partial class DeviceConnectionStatus : pb::IMessage<DeviceConnectionStatus>
       , pb::IBufferMessage
   {
-    private pb::UnknownFieldSet _unknownFields;
   }
 
   public sealed partial class DeviceConnectionProperties : pb::IMessage<DeviceConnectionProperties>
       , pb::IBufferMessage
   {
-    private pb::UnknownFieldSet _unknownFields;
   }
 
   public sealed partial class FirmwareUpgradeStatus : pb::IMessage<FirmwareUpgradeStatus>

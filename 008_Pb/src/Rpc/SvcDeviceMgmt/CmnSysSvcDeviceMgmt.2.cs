@@ -12,7 +12,7 @@ namespace Pb.Rpc.SvcDeviceMgmt {
   /// Request to discover IP devices on one address across a port range. Absence is tracked per
   /// field: the strings use null, and the numeric and bool fields use one bit each in _hasBits0.
   /// </summary>
-  public sealed class IpDiscPortRangeReq : pb::IMessage<IpDiscPortRangeReq>
+  public sealed partial class IpDiscPortRangeReq : pb::IMessage<IpDiscPortRangeReq>
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<IpDiscPortRangeReq> _parser = new pb::MessageParser<IpDiscPortRangeReq>(() => new IpDiscPortRangeReq());
@@ -450,7 +450,7 @@ namespace Pb.Rpc.SvcDeviceMgmt {
   /// applied on the device itself. Only the bool needs a presence bit; the three strings use null
   /// for absence.
   /// </summary>
-  public sealed class ModifyLoginCredReq : pb::IMessage<ModifyLoginCredReq>
+  public sealed partial class ModifyLoginCredReq : pb::IMessage<ModifyLoginCredReq>
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<ModifyLoginCredReq> _parser = new pb::MessageParser<ModifyLoginCredReq>(() => new ModifyLoginCredReq());

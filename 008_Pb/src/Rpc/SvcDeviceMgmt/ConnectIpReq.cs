@@ -1616,8 +1616,6 @@ namespace Pb.Rpc.SvcDeviceMgmt {
     /// Probes a single Address from StartPort to EndPort, and has no UseCredentialsToInitialize
     /// field.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<IpDiscPortRangeReq> Parser { get { return _parser; } }
   }
 
   /// <summary>
@@ -1631,8 +1629,6 @@ namespace Pb.Rpc.SvcDeviceMgmt {
     /// ModifyOnDevice is a field of its own, so new Username and Password values travel with it
     /// whichever value it holds.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<ModifyLoginCredReq> Parser { get { return _parser; } }
   }
 
   /// <summary>

@@ -557,7 +557,6 @@ namespace Pb.CmnSys.SavedViews.StateChange {
                     /// Field numbers count within each message, so 1 here does not clash with field
                     /// 100, which carries this message inside ImagePanelOp.
                     /// </summary>
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
                     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                     public const int DeviceGidFieldNumber = 1;
@@ -711,7 +710,6 @@ namespace Pb.CmnSys.SavedViews.StateChange {
                     /// Field number 1 is scoped to ImagePanelSetStreamMode; ImagePanelOp carries
                     /// this whole message as field 101.
                     /// </summary>
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
                     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
                     public const int StreamModeFieldNumber = 1;
