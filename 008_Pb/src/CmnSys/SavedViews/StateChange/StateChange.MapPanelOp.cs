@@ -666,36 +666,6 @@ namespace Pb.CmnSys.SavedViews.StateChange
                   return size;
                 }
 
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-                void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-                  uint tag;
-                  while ((tag = input.ReadTag()) != 0) {
-                  if ((tag & 7) == 4) {
-                    // Abort on any end group tag.
-                    return;
-                  }
-                  switch(tag) {
-                      default:
-                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-                        break;
-                      case 10: {
-                        if (mappNavigate_ == null) {
-                          MappNavigate = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.MapPanelOp.Types.MapPanelNavigate();
-                        }
-                        input.ReadMessage(MappNavigate);
-                        break;
-                      }
-                      case 18: {
-                        if (mappSetRoi_ == null) {
-                          MappSetRoi = new global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.MapPanelOp.Types.MapPanelSetROI();
-                        }
-                        input.ReadMessage(MappSetRoi);
-                        break;
-                      }
-                    }
-                  }
-                }
   
   }
 
