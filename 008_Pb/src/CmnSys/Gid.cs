@@ -141,6 +141,9 @@ namespace Pb.CmnSys {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
   #endregion
 

@@ -12,7 +12,7 @@ using scg = global::System.Collections.Generic;
 namespace Pb.Media {
 #region Messages
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-public sealed class ParamsImg : pb::IExtendableMessage<ParamsImg>, pb::IBufferMessage {
+public sealed partial class ParamsImg : pb::IExtendableMessage<ParamsImg>, pb::IBufferMessage {
   private static readonly pb::MessageParser<ParamsImg> _parser = new pb::MessageParser<ParamsImg>(() => new ParamsImg());
   public const int ParamSetIdFieldNumber = 1;
   private static readonly uint ParamSetIdDefaultValue = 0;
@@ -1046,7 +1046,10 @@ public sealed class ParamsImg : pb::IExtendableMessage<ParamsImg>, pb::IBufferMe
     pb::ExtensionSet.Clear(ref _extensions, extension);
   }
   #endregion
-}
+
+    partial void OnConstruction();
+  
+  }
 #endregion Messages
 }
 #endregion Designer generated code

@@ -412,6 +412,15 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private float pan_;
+
+    private float tilt_;
+  
   }
 
   public sealed partial class ZoomVector : pb::IMessage<ZoomVector>
@@ -587,6 +596,13 @@ namespace Pb.CmnSys.DevCmds {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private float zoom_;
   
   }
 
@@ -802,6 +818,14 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.PanTiltVector panTiltVector_;
+
+    private global::Pb.CmnSys.DevCmds.PanTiltPositionSpace panTiltPositionSpace_;
+  
   }
 
   public sealed partial class ZoomPosition : pb::IMessage<ZoomPosition>
@@ -1011,6 +1035,14 @@ namespace Pb.CmnSys.DevCmds {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.ZoomVector zoomVector_;
+
+    private global::Pb.CmnSys.DevCmds.ZoomPositionSpace zoomPositionSpace_;
   
   }
 
@@ -1225,6 +1257,14 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.PanTiltVector panTiltVector_;
+
+    private global::Pb.CmnSys.DevCmds.PanTiltSpeedSpace panTiltSpeedSpace_;
+  
   }
 
   public sealed partial class ZoomSpeed : pb::IMessage<ZoomSpeed>
@@ -1435,6 +1475,14 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.ZoomVector zoomVector_;
+
+    private global::Pb.CmnSys.DevCmds.ZoomSpeedSpace zoomSpeedSpace_;
+  
   }
 
   public sealed partial class PanTiltRequest : pb::IMessage<PanTiltRequest>
@@ -1636,6 +1684,11 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.PanTiltPosition panTiltPosition_;
+    private global::Pb.CmnSys.DevCmds.PanTiltSpeed panTiltSpeed_;
+  
   }
 
   public sealed partial class ZoomRequest : pb::IMessage<ZoomRequest>
@@ -1836,6 +1889,11 @@ namespace Pb.CmnSys.DevCmds {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.ZoomPosition zoomPosition_;
+    private global::Pb.CmnSys.DevCmds.ZoomSpeed zoomSpeed_;
   
   }
 
@@ -2042,6 +2100,11 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.PanTiltRequest panTiltRequest_;
+    private global::Pb.CmnSys.DevCmds.ZoomRequest zoomRequest_;
+  
   }
 
   /// <summary>
@@ -2245,6 +2308,11 @@ namespace Pb.CmnSys.DevCmds {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.PanTiltSpeed panTiltSpeed_;
+    private global::Pb.CmnSys.DevCmds.ZoomSpeed zoomSpeed_;
   
   }
 
@@ -2450,6 +2518,11 @@ namespace Pb.CmnSys.DevCmds {
       }
     }
   
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.DevCmds.PanTiltRequest panTiltRequest_;
+    private global::Pb.CmnSys.DevCmds.ZoomRequest zoomRequest_;
+  
   }
 
   public sealed partial class PTZStopReq : pb::IMessage<PTZStopReq>
@@ -2582,6 +2655,9 @@ namespace Pb.CmnSys.DevCmds {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 

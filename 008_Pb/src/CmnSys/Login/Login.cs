@@ -141,6 +141,9 @@ namespace Pb.CmnSys.Login {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class LoginResponse : pb::IMessage<LoginResponse>
@@ -272,6 +275,9 @@ namespace Pb.CmnSys.Login {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
   #endregion

@@ -141,6 +141,9 @@ namespace Pb.CmnSys.Login {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
   #endregion
 

@@ -995,7 +995,10 @@ public sealed partial class MapObject :
     {
         pb::ExtensionSet.Clear(ref _extensions, extension);
     }
-}
+
+    partial void OnConstruction();
+  
+  }
 
 #endregion
 #endregion

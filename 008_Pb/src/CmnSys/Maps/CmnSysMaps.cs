@@ -160,7 +160,7 @@ namespace Pb.CmnSys.Maps {
   #endregion
 
   #region Messages
-  public sealed class MapGeometry : pb::IExtendableMessage<MapGeometry>, pb::IMessage<MapGeometry>, global::System.IEquatable<MapGeometry>, pb::IDeepCloneable<MapGeometry>, pb::IBufferMessage {
+  public sealed partial class MapGeometry : pb::IExtendableMessage<MapGeometry>, pb::IMessage<MapGeometry>, global::System.IEquatable<MapGeometry>, pb::IDeepCloneable<MapGeometry>, pb::IBufferMessage {
     pb::UnknownFieldSet _unknownFields;
     pb::ExtensionSet<global::Pb.CmnSys.Maps.MapGeometry> _extensions;
     pb::ExtensionSet<global::Pb.CmnSys.Maps.MapGeometry> _Extensions { get { return _extensions; } }
@@ -415,6 +415,9 @@ namespace Pb.CmnSys.Maps {
     public void ClearExtension<TValue>(pb::RepeatedExtension<global::Pb.CmnSys.Maps.MapGeometry, TValue> extension) {
       pb::ExtensionSet.Clear(ref _extensions, extension);
     }
+  
+    partial void OnConstruction();
+  
   }
 
   #endregion

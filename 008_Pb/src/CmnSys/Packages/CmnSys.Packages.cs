@@ -138,6 +138,9 @@ namespace Pb.CmnSys.Packages {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
   #endregion
 

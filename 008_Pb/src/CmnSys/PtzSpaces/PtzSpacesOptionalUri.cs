@@ -142,6 +142,9 @@ namespace Pb.CmnSys.PtzSpaces {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   #endregion

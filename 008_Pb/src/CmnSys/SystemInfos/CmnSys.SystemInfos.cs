@@ -719,6 +719,12 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid gid_;
+
+    private string name_;
+  
   }
 
   public sealed partial class LoginSessionInfo : pb::IMessage<LoginSessionInfo>
@@ -1075,6 +1081,19 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid sessionGid_;
+
+    private ulong loginTimeMs_;
+    private global::Pb.CmnSys.Login.ClientInfo clientInfo_;
+    private global::Pb.CmnSys.Login.ServerInfo serverInfo_;
+    private global::Pb.CmnSys.Login.UserInfo userInfo_;
+
+    private bool localSession_;
   
   }
 
@@ -1495,6 +1514,21 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid clusterGid_;
+
+    private string name_;
+
+    private bool authenticated_;
+    private global::Pb.CmnSys.Gid alarmCfgServerId_;
+    private global::Pb.CmnSys.SystemInfos.GidInfo parentSite_;
+    private global::Pb.CmnSys.Gid dataCollectionId_;
+
+    private bool isCloudConnected_;
+  
   }
 
   public sealed partial class ServerCaps : pb::IMessage<ServerCaps>
@@ -1667,6 +1701,11 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
+
+    private pb::ByteString vmsServerCaps_;
   
   }
 
@@ -2051,6 +2090,23 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private global::Pb.CmnSys.SystemInfos.DeviceApiType deviceApiType_;
+
+    private global::Pb.CmnSys.SystemInfos.RootType rootType_;
+
+    private string nameKey_;
+
+    private string name_;
+
+    private uint defaultPort_;
+
+    private uint capFlags_;
+  
   }
 
   public sealed partial class HelpFileInfo : pb::IMessage<HelpFileInfo>
@@ -2280,6 +2336,14 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.Eagle.Version version_;
+
+    private global::Pb.Eagle.ApplicationType appType_;
   
   }
 
@@ -3900,6 +3964,73 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid serverGid_;
+
+    private string serverName_;
+
+    private string machineName_;
+
+    private ulong generation_;
+    private global::Pb.Eagle.Version version_;
+    private global::Pb.CmnSys.ServerCompat serverCompat_;
+    private global::Pb.CmnSys.SystemInfos.ServerCaps serverCaps_;
+
+    private pb::ByteString traits_;
+
+    private bool backupEnabled_;
+
+    private uint rulesCaps_;
+
+    private uint loginPreference_;
+
+    private uint externalNotificationCaps_;
+
+    private global::Pb.Eagle.InstallerType installerType_;
+
+    private string platformId_;
+    private global::Pb.Eagle.Version platformVersion_;
+
+    private int clusterMaxSize_;
+
+    private int clusterMaxDeviceCount_;
+
+    private ulong analyticCaps_;
+
+    private uint accessControlCaps_;
+
+    private uint archiveCaps_;
+
+    private uint deviceCommandCaps_;
+
+    private uint searchDataFlags_;
+
+    private uint liveMatchingDataFlags_;
+
+    private uint metadataRetentionCaps_;
+
+    private uint faceWatchListCaps_;
+
+    private uint faceWatchListMatchingQualityCaps_;
+
+    private uint externalAnalyticsCaps_;
+    private global::Pb.Eagle.DateTimeZone dateTimeZone_;
+
+    private string hostname_;
+
+    private global::Pb.CmnSys.SystemInfos.OsType osType_;
+
+    private int gpuType_;
+
+    private int posServerBasePort_;
+
+    private int posServerNumPorts_;
+
+    private uint unknownFaceQualityCaps_;
+  
   }
 
   public sealed partial class LicenseInfo : pb::IMessage<LicenseInfo>
@@ -4099,6 +4230,11 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid id_;
+    private global::Pb.CmnSys.LicenseAbilities abilities_;
   
   }
 
@@ -4632,6 +4768,28 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid gid_;
+
+    private bool bScheduled_;
+
+    private bool bActive_;
+
+    private float percentComplete_;
+
+    private global::Pb.CmnSys.SystemInfos.BackupInfo.Types.backupStateFlag stateFlag_;
+
+    private uint retryCount_;
+
+    private long footageStartTime_;
+
+    private long footageEndTime_;
+
+    private long actualExecutionStartTime_;
+  
   }
 
   public sealed partial class PtzNamedPreset : pb::IMessage<PtzNamedPreset>
@@ -4848,6 +5006,15 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string name_;
+
+    private uint logicalId_;
+  
   }
 
   public sealed partial class PtzNamedPattern : pb::IMessage<PtzNamedPattern>
@@ -5063,6 +5230,15 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string name_;
+
+    private uint logicalId_;
   
   }
 
@@ -5453,6 +5629,23 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint minIndex_;
+
+    private uint maxIndex_;
+
+    private long dwellTimeMin_;
+
+    private long dwellTimeMax_;
+
+    private long idleStartTimeMin_;
+
+    private long idleStartTimeMax_;
+  
   }
 
   public sealed partial class PtzPresetTourSpot : pb::IMessage<PtzPresetTourSpot>
@@ -5711,6 +5904,17 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint presetLogicalId_;
+
+    private float speed_;
+
+    private long dwellTime_;
   
   }
 
@@ -6048,6 +6252,19 @@ namespace Pb.CmnSys.SystemInfos {
 
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string name_;
+
+    private long pauseDuration_;
+
+    private uint logicalId_;
+
+    private global::Pb.CmnSys.SystemInfos.PtzPresetTour.Types.Mode mode_;
+  
   }
 
   public sealed partial class DeviceUserStrings : pb::IMessage<DeviceUserStrings>
@@ -6303,6 +6520,15 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+
+    private string name_;
+
+    private string description_;
+
+    private string location_;
+  
   }
 
   public sealed partial class LensParams : pb::IMessage<LensParams>
@@ -6477,6 +6703,13 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint lensType_;
   
   }
 
@@ -6778,6 +7011,19 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private float centerX_;
+
+    private float centerY_;
+
+    private float height_;
+
+    private float width_;
   
   }
 
@@ -7685,6 +7931,46 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint defaultWidth_;
+
+    private uint defaultHeight_;
+
+    private uint cameraCaps_;
+
+    private bool containsRecordedData_;
+    private global::Pb.CmnSys.SystemInfos.LensParams lensParams_;
+
+    private uint perspective_;
+
+    private uint motionCaps_;
+    private global::Pb.CmnSys.SystemInfos.DeviceSetupInfo setupInfo_;
+
+    private uint searchDataFlags_;
+
+    private ulong analyticCaps_;
+
+    private uint liveMatchingDataFlags_;
+
+    private string replayEntityId_;
+
+    private bool dewarpingEnable_;
+    private global::Pb.CmnSys.SystemInfos.DewarpingSettings dewarpingSettings_;
+
+    private double fovDistance_;
+
+    private double fovWidth_;
+
+    private double fovHeight_;
+
+    private double fovRotation_;
+
+    private global::Pb.CmnSys.SystemInfos.ImageEncoding imageEncoding_;
+  
   }
 
   public sealed partial class EntityInfoDigitalInput : pb::IMessage<EntityInfoDigitalInput>
@@ -7822,6 +8108,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -7998,6 +8287,13 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private bool isMonostableMode_;
+  
   }
 
   public sealed partial class EntityInfoMicrophone : pb::IMessage<EntityInfoMicrophone>
@@ -8134,6 +8430,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class EntityInfoSpeaker : pb::IMessage<EntityInfoSpeaker>
@@ -8268,6 +8567,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -8889,6 +9191,13 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint capFlags_;
   
   }
 
@@ -9736,6 +10045,40 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string controllingCamera_;
+
+    private string serialPortId_;
+    private global::Pb.CmnSys.SystemInfos.PtzCapabilities ptzCaps_;
+
+    private uint presetMin_;
+
+    private uint presetMax_;
+
+    private uint patternMin_;
+
+    private uint patternMax_;
+
+    private uint auxMin_;
+
+    private uint auxMax_;
+
+    private bool presetVectComplete_;
+
+    private bool patternVectComplete_;
+
+    private uint presetTourDefaultLogicalId_;
+
+    private long presetTourDefaultIdleTimeout_;
+    private global::Pb.CmnSys.SystemInfos.PtzPresetTourConstraints presetTourConstraints_;
+
+    private uint disabledControls_;
+    private global::Pb.CmnSys.Gid lockingLoginSessionGid_;
+  
   }
 
   public sealed partial class EntityInfoSerialPort : pb::IMessage<EntityInfoSerialPort>
@@ -9871,6 +10214,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class EntityInfoAnalyticChannel : pb::IMessage<EntityInfoAnalyticChannel>
@@ -10005,6 +10351,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -10171,6 +10520,10 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
+    private global::Pb.CmnSys.SystemInfos.DeviceSetupInfo setupInfo_;
   
   }
 
@@ -10434,6 +10787,17 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private double locationLatitude_;
+
+    private double locationLongitude_;
+
+    private double locationAltitude_;
   
   }
 
@@ -11233,6 +11597,35 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string deprecatedDeviceId_;
+
+    private uint logicalId_;
+    private global::Pb.CmnSys.SystemInfos.DeviceUserStrings userStrings_;
+
+    private bool enabled_;
+    private global::Pb.CmnSys.Gid gid_;
+
+    private uint index_;
+
+    private bool paused_;
+
+    private global::Pb.CmnSys.SystemInfos.EntityType entityType_;
+    private global::Pb.CmnSys.SystemInfos.LocationInfo locationInfo_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoCamera entityInfoCamera_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoDigitalInput entityInfoDigitalInput_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoDigitalOutput entityInfoDigitalOutput_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoMicrophone entityInfoMicrophone_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoPtz entityInfoPtz_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoSerialPort entityInfoSerialPort_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoSpeaker entityInfoSpeaker_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoAnalyticChannel entityInfoAnalyticChannel_;
+    private global::Pb.CmnSys.SystemInfos.EntityInfoPresenceDetector entityInfoPresenceDetector_;
+  
   }
 
   public sealed partial class SiteHealthInfo : pb::IMessage<SiteHealthInfo>
@@ -11483,6 +11876,16 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint siteHealthState_;
+
+    private string siteName_;
+    private global::Pb.CmnSys.Gid clusterGid_;
+  
   }
 
   public sealed partial class DeviceBuildInfo : pb::IMessage<DeviceBuildInfo>
@@ -11700,6 +12103,15 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private global::Pb.CmnSys.SystemInfos.DeviceBuildMode buildMode_;
+
+    private global::Pb.CmnSys.SystemInfos.DeviceBuildType buildType_;
+  
   }
 
   public sealed partial class DevicePlatform : pb::IMessage<DevicePlatform>
@@ -11875,6 +12287,13 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint platform_;
+  
   }
 
   public sealed partial class DeviceVersionInfo : pb::IMessage<DeviceVersionInfo>
@@ -12012,16 +12431,25 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class DeviceConnectionStatus : pb::IMessage<DeviceConnectionStatus>
       , pb::IBufferMessage
   {
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class DeviceConnectionProperties : pb::IMessage<DeviceConnectionProperties>
       , pb::IBufferMessage
   {
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class FirmwareUpgradeStatus : pb::IMessage<FirmwareUpgradeStatus>
@@ -12153,6 +12581,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -12286,6 +12717,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class RuleDescription : pb::IMessage<RuleDescription>
@@ -12417,6 +12851,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -12550,6 +12987,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class RootMfrStrings : pb::IMessage<RootMfrStrings>
@@ -12682,6 +13122,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class FirmwareVersionsInfo : pb::IMessage<FirmwareVersionsInfo>
@@ -12813,6 +13256,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -12951,6 +13397,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class DeviceDiscoveryInfo : pb::IMessage<DeviceDiscoveryInfo>
@@ -13082,6 +13531,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -13215,6 +13667,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class SharedViewInfo : pb::IMessage<SharedViewInfo>
@@ -13346,6 +13801,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -13483,6 +13941,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class PtzPosition : pb::IMessage<PtzPosition>
@@ -13615,6 +14076,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class PrivacyZone : pb::IMessage<PrivacyZone>
@@ -13746,6 +14210,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -13881,6 +14348,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
 
@@ -14018,6 +14488,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class PrivacyZones : pb::IMessage<PrivacyZones>
@@ -14150,6 +14623,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
 
   public sealed partial class TextSourceInfo : pb::IMessage<TextSourceInfo>
@@ -14281,6 +14757,9 @@ namespace Pb.CmnSys.SystemInfos {
         }
       }
     }
+  
+  
+    partial void OnConstruction();
   
   }
   #endregion

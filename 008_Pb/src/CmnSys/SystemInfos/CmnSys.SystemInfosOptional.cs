@@ -142,6 +142,9 @@ namespace Pb.CmnSys.SystemInfos {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
   #endregion
 

@@ -141,6 +141,9 @@ namespace Pb.CmnSys.TextTransact {
       }
     }
   
+  
+    partial void OnConstruction();
+  
   }
   #endregion
 

@@ -569,6 +569,30 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int deviceApiType_;
+
+    private string username_;
+
+    private string password_;
+
+    private uint failoverLevel_;
+
+    private uint priority_;
+    private global::Pb.CmnSys.Gid parentGid_;
+    private global::Pb.CmnSys.Gid siblingGid_;
+
+    private string deviceIdToBeReplaced_;
+
+    private bool reliableTransport_;
+
+    private bool useCredentialsToInitialize_;
+  
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -744,6 +768,13 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+
+    private string deviceId_;
   
   }
 
@@ -1132,6 +1163,24 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string endpoint_;
+
+    private int deviceApiType_;
+
+    private bool isSsl_;
+
+    private string username_;
+
+    private string password_;
+
+    private bool useCredentialsToInitialize_;
   
   }
 
@@ -1603,6 +1652,28 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string startAddress_;
+
+    private string endAddress_;
+
+    private uint port_;
+
+    private int deviceApiType_;
+
+    private bool isSsl_;
+
+    private string username_;
+
+    private string password_;
+
+    private bool useCredentialsToInitialize_;
+  
   }
 
   /// <summary>
@@ -1616,6 +1687,9 @@ namespace Pb.Rpc.SvcDeviceMgmt {
     /// Probes a single Address from StartPort to EndPort, and has no UseCredentialsToInitialize
     /// field.
     /// </summary>
+  
+    partial void OnConstruction();
+  
   }
 
   /// <summary>
@@ -1629,6 +1703,9 @@ namespace Pb.Rpc.SvcDeviceMgmt {
     /// ModifyOnDevice is a field of its own, so new Username and Password values travel with it
     /// whichever value it holds.
     /// </summary>
+  
+    partial void OnConstruction();
+  
   }
 
   /// <summary>
@@ -1848,6 +1925,15 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+
+    private string deviceId_;
+
+    private string appEndpoint_;
   
   }
 
@@ -2112,6 +2198,18 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string deviceId_;
+
+    private uint failoverLevel_;
+
+    private uint priority_;
+  
   }
 
   /// <summary>
@@ -2333,6 +2431,16 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private string deviceId_;
+
+    private bool reliableTransport_;
+  
   }
 
   /// <summary>
@@ -2512,6 +2620,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint requestId_;
   
   }
 
@@ -3034,6 +3150,24 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private global::Pb.Rpc.SvcDeviceMgmt.DmReqType reqType_;
+    private global::Pb.Rpc.SvcDeviceMgmt.ConnectIpReq connectIpReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.DisconnectReq disconnnectReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.IpDiscEndpointReq ipDiscEndpointReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.IpDiscIpRangeReq ipDiscIpRangeReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.IpDiscPortRangeReq ipDiscPortRangeReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.ModifyLoginCredReq modifyLoginCredReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.ModifyFailoverReq modifyFailoverReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.CancelReq cancelReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.ChangeEndpointReq changeEndpointReq_;
+    private global::Pb.Rpc.SvcDeviceMgmt.ModifyNetworkTypeReq modifyNetworkTypeReq_;
+  
   }
 
   /// <summary>
@@ -3255,6 +3389,16 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint reqId_;
+
+    private int error_;
   
   }
 
@@ -3492,6 +3636,15 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
+
+    private bool responseRequired_;
+  
   }
 
   /// <summary>
@@ -3714,6 +3867,16 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private uint cmdId_;
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -3929,6 +4092,15 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
+
+    private bool lock_;
+  
   }
 
   /// <summary>
@@ -4109,6 +4281,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -4276,6 +4456,12 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
   
   }
 
@@ -4454,6 +4640,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -4625,6 +4819,12 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
   
   }
 
@@ -4803,6 +5003,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -4970,6 +5178,12 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
   
   }
 
@@ -5148,6 +5362,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -5319,6 +5541,12 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
   
   }
 
@@ -5497,6 +5725,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -5669,6 +5905,12 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
+  
   }
 
   /// <summary>
@@ -5836,6 +6078,12 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
   
   }
 
@@ -6014,6 +6262,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
+  
   }
 
   /// <summary>
@@ -6190,6 +6446,14 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+
+    private int error_;
   
   }
 
@@ -6444,6 +6708,16 @@ namespace Pb.Rpc.SvcDeviceMgmt {
       }
     }
   
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid deviceGid_;
+
+    private string username_;
+
+    private string password_;
+  
   }
 
   /// <summary>
@@ -6601,6 +6875,11 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
   
   }
 
@@ -6760,6 +7039,11 @@ namespace Pb.Rpc.SvcDeviceMgmt {
         }
       }
     }
+  
+  
+    private pb::UnknownFieldSet _unknownFields;
+
+    partial void OnConstruction();
   
   }
 

@@ -100,7 +100,7 @@ namespace Pb.CmnSys.SavedViews.StateChange
                                 [GeneratedCode("protoc", null)]
                                 public static class Types
                                 {
-                                    public sealed class MapPanelNavigate : IMessage<MapPanelNavigate>, IEquatable<MapPanelNavigate>, IDeepCloneable<MapPanelNavigate>, IBufferMessage
+                                    public sealed partial class MapPanelNavigate : IMessage<MapPanelNavigate>, IEquatable<MapPanelNavigate>, IDeepCloneable<MapPanelNavigate>, IBufferMessage
                                     {
                                         private UnknownFieldSet _unknownFields;
 
@@ -337,9 +337,14 @@ namespace Pb.CmnSys.SavedViews.StateChange
                                         private static readonly FieldCodec<Gid> _repeated_nextMapIds_codec = FieldCodec.ForMessage(18, Gid.Parser);
 
                                         private static readonly FieldCodec<Gid> _repeated_previousMapIds_codec = FieldCodec.ForMessage(26, Gid.Parser);
-                                    }
+                                    
+                    partial void OnConstruction();
 
-                                    public sealed class MapPanelSetROI : IMessage<MapPanelSetROI>, IEquatable<MapPanelSetROI>, IDeepCloneable<MapPanelSetROI>, IBufferMessage
+
+  
+  }
+
+                                    public sealed partial class MapPanelSetROI : IMessage<MapPanelSetROI>, IEquatable<MapPanelSetROI>, IDeepCloneable<MapPanelSetROI>, IBufferMessage
                                     {
                                         private UnknownFieldSet _unknownFields;
 
@@ -529,7 +534,12 @@ namespace Pb.CmnSys.SavedViews.StateChange
                                         }
 
                                         private static readonly MessageParser<MapPanelSetROI> _parser = new MessageParser<MapPanelSetROI>(() => new MapPanelSetROI());
-                                    }
+                                    
+                    partial void OnConstruction();
+
+
+  
+  }
                                 }
                             
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -634,21 +644,6 @@ namespace Pb.CmnSys.SavedViews.StateChange
                   output.WriteRawMessage(this);
                 }
 
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-                  if (mappNavigate_ != null) {
-                    output.WriteRawTag(10);
-                    output.WriteMessage(MappNavigate);
-                  }
-                  if (mappSetRoi_ != null) {
-                    output.WriteRawTag(18);
-                    output.WriteMessage(MappSetRoi);
-                  }
-                  if (_unknownFields != null) {
-                    _unknownFields.WriteTo(ref output);
-                  }
-                }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -666,6 +661,31 @@ namespace Pb.CmnSys.SavedViews.StateChange
                   return size;
                 }
 
+  
+  
+                private pb::UnknownFieldSet _unknownFields;
+
+                partial void OnConstruction();
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.MapPanelOp.Types.MapPanelNavigate mappNavigate_;
+                private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.MapPanelOp.Types.MapPanelSetROI mappSetRoi_;
+
+  
+  
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+                [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                  if (mappNavigate_ != null) {
+                    output.WriteRawTag(10);
+                    output.WriteMessage(MappNavigate);
+                  }
+                  if (mappSetRoi_ != null) {
+                    output.WriteRawTag(18);
+                    output.WriteMessage(MappSetRoi);
+                  }
+                  if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                  }
+                }
   
   }
 

@@ -699,7 +699,10 @@ namespace Pb.CmnSys.SavedViews.StateChange {
                       }
                     }
 
-                  }
+                  
+                    partial void OnConstruction();
+  
+  }
 
                   public sealed partial class ImagePanelSetStreamMode : pb::IMessage<ImagePanelSetStreamMode>
                       , pb::IBufferMessage
@@ -885,6 +888,9 @@ namespace Pb.CmnSys.SavedViews.StateChange {
                         }
                       }
                     }
+  
+  
+                    partial void OnConstruction();
   
   }
 
@@ -1960,7 +1966,10 @@ namespace Pb.CmnSys.SavedViews.StateChange {
   
   }
 
-              }
+              
+                partial void OnConstruction();
+  
+  }
 
             
               [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -4629,14 +4638,59 @@ namespace Pb.CmnSys.SavedViews.StateChange {
   
   }
 
-          }
+          
+            private pb::UnknownFieldSet _unknownFields;
+
+            partial void OnConstruction();
+
+            private pb::ByteString childPanelUuid_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.EmptyPanelOp emptyPanelOp_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.WebPanelOp webPanelOp_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.MapPanelOp mapPanelOp_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.ImagePanelOp imagePanelOp_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.TtxPanelOp ttxPanelOp_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.ArmedPanelOp armedPanelOp_;
+            private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp.Types.DoorSwipePanelOp doorswipePanelOp_;
+  
+  }
 
         }
 
-      }
+      
+        private pb::UnknownFieldSet _unknownFields;
+
+        partial void OnConstruction();
+
+        private pb::ByteString editingUserId_;
+
+        private string editingUserName_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.SavedViewSetName setName_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.SavedViewSetMaximized setMaximized_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.SavedViewSetLayout setLayout_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.SavedViewSetChildPanel setChildPanel_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.SavedViewSwapChildPanels swapChildPanels_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.TransportOp transportOp_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ChildPanelOp childPanelOp_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.ArmedPanelMapOp armedPanelMapOp_;
+        private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp.Types.SavedViewSetLogicalId setLogicalId_;
+  
+  }
 
     }
 
+  
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+
+    partial void OnConstruction();
+    private global::Pb.CmnSys.Gid savedViewGid_;
+
+    private global::Pb.CmnSys.SavedViews.StateChange.StateChangeType type_;
+
+    private pb::ByteString stateChangeId_;
+    private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.CompleteUpdate completeUpdate_;
+    private global::Pb.CmnSys.SavedViews.StateChange.StateChange.Types.SavedViewOp savedViewOp_;
+  
   }
 }
 
