@@ -25,18 +25,18 @@ namespace Pb.CmnSys {
           string.Concat(
             "ChxQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLnByb3RvEglQYi5DbW5TeXMiCAoG",
             "UG9pbnRGIgcKBVJlY3RGIhUKE1JlY29yZFRyaWdnZXJQYXJhbXMiEgoQTGlj",
-            "ZW5zZUFiaWxpdGllcyIGCgRJb3RhIhEKD0xvY2FsaXplZFN0cmluZyILCglW",
-            "ZXJzaW9uR3YqTgoNRGF0YVN0b3JlTW9kZRIdChlEQVRBX1NUT1JFX01PREVf",
-            "UkVBRF9PTkxZEAASHgoaREFUQV9TVE9SRV9NT0RFX1JFQURfV1JJVEUQASqA",
-            "AQoNRGF0YVN0b3JlVHlwZRIbChdEQVRBX1NUT1JFX1RZUEVfVU5LTk9XThAA",
-            "EhoKFkRBVEFfU1RPUkVfVFlQRV9NQVNURVIQARIaChZEQVRBX1NUT1JFX1RZ",
-            "UEVfQkFDS1VQEAISGgoWREFUQV9TVE9SRV9UWVBFX0VYUE9SVBADKq8BCgxE",
-            "YkNoYW5nZVR5cGUSGwoWREJfQ0hBTkdFX1RZUEVfVU5LTk9XThDnBxIXChJE",
-            "Ql9DSEFOR0VfVFlQRV9BREQQ6AcSGgoVREJfQ0hBTkdFX1RZUEVfVVBEQVRF",
-            "EOkHEhoKFURCX0NIQU5HRV9UWVBFX0RFTEVURRDrBxIXChJEQl9DSEFOR0Vf",
-            "VFlQRV9BTEwQ7AcSGAoTREJfQ0hBTkdFX1RZUEVfTU9WRRDtBypBCgtTZXRU",
-            "aW1lVHlwZRIXChNTRVRfVElNRV9UWVBFX0VYQUNUEAASGQoVU0VUX1RJTUVf",
-            "VFlQRV9DTE9TRVNUEAE="));
+            "ZW5zZUFiaWxpdGllcyIRCg9Mb2NhbGl6ZWRTdHJpbmciCwoJVmVyc2lvbkd2",
+            "Kk4KDURhdGFTdG9yZU1vZGUSHQoZREFUQV9TVE9SRV9NT0RFX1JFQURfT05M",
+            "WRAAEh4KGkRBVEFfU1RPUkVfTU9ERV9SRUFEX1dSSVRFEAEqgAEKDURhdGFT",
+            "dG9yZVR5cGUSGwoXREFUQV9TVE9SRV9UWVBFX1VOS05PV04QABIaChZEQVRB",
+            "X1NUT1JFX1RZUEVfTUFTVEVSEAESGgoWREFUQV9TVE9SRV9UWVBFX0JBQ0tV",
+            "UBACEhoKFkRBVEFfU1RPUkVfVFlQRV9FWFBPUlQQAyqvAQoMRGJDaGFuZ2VU",
+            "eXBlEhsKFkRCX0NIQU5HRV9UWVBFX1VOS05PV04Q5wcSFwoSREJfQ0hBTkdF",
+            "X1RZUEVfQUREEOgHEhoKFURCX0NIQU5HRV9UWVBFX1VQREFURRDpBxIaChVE",
+            "Ql9DSEFOR0VfVFlQRV9ERUxFVEUQ6wcSFwoSREJfQ0hBTkdFX1RZUEVfQUxM",
+            "EOwHEhgKE0RCX0NIQU5HRV9UWVBFX01PVkUQ7QcqQQoLU2V0VGltZVR5cGUS",
+            "FwoTU0VUX1RJTUVfVFlQRV9FWEFDVBAAEhkKFVNFVF9USU1FX1RZUEVfQ0xP",
+            "U0VTVBAB"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.DataStoreMode), typeof(global::Pb.CmnSys.DataStoreType), typeof(global::Pb.CmnSys.DbChangeType), typeof(global::Pb.CmnSys.SetTimeType), }, null, new pbr::GeneratedClrTypeInfo[] {
@@ -44,7 +44,6 @@ namespace Pb.CmnSys {
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.RectF), global::Pb.CmnSys.RectF.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.RecordTriggerParams), global::Pb.CmnSys.RecordTriggerParams.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.LicenseAbilities), global::Pb.CmnSys.LicenseAbilities.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Iota), global::Pb.CmnSys.Iota.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.LocalizedString), global::Pb.CmnSys.LocalizedString.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.VersionGv), global::Pb.CmnSys.VersionGv.Parser, null, null, null, null, null)
           }));
@@ -590,140 +589,6 @@ namespace Pb.CmnSys {
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class Iota : pb::IMessage<Iota>
-      , pb::IBufferMessage
-  {
-    private static readonly pb::MessageParser<Iota> _parser = new pb::MessageParser<Iota>(() => new Iota());
-    private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<Iota> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.CmnSysReflection.Descriptor.MessageTypes[4]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Iota() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Iota(Iota other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Iota Clone() {
-      return new Iota(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override bool Equals(object other) {
-      return Equals(other as Iota);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(Iota other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(ref output);
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(Iota other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-            break;
-        }
-      }
-    }
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class LocalizedString : pb::IMessage<LocalizedString>
       , pb::IBufferMessage
   {
@@ -736,7 +601,7 @@ namespace Pb.CmnSys {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.CmnSysReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Pb.CmnSys.CmnSysReflection.Descriptor.MessageTypes[4]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -870,7 +735,7 @@ namespace Pb.CmnSys {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.CmnSysReflection.Descriptor.MessageTypes[6]; }
+      get { return global::Pb.CmnSys.CmnSysReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -24,22 +24,464 @@ namespace Pb.CmnSys {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CiJQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLklvdGFzLnByb3RvEglQYi5DbW5T",
-            "eXMqtQQKCElvdGFUeXBlEhUKEUlPVEFfVFlQRV9VTktOT1dOEAASFgoSSU9U",
-            "QV9UWVBFX0VYVEVOREVEEAESEgoOSU9UQV9UWVBFX0JPT0wQAhIYChRJT1RB",
-            "X1RZUEVfQk9PTF9BUlJBWRADEhEKDUlPVEFfVFlQRV9VMzIQBBIXChNJT1RB",
-            "X1RZUEVfVTMyX0FSUkFZEAUSEQoNSU9UQV9UWVBFX1MzMhAGEhcKE0lPVEFf",
-            "VFlQRV9TMzJfQVJSQVkQBxIRCg1JT1RBX1RZUEVfVTY0EAgSFwoTSU9UQV9U",
-            "WVBFX1U2NF9BUlJBWRAJEhEKDUlPVEFfVFlQRV9TNjQQChIXChNJT1RBX1RZ",
-            "UEVfUzY0X0FSUkFZEAsSEwoPSU9UQV9UWVBFX0ZMT0FUEAwSGQoVSU9UQV9U",
-            "WVBFX0ZMT0FUX0FSUkFZEA0SFAoQSU9UQV9UWVBFX0RPVUJMRRAOEhoKFklP",
-            "VEFfVFlQRV9ET1VCTEVfQVJSQVkQDxIUChBJT1RBX1RZUEVfU1RSSU5HEBAS",
-            "GgoWSU9UQV9UWVBFX1NUUklOR19BUlJBWRAREhMKD0lPVEFfVFlQRV9CWVRF",
-            "UxASEhkKFUlPVEFfVFlQRV9CWVRFU19BUlJBWRATEh4KGklPVEFfVFlQRV9M",
-            "T0NBTElaRURfU1RSSU5HEBQSJAogSU9UQV9UWVBFX0xPQ0FMSVpFRF9TVFJJ",
-            "TkdfQVJSQVkQFRISCg5JT1RBX1RZUEVfQkxPQhAW"));
+            "eXMiWQoESW90YRIhCgR0eXBlGAEgASgOMhMuUGIuQ21uU3lzLklvdGFUeXBl",
+            "Ei4KDWlvdGFfZXh0ZW5kZWQYAiABKAsyFy5QYi5DbW5TeXMuSW90YUV4dGVu",
+            "ZGVkIjMKDElvdGFFeHRlbmRlZBILCgN2YWwYASABKAwSFgoOZXh0ZW5zaW9u",
+            "X3R5cGUYAiABKAkqtQQKCElvdGFUeXBlEhUKEUlPVEFfVFlQRV9VTktOT1dO",
+            "EAASFgoSSU9UQV9UWVBFX0VYVEVOREVEEAESEgoOSU9UQV9UWVBFX0JPT0wQ",
+            "AhIYChRJT1RBX1RZUEVfQk9PTF9BUlJBWRADEhEKDUlPVEFfVFlQRV9VMzIQ",
+            "BBIXChNJT1RBX1RZUEVfVTMyX0FSUkFZEAUSEQoNSU9UQV9UWVBFX1MzMhAG",
+            "EhcKE0lPVEFfVFlQRV9TMzJfQVJSQVkQBxIRCg1JT1RBX1RZUEVfVTY0EAgS",
+            "FwoTSU9UQV9UWVBFX1U2NF9BUlJBWRAJEhEKDUlPVEFfVFlQRV9TNjQQChIX",
+            "ChNJT1RBX1RZUEVfUzY0X0FSUkFZEAsSEwoPSU9UQV9UWVBFX0ZMT0FUEAwS",
+            "GQoVSU9UQV9UWVBFX0ZMT0FUX0FSUkFZEA0SFAoQSU9UQV9UWVBFX0RPVUJM",
+            "RRAOEhoKFklPVEFfVFlQRV9ET1VCTEVfQVJSQVkQDxIUChBJT1RBX1RZUEVf",
+            "U1RSSU5HEBASGgoWSU9UQV9UWVBFX1NUUklOR19BUlJBWRAREhMKD0lPVEFf",
+            "VFlQRV9CWVRFUxASEhkKFUlPVEFfVFlQRV9CWVRFU19BUlJBWRATEh4KGklP",
+            "VEFfVFlQRV9MT0NBTElaRURfU1RSSU5HEBQSJAogSU9UQV9UWVBFX0xPQ0FM",
+            "SVpFRF9TVFJJTkdfQVJSQVkQFRISCg5JT1RBX1RZUEVfQkxPQhAW"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.IotaType), }, null, null));
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.IotaType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Iota), global::Pb.CmnSys.Iota.Parser, new[]{ "Type", "IotaExtended" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.IotaExtended), global::Pb.CmnSys.IotaExtended.Parser, new[]{ "Val", "ExtensionType" }, null, null, null, null)
+          }));
+    }
+
+  }
+
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class Iota : pb::IMessage<Iota>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<Iota> _parser = new pb::MessageParser<Iota>(() => new Iota());
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<Iota> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.CmnSysIotasReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Iota() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Iota(Iota other) : this() {
+      _hasBits0 = other._hasBits0;
+      type_ = other.type_;
+      iotaExtended_ = other.iotaExtended_ != null ? other.iotaExtended_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Iota Clone() {
+      return new Iota(this);
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 1;
+    private readonly static global::Pb.CmnSys.IotaType TypeDefaultValue = global::Pb.CmnSys.IotaType.Unknown;
+
+    private global::Pb.CmnSys.IotaType type_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.IotaType Type {
+      get { if ((_hasBits0 & 1) != 0) { return type_; } else { return TypeDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        type_ = value;
+      }
+    }
+    /// <summary>Gets whether the "type" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasType {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "type" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearType() {
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "iota_extended" field.</summary>
+    public const int IotaExtendedFieldNumber = 2;
+    private global::Pb.CmnSys.IotaExtended iotaExtended_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.IotaExtended IotaExtended {
+      get { return iotaExtended_; }
+      set {
+        iotaExtended_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as Iota);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(Iota other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Type != other.Type) return false;
+      if (!object.Equals(IotaExtended, other.IotaExtended)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasType) hash ^= Type.GetHashCode();
+      if (iotaExtended_ != null) hash ^= IotaExtended.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasType) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Type);
+      }
+      if (iotaExtended_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(IotaExtended);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasType) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
+      }
+      if (iotaExtended_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(IotaExtended);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(Iota other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasType) {
+        Type = other.Type;
+      }
+      if (other.iotaExtended_ != null) {
+        if (iotaExtended_ == null) {
+          IotaExtended = new global::Pb.CmnSys.IotaExtended();
+        }
+        IotaExtended.MergeFrom(other.IotaExtended);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Type = (global::Pb.CmnSys.IotaType) input.ReadEnum();
+            break;
+          }
+          case 18: {
+            if (iotaExtended_ == null) {
+              IotaExtended = new global::Pb.CmnSys.IotaExtended();
+            }
+            input.ReadMessage(IotaExtended);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class IotaExtended : pb::IMessage<IotaExtended>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<IotaExtended> _parser = new pb::MessageParser<IotaExtended>(() => new IotaExtended());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<IotaExtended> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.CmnSysIotasReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public IotaExtended() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public IotaExtended(IotaExtended other) : this() {
+      val_ = other.val_;
+      extensionType_ = other.extensionType_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public IotaExtended Clone() {
+      return new IotaExtended(this);
+    }
+
+    /// <summary>Field number for the "val" field.</summary>
+    public const int ValFieldNumber = 1;
+    private readonly static pb::ByteString ValDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString val_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString Val {
+      get { return val_ ?? ValDefaultValue; }
+      set {
+        val_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "val" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasVal {
+      get { return val_ != null; }
+    }
+    /// <summary>Clears the value of the "val" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearVal() {
+      val_ = null;
+    }
+
+    /// <summary>Field number for the "extension_type" field.</summary>
+    public const int ExtensionTypeFieldNumber = 2;
+    private readonly static string ExtensionTypeDefaultValue = "";
+
+    private string extensionType_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ExtensionType {
+      get { return extensionType_ ?? ExtensionTypeDefaultValue; }
+      set {
+        extensionType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "extension_type" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasExtensionType {
+      get { return extensionType_ != null; }
+    }
+    /// <summary>Clears the value of the "extension_type" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearExtensionType() {
+      extensionType_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as IotaExtended);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(IotaExtended other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Val != other.Val) return false;
+      if (ExtensionType != other.ExtensionType) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasVal) hash ^= Val.GetHashCode();
+      if (HasExtensionType) hash ^= ExtensionType.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasVal) {
+        output.WriteRawTag(10);
+        output.WriteBytes(Val);
+      }
+      if (HasExtensionType) {
+        output.WriteRawTag(18);
+        output.WriteString(ExtensionType);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasVal) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Val);
+      }
+      if (HasExtensionType) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ExtensionType);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(IotaExtended other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasVal) {
+        Val = other.Val;
+      }
+      if (other.HasExtensionType) {
+        ExtensionType = other.ExtensionType;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Val = input.ReadBytes();
+            break;
+          }
+          case 18: {
+            ExtensionType = input.ReadString();
+            break;
+          }
+        }
+      }
     }
 
   }

@@ -23,16 +23,19 @@ namespace Pb.Net.Rpc {
     static NetRpcReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChpQcm90b0J1Zi9OZXQvTmV0LlJwYy5wcm90bxIKUGIuTmV0LlJwYyIMCgpf",
-            "UmVzZXJ2ZWQwIgwKCl9SZXNlcnZlZDEiPAoQQXBwbGljYXRpb25FcnJvchIS",
-            "CgplcnJvcl9jb2RlGAEgASgFEhQKDGVycm9yX3JlYXNvbhgCIAEoCSJ9CgZS",
-            "c3BIZHISCwoDc2VxGAEgASgNEg0KBWZsYWdzGAIgASgMEhkKEWFwcGxpY2F0",
-            "aW9uX2Vycm9yGAMgASgFEg4KBnNvdXJjZRgEIAEoDBIUCgxzb3VyY2VfZ3Jv",
-            "dXAYBSABKAwSFgoOc291cmNlX3Nlc3Npb24YBiABKAw="));
+            "ChpQcm90b0J1Zi9OZXQvTmV0LlJwYy5wcm90bxIKUGIuTmV0LlJwYyKAAQoG",
+            "UmVxSGRyEg4KBmRvbWFpbhgBIAEoCRIPCgdzZXJ2aWNlGAIgASgJEg4KBm1l",
+            "dGhvZBgDIAEoCRILCgNzZXEYBCABKA0SDgoGc291cmNlGAUgASgMEhQKDHNv",
+            "dXJjZV9ncm91cBgGIAEoDBISCgpkZXN0X2dyb3VwGAcgASgMIgwKCl9SZXNl",
+            "cnZlZDEiPAoQQXBwbGljYXRpb25FcnJvchISCgplcnJvcl9jb2RlGAEgASgF",
+            "EhQKDGVycm9yX3JlYXNvbhgCIAEoCSJ9CgZSc3BIZHISCwoDc2VxGAEgASgN",
+            "Eg0KBWZsYWdzGAIgASgMEhkKEWFwcGxpY2F0aW9uX2Vycm9yGAMgASgFEg4K",
+            "BnNvdXJjZRgEIAEoDBIUCgxzb3VyY2VfZ3JvdXAYBSABKAwSFgoOc291cmNl",
+            "X3Nlc3Npb24YBiABKAw="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc._Reserved0), global::Pb.Net.Rpc._Reserved0.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.ReqHdr), global::Pb.Net.Rpc.ReqHdr.Parser, new[]{ "Domain", "Service", "Method", "Seq", "Source", "SourceGroup", "DestGroup" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc._Reserved1), global::Pb.Net.Rpc._Reserved1.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.ApplicationError), global::Pb.Net.Rpc.ApplicationError.Parser, new[]{ "ErrorCode", "ErrorReason" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.RspHdr), global::Pb.Net.Rpc.RspHdr.Parser, new[]{ "Seq", "Flags", "ApplicationError", "Source", "SourceGroup", "SourceSession" }, null, null, null, null)
@@ -41,14 +44,15 @@ namespace Pb.Net.Rpc {
 
   }
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class _Reserved0 : pb::IMessage<_Reserved0>
+  public sealed partial class ReqHdr : pb::IMessage<ReqHdr>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<_Reserved0> _parser = new pb::MessageParser<_Reserved0>(() => new _Reserved0());
+    private static readonly pb::MessageParser<ReqHdr> _parser = new pb::MessageParser<ReqHdr>(() => new ReqHdr());
     private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<_Reserved0> Parser { get { return _parser; } }
+    public static pb::MessageParser<ReqHdr> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -64,7 +68,7 @@ namespace Pb.Net.Rpc {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public _Reserved0() {
+    public ReqHdr() {
       OnConstruction();
     }
 
@@ -72,31 +76,229 @@ namespace Pb.Net.Rpc {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public _Reserved0(_Reserved0 other) : this() {
+    public ReqHdr(ReqHdr other) : this() {
+      _hasBits0 = other._hasBits0;
+      domain_ = other.domain_;
+      service_ = other.service_;
+      method_ = other.method_;
+      seq_ = other.seq_;
+      source_ = other.source_;
+      sourceGroup_ = other.sourceGroup_;
+      destGroup_ = other.destGroup_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public _Reserved0 Clone() {
-      return new _Reserved0(this);
+    public ReqHdr Clone() {
+      return new ReqHdr(this);
+    }
+
+    /// <summary>Field number for the "domain" field.</summary>
+    public const int DomainFieldNumber = 1;
+    private readonly static string DomainDefaultValue = "";
+
+    private string domain_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Domain {
+      get { return domain_ ?? DomainDefaultValue; }
+      set {
+        domain_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "domain" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasDomain {
+      get { return domain_ != null; }
+    }
+    /// <summary>Clears the value of the "domain" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearDomain() {
+      domain_ = null;
+    }
+
+    /// <summary>Field number for the "service" field.</summary>
+    public const int ServiceFieldNumber = 2;
+    private readonly static string ServiceDefaultValue = "";
+
+    private string service_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Service {
+      get { return service_ ?? ServiceDefaultValue; }
+      set {
+        service_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "service" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasService {
+      get { return service_ != null; }
+    }
+    /// <summary>Clears the value of the "service" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearService() {
+      service_ = null;
+    }
+
+    /// <summary>Field number for the "method" field.</summary>
+    public const int MethodFieldNumber = 3;
+    private readonly static string MethodDefaultValue = "";
+
+    private string method_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Method {
+      get { return method_ ?? MethodDefaultValue; }
+      set {
+        method_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "method" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasMethod {
+      get { return method_ != null; }
+    }
+    /// <summary>Clears the value of the "method" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearMethod() {
+      method_ = null;
+    }
+
+    /// <summary>Field number for the "seq" field.</summary>
+    public const int SeqFieldNumber = 4;
+    private readonly static uint SeqDefaultValue = 0;
+
+    private uint seq_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint Seq {
+      get { if ((_hasBits0 & 1) != 0) { return seq_; } else { return SeqDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        seq_ = value;
+      }
+    }
+    /// <summary>Gets whether the "seq" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasSeq {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "seq" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearSeq() {
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "source" field.</summary>
+    public const int SourceFieldNumber = 5;
+    private readonly static pb::ByteString SourceDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString source_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString Source {
+      get { return source_ ?? SourceDefaultValue; }
+      set {
+        source_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "source" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasSource {
+      get { return source_ != null; }
+    }
+    /// <summary>Clears the value of the "source" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearSource() {
+      source_ = null;
+    }
+
+    /// <summary>Field number for the "source_group" field.</summary>
+    public const int SourceGroupFieldNumber = 6;
+    private readonly static pb::ByteString SourceGroupDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString sourceGroup_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString SourceGroup {
+      get { return sourceGroup_ ?? SourceGroupDefaultValue; }
+      set {
+        sourceGroup_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "source_group" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasSourceGroup {
+      get { return sourceGroup_ != null; }
+    }
+    /// <summary>Clears the value of the "source_group" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearSourceGroup() {
+      sourceGroup_ = null;
+    }
+
+    /// <summary>Field number for the "dest_group" field.</summary>
+    public const int DestGroupFieldNumber = 7;
+    private readonly static pb::ByteString DestGroupDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString destGroup_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString DestGroup {
+      get { return destGroup_ ?? DestGroupDefaultValue; }
+      set {
+        destGroup_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "dest_group" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasDestGroup {
+      get { return destGroup_ != null; }
+    }
+    /// <summary>Clears the value of the "dest_group" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearDestGroup() {
+      destGroup_ = null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
-      return Equals(other as _Reserved0);
+      return Equals(other as ReqHdr);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(_Reserved0 other) {
+    public bool Equals(ReqHdr other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Domain != other.Domain) return false;
+      if (Service != other.Service) return false;
+      if (Method != other.Method) return false;
+      if (Seq != other.Seq) return false;
+      if (Source != other.Source) return false;
+      if (SourceGroup != other.SourceGroup) return false;
+      if (DestGroup != other.DestGroup) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -104,6 +306,13 @@ namespace Pb.Net.Rpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (HasDomain) hash ^= Domain.GetHashCode();
+      if (HasService) hash ^= Service.GetHashCode();
+      if (HasMethod) hash ^= Method.GetHashCode();
+      if (HasSeq) hash ^= Seq.GetHashCode();
+      if (HasSource) hash ^= Source.GetHashCode();
+      if (HasSourceGroup) hash ^= SourceGroup.GetHashCode();
+      if (HasDestGroup) hash ^= DestGroup.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -125,6 +334,34 @@ namespace Pb.Net.Rpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasDomain) {
+        output.WriteRawTag(10);
+        output.WriteString(Domain);
+      }
+      if (HasService) {
+        output.WriteRawTag(18);
+        output.WriteString(Service);
+      }
+      if (HasMethod) {
+        output.WriteRawTag(26);
+        output.WriteString(Method);
+      }
+      if (HasSeq) {
+        output.WriteRawTag(32);
+        output.WriteUInt32(Seq);
+      }
+      if (HasSource) {
+        output.WriteRawTag(42);
+        output.WriteBytes(Source);
+      }
+      if (HasSourceGroup) {
+        output.WriteRawTag(50);
+        output.WriteBytes(SourceGroup);
+      }
+      if (HasDestGroup) {
+        output.WriteRawTag(58);
+        output.WriteBytes(DestGroup);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -134,6 +371,27 @@ namespace Pb.Net.Rpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (HasDomain) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Domain);
+      }
+      if (HasService) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Service);
+      }
+      if (HasMethod) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Method);
+      }
+      if (HasSeq) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Seq);
+      }
+      if (HasSource) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Source);
+      }
+      if (HasSourceGroup) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(SourceGroup);
+      }
+      if (HasDestGroup) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(DestGroup);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -142,9 +400,30 @@ namespace Pb.Net.Rpc {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(_Reserved0 other) {
+    public void MergeFrom(ReqHdr other) {
       if (other == null) {
         return;
+      }
+      if (other.HasDomain) {
+        Domain = other.Domain;
+      }
+      if (other.HasService) {
+        Service = other.Service;
+      }
+      if (other.HasMethod) {
+        Method = other.Method;
+      }
+      if (other.HasSeq) {
+        Seq = other.Seq;
+      }
+      if (other.HasSource) {
+        Source = other.Source;
+      }
+      if (other.HasSourceGroup) {
+        SourceGroup = other.SourceGroup;
+      }
+      if (other.HasDestGroup) {
+        DestGroup = other.DestGroup;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -168,6 +447,34 @@ namespace Pb.Net.Rpc {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            Domain = input.ReadString();
+            break;
+          }
+          case 18: {
+            Service = input.ReadString();
+            break;
+          }
+          case 26: {
+            Method = input.ReadString();
+            break;
+          }
+          case 32: {
+            Seq = input.ReadUInt32();
+            break;
+          }
+          case 42: {
+            Source = input.ReadBytes();
+            break;
+          }
+          case 50: {
+            SourceGroup = input.ReadBytes();
+            break;
+          }
+          case 58: {
+            DestGroup = input.ReadBytes();
+            break;
+          }
         }
       }
     }
