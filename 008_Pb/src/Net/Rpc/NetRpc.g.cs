@@ -23,19 +23,20 @@ namespace Pb.Net.Rpc {
     static NetRpcReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChpQcm90b0J1Zi9OZXQvTmV0LlJwYy5wcm90bxIKUGIuTmV0LlJwYyKAAQoG",
+            "ChpQcm90b0J1Zi9OZXQvTmV0LlJwYy5wcm90bxIKUGIuTmV0LlJwYyKmAQoG",
             "UmVxSGRyEg4KBmRvbWFpbhgBIAEoCRIPCgdzZXJ2aWNlGAIgASgJEg4KBm1l",
             "dGhvZBgDIAEoCRILCgNzZXEYBCABKA0SDgoGc291cmNlGAUgASgMEhQKDHNv",
-            "dXJjZV9ncm91cBgGIAEoDBISCgpkZXN0X2dyb3VwGAcgASgMIgwKCl9SZXNl",
-            "cnZlZDEiPAoQQXBwbGljYXRpb25FcnJvchISCgplcnJvcl9jb2RlGAEgASgF",
-            "EhQKDGVycm9yX3JlYXNvbhgCIAEoCSJ9CgZSc3BIZHISCwoDc2VxGAEgASgN",
-            "Eg0KBWZsYWdzGAIgASgMEhkKEWFwcGxpY2F0aW9uX2Vycm9yGAMgASgFEg4K",
-            "BnNvdXJjZRgEIAEoDBIUCgxzb3VyY2VfZ3JvdXAYBSABKAwSFgoOc291cmNl",
-            "X3Nlc3Npb24YBiABKAw="));
+            "dXJjZV9ncm91cBgGIAEoDBISCgpkZXN0X2dyb3VwGAcgASgMEgwKBGRlc3QY",
+            "CCABKAwSFgoOc291cmNlX3Nlc3Npb24YCSABKAwiDAoKX1Jlc2VydmVkMSI8",
+            "ChBBcHBsaWNhdGlvbkVycm9yEhIKCmVycm9yX2NvZGUYASABKAUSFAoMZXJy",
+            "b3JfcmVhc29uGAIgASgJIn0KBlJzcEhkchILCgNzZXEYASABKA0SDQoFZmxh",
+            "Z3MYAiABKAwSGQoRYXBwbGljYXRpb25fZXJyb3IYAyABKAUSDgoGc291cmNl",
+            "GAQgASgMEhQKDHNvdXJjZV9ncm91cBgFIAEoDBIWCg5zb3VyY2Vfc2Vzc2lv",
+            "bhgGIAEoDA=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.ReqHdr), global::Pb.Net.Rpc.ReqHdr.Parser, new[]{ "Domain", "Service", "Method", "Seq", "Source", "SourceGroup", "DestGroup" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.ReqHdr), global::Pb.Net.Rpc.ReqHdr.Parser, new[]{ "Domain", "Service", "Method", "Seq", "Source", "SourceGroup", "DestGroup", "Dest", "SourceSession" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc._Reserved1), global::Pb.Net.Rpc._Reserved1.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.ApplicationError), global::Pb.Net.Rpc.ApplicationError.Parser, new[]{ "ErrorCode", "ErrorReason" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Rpc.RspHdr), global::Pb.Net.Rpc.RspHdr.Parser, new[]{ "Seq", "Flags", "ApplicationError", "Source", "SourceGroup", "SourceSession" }, null, null, null, null)
@@ -85,6 +86,8 @@ namespace Pb.Net.Rpc {
       source_ = other.source_;
       sourceGroup_ = other.sourceGroup_;
       destGroup_ = other.destGroup_;
+      dest_ = other.dest_;
+      sourceSession_ = other.sourceSession_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -277,6 +280,58 @@ namespace Pb.Net.Rpc {
       destGroup_ = null;
     }
 
+    /// <summary>Field number for the "dest" field.</summary>
+    public const int DestFieldNumber = 8;
+    private readonly static pb::ByteString DestDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString dest_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString Dest {
+      get { return dest_ ?? DestDefaultValue; }
+      set {
+        dest_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "dest" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasDest {
+      get { return dest_ != null; }
+    }
+    /// <summary>Clears the value of the "dest" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearDest() {
+      dest_ = null;
+    }
+
+    /// <summary>Field number for the "source_session" field.</summary>
+    public const int SourceSessionFieldNumber = 9;
+    private readonly static pb::ByteString SourceSessionDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString sourceSession_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString SourceSession {
+      get { return sourceSession_ ?? SourceSessionDefaultValue; }
+      set {
+        sourceSession_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "source_session" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasSourceSession {
+      get { return sourceSession_ != null; }
+    }
+    /// <summary>Clears the value of the "source_session" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearSourceSession() {
+      sourceSession_ = null;
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -299,6 +354,8 @@ namespace Pb.Net.Rpc {
       if (Source != other.Source) return false;
       if (SourceGroup != other.SourceGroup) return false;
       if (DestGroup != other.DestGroup) return false;
+      if (Dest != other.Dest) return false;
+      if (SourceSession != other.SourceSession) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -313,6 +370,8 @@ namespace Pb.Net.Rpc {
       if (HasSource) hash ^= Source.GetHashCode();
       if (HasSourceGroup) hash ^= SourceGroup.GetHashCode();
       if (HasDestGroup) hash ^= DestGroup.GetHashCode();
+      if (HasDest) hash ^= Dest.GetHashCode();
+      if (HasSourceSession) hash ^= SourceSession.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -362,6 +421,14 @@ namespace Pb.Net.Rpc {
         output.WriteRawTag(58);
         output.WriteBytes(DestGroup);
       }
+      if (HasDest) {
+        output.WriteRawTag(66);
+        output.WriteBytes(Dest);
+      }
+      if (HasSourceSession) {
+        output.WriteRawTag(74);
+        output.WriteBytes(SourceSession);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -391,6 +458,12 @@ namespace Pb.Net.Rpc {
       }
       if (HasDestGroup) {
         size += 1 + pb::CodedOutputStream.ComputeBytesSize(DestGroup);
+      }
+      if (HasDest) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(Dest);
+      }
+      if (HasSourceSession) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(SourceSession);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -424,6 +497,12 @@ namespace Pb.Net.Rpc {
       }
       if (other.HasDestGroup) {
         DestGroup = other.DestGroup;
+      }
+      if (other.HasDest) {
+        Dest = other.Dest;
+      }
+      if (other.HasSourceSession) {
+        SourceSession = other.SourceSession;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -473,6 +552,14 @@ namespace Pb.Net.Rpc {
           }
           case 58: {
             DestGroup = input.ReadBytes();
+            break;
+          }
+          case 66: {
+            Dest = input.ReadBytes();
+            break;
+          }
+          case 74: {
+            SourceSession = input.ReadBytes();
             break;
           }
         }
