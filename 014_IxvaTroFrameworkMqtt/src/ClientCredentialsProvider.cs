@@ -1,7 +1,7 @@
 using System.Text;
 using Ardalis.GuardClauses;
 using IxvaTro.Framework.Api.Services;
-using MQTTnet.Client;
+using MQTTnet;
 
 namespace IxvaTro.Framework.Mqtt;
 

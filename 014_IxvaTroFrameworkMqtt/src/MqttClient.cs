@@ -1,8 +1,7 @@
 using Ardalis.GuardClauses;
 using DotNext.Threading;
 using MQTTnet;
-using MQTTnet.Client;
-using MQTTnet.Diagnostics;
+using MQTTnet.Diagnostics.Logger;
 using MQTTnet.Extensions.ManagedClient;
 using MQTTnet.Formatter;
 using MQTTnet.Packets;
@@ -84,11 +83,11 @@ public sealed class MqttClient:
     private MqttClientOptionsBuilder BaseClientOptions => new MqttClientOptionsBuilder()
         .WithProtocolVersion(MqttProtocolVersion.V500)
         .WithTcpServer(server, port)
-        .WithTls(new MqttClientOptionsBuilderTlsParameters
+        .WithTlsOptions(new MqttClientTlsOptions
         {
             UseTls = true,
             AllowUntrustedCertificates = false,
-            Certificates = GetCertificates(),
+            ClientCertificatesProvider = new DefaultMqttCertificatesProvider(GetCertificates()),
             CertificateValidationHandler = args => certificateStore.RemoteCertificateValidationCallback(this, args.Certificate, args.Chain, args.SslPolicyErrors, new BasicEndpoint(server, port, fqdn))
         })
         .WithTimeout(ClientTimeout)
@@ -114,7 +113,7 @@ public sealed class MqttClient:
         thisServerId = serverInfoService.ServerId;
         this.requestCheckup = Guard.Against.Null(requestCheckup);
 
-        var factory = new MqttFactory(wrappedLogger);
+        var factory = new MqttClientFactory(wrappedLogger);
         mqttProducer = factory.CreateManagedMqttClient();
         mqttConsumer = factory.CreateManagedMqttClient();
         credentialsProvider = new ClientCredentialsProvider(serverInfoService, clusterInfoService);
@@ -408,7 +407,7 @@ public sealed class MqttClient:
 
     private static Func<MqttApplicationMessage, Task> CreateMessageHandler<T>(Func<T, Task> onEvent)
     {
-        return msg => onEvent(Serialization.Serializer.Deserialize<T>(msg.Payload.AsSpan()));
+        return msg => onEvent(Serialization.Serializer.Deserialize<T>(msg.Payload.ToArray()));
     }
 
     private Task SubscriptionMessageHandler(MqttApplicationMessageReceivedEventArgs arg)
@@ -501,8 +500,7 @@ public sealed class MqttClient:
         var tcpOptions = Guard.Against.Null10<MqttClientTcpOptions>(client.Options?.ClientOptions.ChannelOptions as MqttClientTcpOptions);
         // Rewrites the running client's TCP target in place so the managed client's next reconnect
         // goes to the new broker without a restart.
-        tcpOptions.Server = server;
-        tcpOptions.Port = port;
+        tcpOptions.RemoteEndpoint = new System.Net.DnsEndPoint(server, port);
         // Raised because messages published while connected to the wrong host may have been missed
         // by subscribers.
         NotificationMissed?.Invoke(this, EventArgs.Empty);
