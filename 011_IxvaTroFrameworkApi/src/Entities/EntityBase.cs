@@ -23,26 +23,26 @@ namespace IxvaTro.Framework.Api.Entities
     /// Returns true only on a change. An equal value, by the given comparer or default equality,
     /// leaves the field and dirty state untouched.
     /// </summary>
-    protected bool Set<TField, TEnum>(ref TField field, TField value, TEnum fieldEnum, IEqualityComparer<TField> comparer = default) where TEnum : SmartEnum<TEnum, int>
+    protected bool Set<TField, TEnum>(ref TField storage, TField value, TEnum field, IEqualityComparer<TField> comparer = default) where TEnum : SmartEnum<TEnum, int>
     {
-      var areEqual = (comparer ?? EqualityComparer<TField>.Default).Equals(field, value);
+      var areEqual = (comparer ?? EqualityComparer<TField>.Default).Equals(storage, value);
 
       if (areEqual)
       {
         return false;
       }
 
-      field = value;
-      Guard.Against.Null(fieldEnum, nameof(fieldEnum));
+      storage = value;
+      Guard.Against.Null(field, nameof(field));
 
       // Only the first change after construction or AfterSaving raises OnDirty.
       if (dirtyFields is null)
       {
-        dirtyFields = new BitArray(fieldEnum.Value);
+        dirtyFields = new BitArray(field.Value);
         OnDirty();
       }
 
-      dirtyFields.Set(fieldEnum);
+      dirtyFields.Set(field);
 
       return true;
     }

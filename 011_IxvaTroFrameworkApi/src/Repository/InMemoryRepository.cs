@@ -13,7 +13,7 @@ namespace IxvaTro.Framework.Api.Repository;
 /// Stores records in a caller-supplied collection guarded by one lock; reads pass each record
 /// through OnRead so subclasses can return copies or wrappers instead of the stored instance.
 /// </summary>
-public class InMemoryRepository<T> : IAsyncRepository<T>, IAuthorizedAsyncRepository<T> where T : EntityBase
+public class InMemoryRepository<T> : IAsyncRepository<T>, Authorization.IAuthorizedAsyncRepository<T> where T : EntityBase
 {
     private static InMemorySpecificationEvaluator SpecificationEvaluator => InMemorySpecificationEvaluator.Default;
     /// <summary>
@@ -70,7 +70,7 @@ public class InMemoryRepository<T> : IAsyncRepository<T>, IAuthorizedAsyncReposi
         }
     }
 
-    public virtual Task DeleteAsync(T entity, CancellationToken cancellationToken = default) 
+    public virtual Task<int> DeleteAsync(T entity, CancellationToken cancellationToken = default) 
     {
         lock (this.lockObject)
         {
@@ -82,7 +82,7 @@ public class InMemoryRepository<T> : IAsyncRepository<T>, IAuthorizedAsyncReposi
         return this.SaveChangesAsync(cancellationToken);
     }
 
-    public virtual Task DeleteRangeAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
+    public virtual Task<int> DeleteRangeAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
     {
         lock (this.lockObject)
         {
@@ -194,7 +194,7 @@ public class InMemoryRepository<T> : IAsyncRepository<T>, IAuthorizedAsyncReposi
     /// The record is assumed already changed in place, so old and new values passed to the
     /// notification are the same instance.
     /// </summary>
-    public virtual Task UpdateAsync(T entity, CancellationToken cancellationToken = default)
+    public virtual Task<int> UpdateAsync(T entity, CancellationToken cancellationToken = default)
     {
         this.changeNotificationAdapter?.OnModified(entity, entity);
         return this.SaveChangesAsync(cancellationToken);
@@ -311,8 +311,8 @@ public class InMemoryRepository<T> : IAsyncRepository<T>, IAuthorizedAsyncReposi
         => await Task.WhenAll(entities.Select(e => AddAsync(e, cancellationToken)))
             .ConfigureAwait(false);
 
-    public Task UpdateRangeAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
-        => Task.WhenAll(entities.Select(e => UpdateAsync(e, cancellationToken)));
+    public async Task<int> UpdateRangeAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
+        => (await Task.WhenAll(entities.Select(e => UpdateAsync(e, cancellationToken))).ConfigureAwait(false)).Sum();
 
     public async Task<T> FirstOrDefaultAsync(
         ISpecification<T> specification,
@@ -366,13 +366,18 @@ public class InMemoryRepository<T> : IAsyncRepository<T>, IAuthorizedAsyncReposi
     {
     }
 
-    public async Task DeleteRangeAsync(
+    public async Task<int> DeleteRangeAsync(
         ISpecification<T> specification,
         CancellationToken cancellationToken = default)
     {
         // Matching records are listed first, then removed, so the removal loop never enumerates
         // the collection it changes.
         List<T> list = await this.ListAsync(specification, cancellationToken).ConfigureAwait(false);
-        await this.DeleteRangeAsync(list, cancellationToken).ConfigureAwait(false);
+        return await this.DeleteRangeAsync(list, cancellationToken).ConfigureAwait(false);
     }
+
+    /// <summary>
+    /// Records live only in memory, so there is no backing store to measure.
+    /// </summary>
+    public virtual long GetDatabaseSizeInBytes() => 0;
 }

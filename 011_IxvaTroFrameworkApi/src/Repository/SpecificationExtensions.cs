@@ -1,3 +1,4 @@
+using Ardalis.GuardClauses;
 using System.Reflection;
 using Ardalis.Specification;
 
@@ -24,14 +25,14 @@ public static class SpecificationExtensions
             );
         }
 
-        if (spec.Skip.HasValue)
+        if (spec.Skip > 0)
         {
-            items = items.Skip(spec.Skip.Value);
+            items = items.Skip(spec.Skip);
         }
 
-        if (spec.Take.HasValue)
+        if (spec.Take >= 0)
         {
-            items = items.Take(spec.Take.Value);
+            items = items.Take(spec.Take);
         }
 
         return items;

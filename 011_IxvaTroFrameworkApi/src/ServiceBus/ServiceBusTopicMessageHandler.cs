@@ -27,7 +27,7 @@ public abstract class ServiceBusTopicMessageHandler : IServiceBusMessageHandler
     /// <summary>
     /// The optional config is accepted but not stored or read.
     /// </summary>
-    protected ServiceBusTopicMessageHandler(ILogger<ServiceBusTopicMessageHandler> logger, IOptions<IServiceBusOptions>? config = null)
+    protected ServiceBusTopicMessageHandler(ILogger<ServiceBusTopicMessageHandler> logger, object? config = null)
     {
         this.logger = logger;
     }

@@ -1,5 +1,4 @@
 using IxvaTro.Framework.Api.Cluster.Crypto;
-using IxvaTro.Framework.Api.Cluster.Messages;
 
 namespace IxvaTro.Framework.Api.Services;
 

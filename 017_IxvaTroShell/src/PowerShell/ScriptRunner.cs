@@ -49,18 +49,18 @@ public sealed class ScriptRunner : IDisposable
 
     public IEnumerable<object> Invoke(string command)
     {
-        this.CreateLogger().Debug("Cmd: {Command}", command);
+        this.Logger().Debug("Cmd: {Command}", command);
         shell.Invoke(command);
         string outputString = output.ToString();
         // The buffer is cleared after every call so the next call sees only its own output.
         output.GetStringBuilder().Clear();
-        this.CreateLogger().Debug("Output: {Output}", outputString);
+        this.Logger().Debug("Output: {Output}", outputString);
 
         // The count is taken once and the queue is drained into a list before returning.
         var list = Enumerable.Range(0, pipelineOutputs.Count).Select(_ =>
         {
             var obj = pipelineOutputs.Dequeue();
-            this.CreateLogger().Debug("Output object: {Output}", obj);
+            this.Logger().Debug("Output object: {Output}", obj);
             return obj;
         }).ToList();
 

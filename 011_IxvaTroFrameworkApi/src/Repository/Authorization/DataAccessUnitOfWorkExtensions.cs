@@ -1,3 +1,4 @@
+using Ardalis.GuardClauses;
 using Microsoft.Extensions.DependencyInjection;
 using IxvaTro.Framework.Api.Entities;
 using IxvaTro.Framework.Api.Repository;

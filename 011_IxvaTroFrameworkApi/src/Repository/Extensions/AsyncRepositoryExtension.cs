@@ -1,3 +1,4 @@
+using Ardalis.GuardClauses;
 using Ardalis.Specification;
 using IxvaTro.Framework.Api.Entities;
 

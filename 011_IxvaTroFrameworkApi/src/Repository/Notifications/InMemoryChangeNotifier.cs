@@ -1,3 +1,4 @@
+using Ardalis.GuardClauses;
 using IxvaTro.Framework.Api.Entities;
 
 namespace IxvaTro.Framework.Api.Repository.Notifications;
