@@ -6,7 +6,6 @@ using IxvaTro.Framework.Api.Authentication;
 using IxvaTro.Framework.Api.Cluster.Membership;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Framework.Api.Services;
-using IxvaTro.Framework.Api.UUID;
 using IxvaTro.Zalvivan.Common.Authentication;
 using IxvaTro.Zalvivan.Common.Repository;
 using Zalvivan.Net;

@@ -86,8 +86,8 @@ public sealed class EnablePagingAttribute : EnableQueryAttribute
 
     private static readonly MethodInfo SetQueryOptionsMethod =
         typeof(Microsoft.AspNetCore.OData.Abstracts.ODataFeature).GetProperty(
-            nameof(Microsoft.AspNetCore.OData.Abstracts.ODataFeature.QueryOptions),
+            "QueryOptions" /* internal in Microsoft.AspNetCore.OData 9 */,
             BindingFlags.Instance | BindingFlags.NonPublic)!.GetSetMethod(true)!;
 
-    private static readonly MethodInfo SetPageSizeMethod = typeof(Microsoft.AspNetCore.OData.Abstracts.ODataFeature).GetProperty(nameof(Microsoft.AspNetCore.OData.Abstracts.ODataFeature.PageSize), BindingFlags.Instance | BindingFlags.NonPublic)!.GetSetMethod(true)!;
+    private static readonly MethodInfo SetPageSizeMethod = typeof(Microsoft.AspNetCore.OData.Abstracts.ODataFeature).GetProperty("PageSize", BindingFlags.Instance | BindingFlags.NonPublic)!.GetSetMethod(true)!;
 }

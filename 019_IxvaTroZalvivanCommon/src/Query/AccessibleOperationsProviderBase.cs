@@ -1,5 +1,4 @@
 using IxvaTro.Zalvivan.Common.Authorization;
-using IxvaTro.Zalvivan.Common.Resources;
 using Zalvivan.V1;
 
 namespace IxvaTro.Zalvivan.Common.Query;
@@ -17,4 +16,6 @@ public abstract class AccessibleOperationsProviderBase<T> : IAccessibleOperation
     where T : Resource
 {
     public abstract void SetAccessibleOperations(T resource);
+
+    public void SetAccessibleOperations(object resource) => SetAccessibleOperations((T)resource);
 }

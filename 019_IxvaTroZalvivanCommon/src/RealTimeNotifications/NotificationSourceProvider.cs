@@ -1,7 +1,6 @@
 using AutoMapper;
 using Ardalis.GuardClauses;
 using IxvaTro.Common.DependencyInjection;
-using IxvaTro.Common.DependencyInjection.Extensions;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Zalvivan.Common.RealTimeNotifications.NotificationSources;
 using Microsoft.AspNetCore.Http;

@@ -5,6 +5,7 @@ using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Framework.Api.Models.Entities;
 using IxvaTro.Zalvivan.Common.Query;
 using Zalvivan.V1;
+using NotificationSubscription = IxvaTro.Framework.Api.Models.Entities.NotificationSubscription;
 
 namespace IxvaTro.Zalvivan.Common.RealTimeNotifications;
 

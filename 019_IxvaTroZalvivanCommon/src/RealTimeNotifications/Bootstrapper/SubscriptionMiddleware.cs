@@ -11,7 +11,6 @@ using IxvaTro.Common.Logging;
 using IxvaTro.Framework.Api.Cluster;
 using IxvaTro.Framework.Api.Models.Entities;
 using IxvaTro.Framework.Api.Services;
-using IxvaTro.Zalvivan.Common.Extensions;
 using IxvaTro.Zalvivan.Common.Query;
 using IxvaTro.Zalvivan.Common.RealTimeNotifications.PubSubEvents;
 

@@ -20,6 +20,7 @@ using IxvaTro.Zalvivan.Common.RealTimeNotifications.Specifications;
 using IxvaTro.Zalvivan.Common.Query;
 
 using Zalvivan.V1;
+using NotificationSubscription = IxvaTro.Framework.Api.Models.Entities.NotificationSubscription;
 
 namespace IxvaTro.Zalvivan.Common.RealTimeNotifications.NotificationSources;
 
