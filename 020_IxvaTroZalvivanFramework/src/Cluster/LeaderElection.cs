@@ -11,7 +11,6 @@ using IxvaTro.Framework.Api.Cluster.Membership;
 using IxvaTro.Framework.Api.Health;
 using IxvaTro.Zalvivan.Common.Client;
 using IxvaTro.Zalvivan.Common.Repository;
-using IxvaTro.Zalvivan.Common.Repository.Filters;
 using IxvaTro.Zalvivan.Common.ServiceRegistry;
 using Polly;
 using Simple.OData.Client;

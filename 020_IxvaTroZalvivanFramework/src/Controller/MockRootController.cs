@@ -59,11 +59,11 @@ public class MockRootController : VmsControllerBase
     }
 
     [HttpGet("/tq/V1/Internal")]
-    public Internal GetInternal()
+    public global::Zalvivan.V1.Internal GetInternal()
     {
-        var resource = new Internal
+        var resource = new global::Zalvivan.V1.Internal
         {
-            AccessibleOperations = BuildAccessibility<Internal>()
+            AccessibleOperations = BuildAccessibility<global::Zalvivan.V1.Internal>()
         };
 
         return resource;

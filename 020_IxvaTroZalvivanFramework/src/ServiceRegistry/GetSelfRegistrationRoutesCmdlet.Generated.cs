@@ -3,10 +3,7 @@ using System.Management;
 using System.Management.Automation;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Framework.Kernel;
-using IxvaTro.Framework.Kernel.SignalR;
-using IxvaTro.Framework.Shell;
 using IxvaTro.Shell.ShellCommands;
-using IxvaTro.Shell.ShellCommands.Cmdlets.Command;
 
 
 namespace IxvaTro.Zalvivan.Framework.ServiceRegistry;

@@ -31,7 +31,7 @@ namespace IxvaTro.Zalvivan.Framework.ServiceRegistry;
 /// or adds the entry, renews it on a timer, pushes route changes, and marks the entry Maintenance
 /// on stop.
 /// </summary>
-[Component(ComponentLifetime = ComponentLifetime.SingleInstance)]
+[Component(Lifetime = ComponentLifetime.Singleton)]
 public sealed class SelfRegistration : IHostedComponent, ISelfRegistration, IDisposable
 {
     private const string Version = "1.0";
