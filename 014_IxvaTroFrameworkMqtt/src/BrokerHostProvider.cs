@@ -32,7 +32,7 @@ public class BrokerHostProvider : IBrokerHostProvider
         // Materializes the query result into a list so callers get a completed snapshot rather
         // than a lazy sequence.
         return (await RetryPolicy.ExecuteAsync(() => tqClient
-                .For<Internal>()
+                .For<global::Zalvivan.V1.Internal>()
                 .NavigateToList(i => i.MessageBrokers)
                 .FindEntriesAsync())
             .ConfigureAwait(false)).ToList();

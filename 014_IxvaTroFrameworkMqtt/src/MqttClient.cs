@@ -30,7 +30,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using Zalvivan.V1;
-using Zalvivan.V1.Extensions;
+using Zalvivan.Net; // NavigateToList (imported as Zalvivan.V1.Extensions before)
 using MqttApplicationMessage = MQTTnet.MqttApplicationMessage;
 using Timeout = DotNext.Threading.Timeout;
 
@@ -56,8 +56,8 @@ public sealed class MqttClient:
     private readonly Guid thisServerId;
     private readonly IManagedMqttClient mqttProducer;
     private readonly IManagedMqttClient mqttConsumer;
-    private readonly SimpleSemaphoreSlim consumerSemaphore = new(1);
-    private readonly SimpleSemaphoreSlim producerSemaphore = new(1);
+    private readonly SimpleSemaphoreSlim consumerSemaphore = new(1, 1);
+    private readonly SimpleSemaphoreSlim producerSemaphore = new(1, 1);
     private readonly ConcurrentDictionary<string, ConcurrentDictionary<Guid, Func<MqttApplicationMessage, Task>>> eventHandlers =
         new();
     private readonly ITqRepository<Service, NewService> serviceRepository;
@@ -119,7 +119,7 @@ public sealed class MqttClient:
         credentialsProvider = new ClientCredentialsProvider(serverInfoService, clusterInfoService);
 
         serviceRepository = tqClient.GetRepository<Service, NewService>(
-            tq => tq.For<Internal>()
+            tq => tq.For<global::Zalvivan.V1.Internal>()
                 .NavigateToList(i => i.Services));
         mqttConsumer.ApplicationMessageReceivedAsync += SubscriptionMessageHandler;
         AddEventLogging(mqttConsumer, "Consumer");
@@ -407,7 +407,7 @@ public sealed class MqttClient:
 
     private static Func<MqttApplicationMessage, Task> CreateMessageHandler<T>(Func<T, Task> onEvent)
     {
-        return msg => onEvent(Serialization.Serializer.Deserialize<T>(msg.Payload.ToArray()));
+        return msg => onEvent(Serialization.Serializer.Deserialize<T>(System.Buffers.BuffersExtensions.ToArray(msg.Payload)));
     }
 
     private Task SubscriptionMessageHandler(MqttApplicationMessageReceivedEventArgs arg)
@@ -575,7 +575,7 @@ public sealed class MqttClient:
     {
         public async ValueTask DisposeAsync()
         {
-            using var _ = await consumerSemaphore.WaitAsync(CancellationToken.None).ConfigureAwait(false);
+            using var unlocker = await consumerSemaphore.WaitAsync(CancellationToken.None).ConfigureAwait(false);
 
             eventHandlers.TryGetValue(topic, out var topicSubscribers);
 
