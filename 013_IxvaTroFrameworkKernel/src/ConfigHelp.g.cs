@@ -9,6 +9,7 @@
 #pragma warning disable CA1861
 
 using IxvaTro.Common.Configuration;
+using AutoDoc = IxvaTro.Common.Configuration.AutoDoc;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -22,4 +22,12 @@ public enum NetworkPortOffset {
     PgBouncer = 101,
     /// <summary>Port that Core exposes for HTTPS communication (internal - will always use the local addres - hence it has low number).</summary>
     CoreHttps = 102,
+    /// <summary>Port that an Internal process exposes for HTTPS communication (next free internal offset).</summary>
+    INTERNAL = 106,
+    /// <summary>Port that an IHU process exposes for HTTPS communication.</summary>
+    IHU = 107,
+    /// <summary>Port that a Vacon process exposes for HTTPS communication.</summary>
+    VACON = 108,
+    /// <summary>Port that a Panel process exposes for HTTPS communication.</summary>
+    PANEL = 109,
 }

@@ -22,5 +22,23 @@ public enum ProcessType
 
     LocalUpdate,
 
-    PackageServer
+    PackageServer,
+
+    /// <summary>The main server process of a device (the local update service starts as one).</summary>
+    Main,
+
+    /// <summary>Internal-facing process, bound at <see cref="Constants.NetworkPortOffset.INTERNAL"/>.</summary>
+    Internal,
+
+    Ihu,
+
+    Vacon,
+
+    Panel,
+
+    /// <summary>A process that runs in a user's session; it never blocks startup on health.</summary>
+    UserLevelProcess,
+
+    /// <summary>An agent process; it never blocks startup on health.</summary>
+    Agent
 }

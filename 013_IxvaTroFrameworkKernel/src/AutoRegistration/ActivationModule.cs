@@ -8,6 +8,7 @@ using Autofac.Core.Resolving.Pipeline;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Reflection;
+using Module = Autofac.Module;
 
 namespace IxvaTro.Framework.Kernel.AutoRegistration;
 

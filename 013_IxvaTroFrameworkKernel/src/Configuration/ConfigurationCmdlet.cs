@@ -1,5 +1,6 @@
 using IxvaTro.Shell.ShellCommands;
 using System.Management.Automation;
+using CommonVerbs = System.Management.Automation.VerbsCommon;
 
 namespace IxvaTro.Framework.Kernel.Configuration;
 

@@ -16,7 +16,7 @@ namespace IxvaTro.Framework.Kernel.Configuration;
 /// Reads the device settings file, creating it with a new DeviceId when absent, and fills in the IP
 /// address at startup when none is configured.
 /// </summary>
-public class SharedDeviceConfigurationProvider : IConfigBootstrapper
+public class SharedDeviceConfigurationProvider : IConfigBootstrapper, IContainerBootstrapper
 {
     private readonly IFileSystem fileSystem;
 

@@ -1,6 +1,5 @@
 using Ardalis.GuardClauses;
 using DotNext.Collections.Generic;
-using Microsoft.AspNetCore.Authentication.Certificate;
 using Microsoft.Extensions.Caching.Memory;
 using IxvaTro.Common.Configuration;
 using IxvaTro.Common.Logging;
@@ -10,7 +9,6 @@ using IxvaTro.Common.Server;
 using IxvaTro.Framework.Api.Authentication;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Framework.Api.Cluster.Crypto;
-using IxvaTro.Framework.Kernel.Cluster;
 using System.Diagnostics.CodeAnalysis;
 using System.Net.Security;
 using System.Security.Cryptography;

@@ -53,10 +53,11 @@ public abstract class JsonFileBackedRepositoryBase<T> : InMemoryRepository<T>
         return result;
     }
 
-    public override async Task DeleteAsync(T entity, CancellationToken cancellationToken = default)
+    public override async Task<int> DeleteAsync(T entity, CancellationToken cancellationToken = default)
     {
-        await base.DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
+        var result = await base.DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
         changeNotifier?.OnRemoved(entity);
+        return result;
     }
 
     public override async Task<int> SaveChangesAsync(CancellationToken cancellationToken = default)

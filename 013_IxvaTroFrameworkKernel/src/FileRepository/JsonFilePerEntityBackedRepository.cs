@@ -78,12 +78,12 @@ public class JsonFilePerEntityBackedRepository<T> : JsonFileBackedRepositoryBase
             });
     }
 
-    public override async Task DeleteAsync(T entity, CancellationToken cancellationToken = default)
+    public override async Task<int> DeleteAsync(T entity, CancellationToken cancellationToken = default)
     {
         Guard.Against.Null(entity, nameof(entity));
 
         // Removed from memory first, then the file is deleted under IoLock.
-        await base.DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
+        var result = await base.DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
         await IoLock.WaitAsync(cancellationToken).ConfigureAwait(false);
         using var _ = Disposable.Create(() => IoLock.Release());
         var path = Path.Combine(storageDirectory, $"{entity.Id}.json");
@@ -95,16 +95,20 @@ public class JsonFilePerEntityBackedRepository<T> : JsonFileBackedRepositoryBase
                             File.Delete(path);
                         }
                         , cancellationToken);
+        return result;
     }
 
-    public override async Task DeleteRangeAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
+    public override async Task<int> DeleteRangeAsync(IEnumerable<T> entities, CancellationToken cancellationToken = default)
     {
         Guard.Against.Null(entities, nameof(entities));
+        var result = 0;
         // Each delete takes IoLock separately. Deletions made before a failing one stay applied.
         foreach (var entity in entities)
         {
-            await DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
+            result += await DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
         }
+
+        return result;
     }
 
     // creates/updates a file for each JSON entry

@@ -79,4 +79,40 @@ public class TheDoctor
                             //  Any exception could occur! 
                             VmsLogger.Logger(typeof(TheDoctor), nameof(EvaluationPolicy)).Debug(e.Exception, $"Evaluation failed - retrying!");
                     }));
+
+    /// <summary>
+    /// Evaluates the checklist items whose Order is allowed in the current lifecycle state, in
+    /// ascending Order. An unhealthy item gets its correction applied and is evaluated again; one
+    /// that stays unhealthy ends the checkup, since later items rest on earlier ones. A full
+    /// evaluation is passed on to every item. Checkups never overlap.
+    /// </summary>
+    public async Task<CheckupResult> Checkup(bool requestFullEvaluation)
+    {
+        using var serialized = await taskSerializer.Lock(typeof(TheDoctor)).ConfigureAwait(false);
+
+        var problemsWereDetected = false;
+        var maximumOrder = MaximumOrderInCurrentState;
+        foreach (var item in checklist.Where(i => i.Order <= maximumOrder).OrderBy(i => i.Order))
+        {
+            if (await EvaluationPolicy.ExecuteAsync(() => item.Evaluate(requestFullEvaluation)).ConfigureAwait(false))
+            {
+                continue;
+            }
+
+            problemsWereDetected = true;
+            this.Logger().Warning("Health check {Name} failed; applying correction", item.Name);
+
+            var corrected = await EvaluationPolicy.ExecuteAsync(item.ApplyCorrection).ConfigureAwait(false)
+                            && await EvaluationPolicy.ExecuteAsync(() => item.Evaluate(true)).ConfigureAwait(false);
+            if (!corrected)
+            {
+                this.Logger().Warning("Health check {Name} is still failing", item.Name);
+                return new CheckupResult(ProblemsWereDetected: true, ProblemsCurrentlyExist: true);
+            }
+
+            this.Logger().Information("Health check {Name} corrected", item.Name);
+        }
+
+        return new CheckupResult(problemsWereDetected, ProblemsCurrentlyExist: false);
+    }
 }

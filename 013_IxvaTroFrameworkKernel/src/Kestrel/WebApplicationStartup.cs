@@ -17,7 +17,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Diagnostics.HealthChecks;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Primitives;
-using IxvaTro.Common.Attributes;
 using IxvaTro.Common.Configuration;
 using IxvaTro.Common.Reflection;
 using IxvaTro.Framework.Api.Bootstrap;

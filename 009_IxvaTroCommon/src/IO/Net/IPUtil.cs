@@ -104,7 +104,7 @@ public static class IPUtil
     /// <param name="two">Second IP address</param>
     ///
     /// <returns>Compatibility score of the two IP addresses, <see cref="int.MinValue"/> if not compatible.</returns>
-    public static int GetCompatibilityScore(IPAddress? one, IPAddress? two)
+    public static int GetCompatibilityScore(this IPAddress? one, IPAddress? two)
     {
         if (one == null || two == null)
         {
