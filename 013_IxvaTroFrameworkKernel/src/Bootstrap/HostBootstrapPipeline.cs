@@ -23,6 +23,7 @@ using IxvaTro.Framework.Kernel.Logging;
 using IxvaTro.Framework.Kernel.OS;
 using IxvaTro.Framework.Kernel.Process.Orchestration;
 using IxvaTro.Framework.Kernel.Telemetry;
+using TelemetryConfiguration = IxvaTro.Framework.Kernel.Telemetry.TelemetryConfiguration;
 using NodaTime;
 using System;
 using System.Collections.Generic;

@@ -84,7 +84,7 @@ public abstract class JsonFileBackedRepositoryBase<T> : InMemoryRepository<T>
                     modified.AfterSaving();
                     // The entity is untracked after saving, and a later read takes a fresh
                     // snapshot.
-                    trackedEntities.TryRemove(modified, out _);
+                    trackedEntities.TryRemove(modified, out var _);
                     result++;
                 });
 

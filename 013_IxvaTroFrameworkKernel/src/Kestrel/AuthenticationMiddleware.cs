@@ -50,9 +50,9 @@ namespace IxvaTro.Framework.Kernel.Kestrel
                       context.Request.Path.Value, context.Connection.RemoteIpAddress, context.Connection.ClientCertificate?.Subject, context.Connection.ClientCertificate?.Issuer);
                 context.Response.StatusCode = StatusCodes.Status401Unauthorized;
                 context.Response.ContentType = "application/json";
-                var error = new Zalvivan.V1.Error
+                var error = new global::Zalvivan.V1.Error
                 {
-                    CodeEnum = Zalvivan.V1.ZalvivanCode.TqcodeUnauthorized,
+                    CodeEnum = global::Zalvivan.V1.ZalvivanCode.TqcodeUnauthorized,
                     Message = "Unauthorized"
                 };
                 await context.Response.WriteAsync(error.Serialize(false)).ConfigureAwait(false);

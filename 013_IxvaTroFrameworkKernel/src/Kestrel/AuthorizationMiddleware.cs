@@ -68,9 +68,9 @@ namespace IxvaTro.Framework.Kernel.Kestrel
                 {
                     context.Response.StatusCode = StatusCodes.Status403Forbidden;
                     context.Response.ContentType = "application/json";
-                    var error = new Zalvivan.V1.Error
+                    var error = new global::Zalvivan.V1.Error
                     {
-                        CodeEnum = Zalvivan.V1.ZalvivanCode.TqcodeUnauthorized,
+                        CodeEnum = global::Zalvivan.V1.ZalvivanCode.TqcodeUnauthorized,
                         Message = "Unauthorized"
                     };
                     await context.Response.WriteAsync(error.Serialize(false)).ConfigureAwait(false);

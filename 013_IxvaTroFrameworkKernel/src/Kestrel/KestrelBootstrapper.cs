@@ -38,7 +38,7 @@ public sealed class KestrelBootstrapper : IHostBootstrapper
         {
             var offset = serviceHostInfo.ProcessType switch
             {
-                ProcessType.Internal    => Common.Constants.NetworkPortOffset.INTERNAL,
+                ProcessType.Internal    => (Common.Constants.NetworkPortOffset?)Common.Constants.NetworkPortOffset.INTERNAL,
                 ProcessType.Ihu         => Common.Constants.NetworkPortOffset.IHU,
                 ProcessType.Vacon       => Common.Constants.NetworkPortOffset.VACON,
                 ProcessType.Panel       => Common.Constants.NetworkPortOffset.PANEL,

@@ -3,6 +3,7 @@ using Ardalis.GuardClauses;
 using DotNext.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using IxvaTro.Common.Configuration;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Tracing;
 using IxvaTro.Framework.Api.Bootstrap;
