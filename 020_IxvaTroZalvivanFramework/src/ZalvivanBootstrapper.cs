@@ -71,7 +71,7 @@ public sealed class ZalvivanBootstrapper : IConfigBootstrapper, IContainerBootst
                 Port = serverInfoService.ServerBasePort,
             }.Uri;
 
-            this.GetLogger().Information("Updated gateway endpoint to {Endpoint} using base port", newEndpoint);
+            this.Logger().Information("Updated gateway endpoint to {Endpoint} using base port", newEndpoint);
 
             // The new endpoint is written back to the config store under "Gateway", and the
             // monitored config is also updated, so readers see the new port before the store is

@@ -85,11 +85,11 @@ namespace IxvaTro.Zalvivan.Framework
             if (statusCode == HttpStatusCode.InternalServerError)
             {
                 Activity.Current?.RecordException(exception);
-                this.GetLogger().Error(exception, "Exception during {Method} {Uri}", httpContext.Request.Method, httpContext.Request.GetDisplayUrl());
+                this.Logger().Error(exception, "Exception during {Method} {Uri}", httpContext.Request.Method, httpContext.Request.GetDisplayUrl());
             }
             else
             {
-                this.GetLogger().Debug(exception, "Exception during {Method} {Uri}: {Error}", httpContext.Request.Method, httpContext.Request.GetDisplayUrl(), errorObject);
+                this.Logger().Debug(exception, "Exception during {Method} {Uri}: {Error}", httpContext.Request.Method, httpContext.Request.GetDisplayUrl(), errorObject);
             }
 
             // Once headers are sent, the status and content type can no longer be changed, so the

@@ -123,7 +123,7 @@ public sealed class LeaderElection : IHostedComponent, ILeaderElection, IHealthC
     }
 
     private class TqStrategy : IElectionStrategy {
-        private static readonly AsyncPolicy RetryPolicy = Policy
+        private static readonly AsyncPolicy RetryPolicy = global::Polly.Policy
             .Handle<WebRequestException>()
             .WaitAndRetryAsync(10, attempt => TimeSpan.FromSeconds(attempt),
                 (ex, delay) => typeof(LeaderElection).Logger().Debug(ex, "Failed to query Services, retry after {Delay}", delay));
@@ -135,7 +135,7 @@ public sealed class LeaderElection : IHostedComponent, ILeaderElection, IHealthC
 
         public TqStrategy(ISelfRegistration selfRegistration, ITqClient tqClient) {
             this.selfRegistration = selfRegistration;
-            repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<Internal>().NavigateToList(i => i.Services));
+            repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<global::Zalvivan.V1.Internal>().NavigateToList(i => i.Services));
         }
 
         public async Task<bool> RefreshCandidates() {
@@ -175,7 +175,7 @@ public sealed class LeaderElection : IHostedComponent, ILeaderElection, IHealthC
         public Task<bool> RefreshCandidates() => Task.FromResult(true);
 
         public (string?, bool) SelectCandidate(string key) {
-            string? candidate = clusterMembership.Members.Values.Where(member => member.Status.HasFlag(MemberStatus.Healthy)).Select(member => member.Id)
+            string? candidate = clusterMembership.Members.Values.Where(member => member.Status.HasFlag(MemberStatus.Available)).Select(member => member.Id)
                 .OrderByHighestRandomWeight(key).FirstOrDefault();
             return (candidate, clusterMembership.LocalId.Equals(candidate, StringComparison.OrdinalIgnoreCase));
         }

@@ -96,7 +96,7 @@ public sealed class SelfRegistration : IHostedComponent, ISelfRegistration, IDis
             this.Logger().Information("ServiceId: {ServiceId}", ServiceId);
         }
 
-        repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<Internal>().NavigateToList(i => i.Services));
+        repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<global::Zalvivan.V1.Internal>().NavigateToList(i => i.Services));
     }
 
     public string ServiceId { get; }
