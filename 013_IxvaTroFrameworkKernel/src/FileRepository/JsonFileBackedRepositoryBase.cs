@@ -53,10 +53,11 @@ public abstract class JsonFileBackedRepositoryBase<T> : InMemoryRepository<T>
         return result;
     }
 
-    public override async Task DeleteAsync(T entity, CancellationToken cancellationToken = default)
+    public override async Task<int> DeleteAsync(T entity, CancellationToken cancellationToken = default)
     {
-        await base.DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
+        var result = await base.DeleteAsync(entity, cancellationToken).ConfigureAwait(false);
         changeNotifier?.OnRemoved(entity);
+        return result;
     }
 
     public override async Task<int> SaveChangesAsync(CancellationToken cancellationToken = default)
@@ -83,7 +84,7 @@ public abstract class JsonFileBackedRepositoryBase<T> : InMemoryRepository<T>
                     modified.AfterSaving();
                     // The entity is untracked after saving, and a later read takes a fresh
                     // snapshot.
-                    trackedEntities.TryRemove(modified, out _);
+                    trackedEntities.TryRemove(modified, out var _);
                     result++;
                 });
 
