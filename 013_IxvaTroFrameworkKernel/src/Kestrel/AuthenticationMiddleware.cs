@@ -55,7 +55,7 @@ namespace IxvaTro.Framework.Kernel.Kestrel
                     CodeEnum = global::Zalvivan.V1.ZalvivanCode.TqcodeUnauthorized,
                     Message = "Unauthorized"
                 };
-                await context.Response.WriteAsync(error.Serialize(false)).ConfigureAwait(false);
+                await context.Response.WriteAsync(JsonSerialization.Serialize(error, false)).ConfigureAwait(false);
             }
         }
 
