@@ -9,6 +9,7 @@ using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
 using IxvaTro.Framework.Api.Authentication;
 using IxvaTro.Framework.Api.Cluster;
+using IxvaTro.Framework.Api.Cluster.Crypto;
 using IxvaTro.Framework.Api.Cluster.Membership;
 using IxvaTro.Framework.Api.Services;
 using IxvaTro.Zalvivan.Common.Authentication;
