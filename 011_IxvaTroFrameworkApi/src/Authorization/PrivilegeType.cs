@@ -2,7 +2,7 @@ namespace IxvaTro.Framework.Api.Authorization;
 
 /// <summary>
 /// Members carry explicit numbers, so adding one never shifts existing values; the next free number
-/// is 143.
+/// is 165.
 /// </summary>
 public enum PrivilegeType
 {
@@ -156,4 +156,26 @@ public enum PrivilegeType
     Privilege_VmsConfigElementPropertiesCreateItem = 140,
     Privilege_VmsConfigElementPropertiesDeleteItem = 141,
     Privilege_VmsConfigOtherSystemOperators = 142,
+    Privilege_VmsOperation2ScreenAutomationCreateItem = 143,
+    Privilege_VmsOperation2ScreenAutomationRead = 144,
+    Privilege_VmsOperation2ScreenAutomationDelete = 145,
+    Privilege_VmsOperation2ScreenAutomationWrite = 146,
+    Privilege_VmsOperation2ScreenAutomationModify = 147,
+    Privilege_VmsOperation2ScreenAutomationReadAll = 148,
+    Privilege_VmsOperation2WebPageCreateItem = 149,
+    Privilege_VmsOperation2WebPageDeleteItem = 150,
+    Privilege_VmsOperation2WebPageRead = 151,
+    Privilege_VmsOperation2WebPageWrite = 152,
+    Privilege_VmsOperation2HalAutomationCreateItem = 153,
+    Privilege_VmsOperation2HalAutomationDeleteItem = 154,
+    Privilege_VmsOperation2HalAutomationRead = 155,
+    Privilege_VmsOperation2HalAutomationWrite = 156,
+    Privilege_VmsOperation2HalAutomationModify = 157,
+    Privilege_VmsOperation2RecorderConfigurationCreate = 158,
+    Privilege_VmsOperation2RecorderConfigurationDeleteReadWrite = 159,
+    Privilege_VmsOperation2RecorderConfigurationReadWrite = 160,
+    Privilege_VmsOperation2RecorderManualDiscoveryScanRecordingDevices = 161,
+    Privilege_VmsOperation2RecorderManualDiscoveryAcceptRecordingDevices = 162,
+    Privilege_VmsOperation2RecorderConfigurationCreateBlueprint = 163,
+    Privilege_VmsOperation2RecorderConfigurationApplyBlueprint = 164,
 }
