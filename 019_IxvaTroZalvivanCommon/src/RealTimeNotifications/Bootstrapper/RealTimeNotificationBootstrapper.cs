@@ -17,7 +17,7 @@ namespace IxvaTro.Zalvivan.Common.RealTimeNotifications.Bootstrapper;
 ///     Bootstraps the real-time notification module.
 /// </summary>
 /// <seealso cref="IWebApplicationBootstrapper" />
-public sealed class RealTimeNotificationBootstrapper : IWebApplicationBootstrapper
+public sealed class RealTimeNotificationBootstrapper : IContainerBootstrapper, IWebApplicationBootstrapper
 {
     /// <summary>
     /// This value sets where this module runs relative to other bootstrappers that have their own
