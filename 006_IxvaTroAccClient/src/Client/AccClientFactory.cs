@@ -116,13 +116,13 @@ namespace IxvaTro.AccClient.Client
                 Timeout = TimeSpan.FromSeconds(60), //We are going to increase this to 60 seconds since all externals are using this service as a proxy.  This would only be used as a readtimeout for the underlying httpclient.
                 BaseAddress = endpoint == null
                     ? new UriBuilder(
-                        schemeName: Uri.UriSchemeHttps,
-                        hostName: serverInfo.ServerHost,
+                        scheme: Uri.UriSchemeHttps,
+                        host: serverInfo.ServerHost,
                         portNumber: serverInfo.ServerPort
                         ).Uri
                     : new UriBuilder(
-                        schemeName: Uri.UriSchemeHttps,
-                        hostName: endpoint.Host,
+                        scheme: Uri.UriSchemeHttps,
+                        host: endpoint.Host,
                         portNumber: endpoint.BasePort
                         ).Uri
             };

@@ -217,7 +217,7 @@ namespace IxvaTro.AccClient.Extensions
         {
             return deviceApiType switch
             {
-                0 => Pb.CmnSys.SystemInfos.DeviceApiType.Unknown,
+                0 => Pb.CmnSys.SystemInfos.DeviceApiType.DeviceApiUnknown,
                 1 => Pb.CmnSys.SystemInfos.DeviceApiType.Analytics,
                 2 => Pb.CmnSys.SystemInfos.DeviceApiType.Ptz,
                 3 => Pb.CmnSys.SystemInfos.DeviceApiType.Camera,
@@ -238,12 +238,12 @@ namespace IxvaTro.AccClient.Extensions
                 18 => Pb.CmnSys.SystemInfos.DeviceApiType.Partnerev,
                 20 => Pb.CmnSys.SystemInfos.DeviceApiType.Mpegante,
                 21 => Pb.CmnSys.SystemInfos.DeviceApiType.Cmnav,
-                _ => Pb.CmnSys.SystemInfos.DeviceApiType.Unknown,
+                _ => Pb.CmnSys.SystemInfos.DeviceApiType.DeviceApiUnknown,
             };
         }
 
         /// <summary>
-        /// Any code outside 0-4 maps to Undefined.
+        /// Any code outside 0-4 maps to Unknown.
         /// </summary>
         public static Pb.CmnSys.SystemInfos.DeviceConnectionState DeviceConnectionStateToPbDeviceConnectionState(this int deviceConnectionState)
         {
@@ -254,7 +254,7 @@ namespace IxvaTro.AccClient.Extensions
                 2 => Pb.CmnSys.SystemInfos.DeviceConnectionState.Connected,
                 3 => Pb.CmnSys.SystemInfos.DeviceConnectionState.Disconnected,
                 4 => Pb.CmnSys.SystemInfos.DeviceConnectionState.AgingOut,
-                _ => Pb.CmnSys.SystemInfos.DeviceConnectionState.Undefined,
+                _ => Pb.CmnSys.SystemInfos.DeviceConnectionState.Unknown,
             };
         }
     }

@@ -1,5 +1,5 @@
 using Ardalis.GuardClauses;
-using Pb.CmnSys;
+using SystemInfos = Pb.CmnSys.SystemInfos;
 using System.Globalization;
 
 namespace IxvaTro.AccClient.Extensions

@@ -175,7 +175,12 @@ if not DRY:
     for f, s in new_files.items():
         os.makedirs(os.path.dirname(f), exist_ok=True)
         if os.path.exists(f):
-            print('EXISTS', f); f = f[:-5] + '.g2.cs'
+            # the namespace already has a generated file: add the new types at its end
+            cur = open(f, encoding='utf-8-sig').read()
+            body = s[s.find('{', s.find('namespace ')) + 1:]
+            body = body[:csparse.mask(body).rfind('}')].strip('\n')
+            pos = csparse.mask(cur).rfind('}')
+            s = cur[:pos].rstrip() + '\n\n' + body + '\n\n' + cur[pos:]
         open(f, 'w').write(s)
 print(stats)
 open('merge.log', 'w').write('\n'.join(log) + '\n' + '\n'.join(new_files))

@@ -11,47 +11,6 @@ using scg = global::System.Collections.Generic;
 namespace Pb.CmnSys {
 
 
-  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.proto</summary>
-  public static partial class CmnSysReflection {
-
-    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static CmnSysReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "ChxQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLnByb3RvEglQYi5DbW5TeXMiCAoG",
-            "UG9pbnRGIgcKBVJlY3RGIhUKE1JlY29yZFRyaWdnZXJQYXJhbXMiEgoQTGlj",
-            "ZW5zZUFiaWxpdGllcyIRCg9Mb2NhbGl6ZWRTdHJpbmciCwoJVmVyc2lvbkd2",
-            "Kk4KDURhdGFTdG9yZU1vZGUSHQoZREFUQV9TVE9SRV9NT0RFX1JFQURfT05M",
-            "WRAAEh4KGkRBVEFfU1RPUkVfTU9ERV9SRUFEX1dSSVRFEAEqgAEKDURhdGFT",
-            "dG9yZVR5cGUSGwoXREFUQV9TVE9SRV9UWVBFX1VOS05PV04QABIaChZEQVRB",
-            "X1NUT1JFX1RZUEVfTUFTVEVSEAESGgoWREFUQV9TVE9SRV9UWVBFX0JBQ0tV",
-            "UBACEhoKFkRBVEFfU1RPUkVfVFlQRV9FWFBPUlQQAyqvAQoMRGJDaGFuZ2VU",
-            "eXBlEhsKFkRCX0NIQU5HRV9UWVBFX1VOS05PV04Q5wcSFwoSREJfQ0hBTkdF",
-            "X1RZUEVfQUREEOgHEhoKFURCX0NIQU5HRV9UWVBFX1VQREFURRDpBxIaChVE",
-            "Ql9DSEFOR0VfVFlQRV9ERUxFVEUQ6wcSFwoSREJfQ0hBTkdFX1RZUEVfQUxM",
-            "EOwHEhgKE0RCX0NIQU5HRV9UWVBFX01PVkUQ7QcqQQoLU2V0VGltZVR5cGUS",
-            "FwoTU0VUX1RJTUVfVFlQRV9FWEFDVBAAEhkKFVNFVF9USU1FX1RZUEVfQ0xP",
-            "U0VTVBAB"));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.DataStoreMode), typeof(global::Pb.CmnSys.DataStoreType), typeof(global::Pb.CmnSys.DbChangeType), typeof(global::Pb.CmnSys.SetTimeType), }, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.PointF), global::Pb.CmnSys.PointF.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.RectF), global::Pb.CmnSys.RectF.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.RecordTriggerParams), global::Pb.CmnSys.RecordTriggerParams.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.LicenseAbilities), global::Pb.CmnSys.LicenseAbilities.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.LocalizedString), global::Pb.CmnSys.LocalizedString.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.VersionGv), global::Pb.CmnSys.VersionGv.Parser, null, null, null, null, null)
-          }));
-    }
-
-  }
-
-
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class PointF : pb::IMessage<PointF>
       , pb::IBufferMessage
@@ -854,6 +813,66 @@ namespace Pb.CmnSys {
       }
     }
 
+  }
+
+  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.proto</summary>
+  public static partial class CmnSysReflection {
+
+    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CmnSysReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChxQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLnByb3RvEglQYi5DbW5TeXMiCAoG",
+            "UG9pbnRGIgcKBVJlY3RGIhUKE1JlY29yZFRyaWdnZXJQYXJhbXMiEgoQTGlj",
+            "ZW5zZUFiaWxpdGllcyIRCg9Mb2NhbGl6ZWRTdHJpbmciCwoJVmVyc2lvbkd2",
+            "Kk4KDURhdGFTdG9yZU1vZGUSHQoZREFUQV9TVE9SRV9NT0RFX1JFQURfT05M",
+            "WRAAEh4KGkRBVEFfU1RPUkVfTU9ERV9SRUFEX1dSSVRFEAEqgAEKDURhdGFT",
+            "dG9yZVR5cGUSGwoXREFUQV9TVE9SRV9UWVBFX1VOS05PV04QABIaChZEQVRB",
+            "X1NUT1JFX1RZUEVfTUFTVEVSEAESGgoWREFUQV9TVE9SRV9UWVBFX0JBQ0tV",
+            "UBACEhoKFkRBVEFfU1RPUkVfVFlQRV9FWFBPUlQQAyqvAQoMRGJDaGFuZ2VU",
+            "eXBlEhsKFkRCX0NIQU5HRV9UWVBFX1VOS05PV04Q5wcSFwoSREJfQ0hBTkdF",
+            "X1RZUEVfQUREEOgHEhoKFURCX0NIQU5HRV9UWVBFX1VQREFURRDpBxIaChVE",
+            "Ql9DSEFOR0VfVFlQRV9ERUxFVEUQ6wcSFwoSREJfQ0hBTkdFX1RZUEVfQUxM",
+            "EOwHEhgKE0RCX0NIQU5HRV9UWVBFX01PVkUQ7QcqQQoLU2V0VGltZVR5cGUS",
+            "FwoTU0VUX1RJTUVfVFlQRV9FWEFDVBAAEhkKFVNFVF9USU1FX1RZUEVfQ0xP",
+            "U0VTVBABKosCCgpFcnJvckNvZGVzEhcKE0VSUk9SX0NPREVTX1VOS05PV04Q",
+            "ABIfChtFUlJPUl9DT0RFU19TRVNTSU9OX0lOVkFMSUQQARIfChtFUlJPUl9D",
+            "T0RFU19TRVNTSU9OX0VYUElSRUQQAhImCiJFUlJPUl9DT0RFU19TRVNTSU9O",
+            "X0lOVkFMSURfRE9NQUlOEAMSGQoVRVJST1JfQ09ERVNfTk9UX0ZPVU5EEAQS",
+            "IAocRVJST1JfQ09ERVNfSU5WQUxJRF9BUkdVTUVOVBAFEhwKGEVSUk9SX0NP",
+            "REVTX0xPR0lOX0ZBSUxFRBAGEh8KG0VSUk9SX0NPREVTX05PVF9JTVBMRU1F",
+            "TlRFRBAH"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.DataStoreMode), typeof(global::Pb.CmnSys.DataStoreType), typeof(global::Pb.CmnSys.DbChangeType), typeof(global::Pb.CmnSys.SetTimeType), typeof(global::Pb.CmnSys.ErrorCodes), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.PointF), global::Pb.CmnSys.PointF.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.RectF), global::Pb.CmnSys.RectF.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.RecordTriggerParams), global::Pb.CmnSys.RecordTriggerParams.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.LicenseAbilities), global::Pb.CmnSys.LicenseAbilities.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.LocalizedString), global::Pb.CmnSys.LocalizedString.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.VersionGv), global::Pb.CmnSys.VersionGv.Parser, null, null, null, null, null)
+          }));
+    }
+
+  }
+
+  /// <summary>
+  /// Application error codes (Net.Rpc ApplicationError.error_code), from the 006/007/010 callers.
+  /// </summary>
+  public enum ErrorCodes {
+    [pbr::OriginalName("ERROR_CODES_UNKNOWN")] Unknown = 0,
+    [pbr::OriginalName("ERROR_CODES_SESSION_INVALID")] SessionInvalid = 1,
+    [pbr::OriginalName("ERROR_CODES_SESSION_EXPIRED")] SessionExpired = 2,
+    [pbr::OriginalName("ERROR_CODES_SESSION_INVALID_DOMAIN")] SessionInvalidDomain = 3,
+    [pbr::OriginalName("ERROR_CODES_NOT_FOUND")] NotFound = 4,
+    [pbr::OriginalName("ERROR_CODES_INVALID_ARGUMENT")] InvalidArgument = 5,
+    [pbr::OriginalName("ERROR_CODES_LOGIN_FAILED")] LoginFailed = 6,
+    [pbr::OriginalName("ERROR_CODES_NOT_IMPLEMENTED")] NotImplemented = 7,
   }
 
 }

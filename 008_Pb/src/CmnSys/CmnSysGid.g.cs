@@ -10,57 +10,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pb.CmnSys {
 
-
-  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.Gid.proto</summary>
-  public static partial class CmnSysGidReflection {
-
-    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.Gid.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static CmnSysGidReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "CiBQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLkdpZC5wcm90bxIJUGIuQ21uU3lz",
-            "InEKA0dpZBIgCgR0eXBlGAEgASgOMhIuUGIuQ21uU3lzLkdpZFR5cGUSCgoC",
-            "aWQYAiABKAwSFQoNZGF0YV9zdG9yZV9pZBgDIAEoDBIRCglzZXJ2ZXJfaWQY",
-            "BCABKAwSEgoKY2x1c3Rlcl9pZBgFIAEoDCIOCgxTZXJ2ZXJDb21wYXQquQgK",
-            "B0dpZFR5cGUSFAoQR0lEX1RZUEVfVU5LTk9XThAAEhQKEEdJRF9UWVBFX0NM",
-            "VVNURVIQARITCg9HSURfVFlQRV9TRVJWRVIQAhIXChNHSURfVFlQRV9TQVZF",
-            "RF9WSUVXEAMSEAoMR0lEX1RZUEVfTUFQEAQSFQoRR0lEX1RZUEVfV0VCX0xJ",
-            "TksQBRIWChJHSURfVFlQRV9TSVRFX1ZJRVcQBhIXChNHSURfVFlQRV9TSVRF",
-            "X0dST1VQEAcSGgoWR0lEX1RZUEVfTE9HSU5fU0VTU0lPThAIEhcKE0dJRF9U",
-            "WVBFX0RBVEFfU1RPUkUQCRITCg9HSURfVFlQRV9ERVZJQ0UQChIYChRHSURf",
-            "VFlQRV9URVhUX1NPVVJDRRALEhIKDkdJRF9UWVBFX0FMQVJNEAwSEQoNR0lE",
-            "X1RZUEVfUlVMRRANEhUKEUdJRF9UWVBFX0JPT0tNQVJLEA4SEQoNR0lEX1RZ",
-            "UEVfVVNFUhAPEhEKDUdJRF9UWVBFX0xPQ0sQEBIZChVHSURfVFlQRV9OT1RJ",
-            "RklDQVRJT04QERISCg5HSURfVFlQRV9RVUVSWRASEhEKDUdJRF9UWVBFX0xJ",
-            "TksQExISCg5HSURfVFlQRV9HUk9VUBAUEh8KG0dJRF9UWVBFX0NMSUVOVF9B",
-            "UFBMSUNBVElPThAVEhMKD0dJRF9UWVBFX0JBQ0tVUBAWEigKJEdJRF9UWVBF",
-            "X1JFQ09SRElOR19TQ0hFRFVMRV9URU1QTEFURRAXEhQKEEdJRF9UWVBFX0xJ",
-            "Q0VOU0UQGBIgChxHSURfVFlQRV9TSEFSRURfVklFV19TRVNTSU9OEBkSGAoU",
-            "R0lEX1RZUEVfU0hBUkVEX1ZJRVcQGhIYChRHSURfVFlQRV9XQVRDSF9HUk9V",
-            "UBAcEhcKE0dJRF9UWVBFX1dBVENIX0lURU0QHRIYChRHSURfVFlQRV9EQVRB",
-            "X0ZPUk1BVBAeEhsKF0dJRF9UWVBFX0xQUl9XQVRDSF9MSVNUEB8SGAoUR0lE",
-            "X1RZUEVfTFBSX0NIQU5ORUwQIBIYChRHSURfVFlQRV9URUFDSE1BUktFUhAi",
-            "EhYKEkdJRF9UWVBFX0lOU1RBTExFUhAjEhsKF0dJRF9UWVBFX0FDQ0VTU19D",
-            "T05UUk9MECQSIAocR0lEX1RZUEVfSURFTlRJVFlfV0FUQ0hfTElTVBAlEhsK",
-            "F0dJRF9UWVBFX0lERU5USVRZX1dBVENIECYSEQoNR0lEX1RZUEVfRkFDRRAn",
-            "EhQKEEdJRF9UWVBFX1dFQkhPT0sQKBIcChhHSURfVFlQRV9EQVRBX0NPTExF",
-            "Q1RJT04QKRIWChJHSURfVFlQRV9NQVBfRkxPT1IQKhIZChVHSURfVFlQRV9N",
-            "QVBfQlVJTERJTkcQKxIeChpHSURfVFlQRV9JREVOVElUWV9QUk9WSURFUhAs"));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.GidType), }, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Gid), global::Pb.CmnSys.Gid.Parser, new[]{ "Type", "Id", "DataStoreId", "ServerId", "ClusterId" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.ServerCompat), global::Pb.CmnSys.ServerCompat.Parser, null, null, null, null, null)
-          }));
-    }
-
-  }
-
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class ServerCompat : pb::IMessage<ServerCompat>
       , pb::IBufferMessage
@@ -191,6 +140,59 @@ namespace Pb.CmnSys {
             break;
         }
       }
+    }
+
+  }
+
+  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.Gid.proto</summary>
+  public static partial class CmnSysGidReflection {
+
+    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.Gid.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CmnSysGidReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CiBQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLkdpZC5wcm90bxIJUGIuQ21uU3lz",
+            "InEKA0dpZBIgCgR0eXBlGAEgASgOMhIuUGIuQ21uU3lzLkdpZFR5cGUSCgoC",
+            "aWQYAiABKAwSFQoNZGF0YV9zdG9yZV9pZBgDIAEoDBIRCglzZXJ2ZXJfaWQY",
+            "BCABKAwSEgoKY2x1c3Rlcl9pZBgFIAEoDCIOCgxTZXJ2ZXJDb21wYXQqqgkK",
+            "B0dpZFR5cGUSFAoQR0lEX1RZUEVfVU5LTk9XThAAEhQKEEdJRF9UWVBFX0NM",
+            "VVNURVIQARITCg9HSURfVFlQRV9TRVJWRVIQAhIXChNHSURfVFlQRV9TQVZF",
+            "RF9WSUVXEAMSEAoMR0lEX1RZUEVfTUFQEAQSFQoRR0lEX1RZUEVfV0VCX0xJ",
+            "TksQBRIWChJHSURfVFlQRV9TSVRFX1ZJRVcQBhIXChNHSURfVFlQRV9TSVRF",
+            "X0dST1VQEAcSGgoWR0lEX1RZUEVfTE9HSU5fU0VTU0lPThAIEhcKE0dJRF9U",
+            "WVBFX0RBVEFfU1RPUkUQCRITCg9HSURfVFlQRV9ERVZJQ0UQChIYChRHSURf",
+            "VFlQRV9URVhUX1NPVVJDRRALEhIKDkdJRF9UWVBFX0FMQVJNEAwSEQoNR0lE",
+            "X1RZUEVfUlVMRRANEhUKEUdJRF9UWVBFX0JPT0tNQVJLEA4SEQoNR0lEX1RZ",
+            "UEVfVVNFUhAPEhEKDUdJRF9UWVBFX0xPQ0sQEBIZChVHSURfVFlQRV9OT1RJ",
+            "RklDQVRJT04QERISCg5HSURfVFlQRV9RVUVSWRASEhEKDUdJRF9UWVBFX0xJ",
+            "TksQExISCg5HSURfVFlQRV9HUk9VUBAUEh8KG0dJRF9UWVBFX0NMSUVOVF9B",
+            "UFBMSUNBVElPThAVEhMKD0dJRF9UWVBFX0JBQ0tVUBAWEigKJEdJRF9UWVBF",
+            "X1JFQ09SRElOR19TQ0hFRFVMRV9URU1QTEFURRAXEhQKEEdJRF9UWVBFX0xJ",
+            "Q0VOU0UQGBIgChxHSURfVFlQRV9TSEFSRURfVklFV19TRVNTSU9OEBkSGAoU",
+            "R0lEX1RZUEVfU0hBUkVEX1ZJRVcQGhIYChRHSURfVFlQRV9XQVRDSF9HUk9V",
+            "UBAcEhcKE0dJRF9UWVBFX1dBVENIX0lURU0QHRIYChRHSURfVFlQRV9EQVRB",
+            "X0ZPUk1BVBAeEhsKF0dJRF9UWVBFX0xQUl9XQVRDSF9MSVNUEB8SGAoUR0lE",
+            "X1RZUEVfTFBSX0NIQU5ORUwQIBIYChRHSURfVFlQRV9URUFDSE1BUktFUhAi",
+            "EhYKEkdJRF9UWVBFX0lOU1RBTExFUhAjEhsKF0dJRF9UWVBFX0FDQ0VTU19D",
+            "T05UUk9MECQSIAocR0lEX1RZUEVfSURFTlRJVFlfV0FUQ0hfTElTVBAlEhsK",
+            "F0dJRF9UWVBFX0lERU5USVRZX1dBVENIECYSEQoNR0lEX1RZUEVfRkFDRRAn",
+            "EhQKEEdJRF9UWVBFX1dFQkhPT0sQKBIcChhHSURfVFlQRV9EQVRBX0NPTExF",
+            "Q1RJT04QKRIWChJHSURfVFlQRV9NQVBfRkxPT1IQKhIZChVHSURfVFlQRV9N",
+            "QVBfQlVJTERJTkcQKxIeChpHSURfVFlQRV9JREVOVElUWV9QUk9WSURFUhAs",
+            "EhEKDUdJRF9UWVBFX0dVSUQQLRIUChBHSURfVFlQRV9HVUlEX0xFEC4SFAoQ",
+            "R0lEX1RZUEVfR1VJRF9CRRAvEhcKE0dJRF9UWVBFX0JZVEVfQVJSQVkQMBIX",
+            "ChNHSURfVFlQRV9HVF9VU0VSX0lEEDE="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.GidType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Gid), global::Pb.CmnSys.Gid.Parser, new[]{ "Type", "Id", "DataStoreId", "ServerId", "ClusterId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.ServerCompat), global::Pb.CmnSys.ServerCompat.Parser, null, null, null, null, null)
+          }));
     }
 
   }

@@ -162,6 +162,11 @@ namespace Pb.CmnSys {
     /// transmitted GIDs keep the integer, not the name.
     /// </summary>
     [pbr::OriginalName("GID_TYPE_IDENTITY_PROVIDER")] IdentityProvider = 44,
+    [pbr::OriginalName("GID_TYPE_GUID")] Guid = 45,
+    [pbr::OriginalName("GID_TYPE_GUID_LE")] GuidLe = 46,
+    [pbr::OriginalName("GID_TYPE_GUID_BE")] GuidBe = 47,
+    [pbr::OriginalName("GID_TYPE_BYTE_ARRAY")] ByteArray = 48,
+    [pbr::OriginalName("GID_TYPE_GT_USER_ID")] GtUserId = 49,
   }
 
   #endregion

@@ -11,48 +11,6 @@ using scg = global::System.Collections.Generic;
 namespace Pb.Net {
 
 
-  /// <summary>Holder for reflection information generated from ProtoBuf/Net/Net.proto</summary>
-  public static partial class NetReflection {
-
-    /// <summary>File descriptor for ProtoBuf/Net/Net.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static NetReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "ChZQcm90b0J1Zi9OZXQvTmV0LnByb3RvEgZQYi5OZXQiCwoJU3JwUGFyYW1z",
-            "IggKBkFkZHJJcCIRCg9NZXRhRW5kcG9pbnRTdHIipgIKCUludGVyZmFjZRIn",
-            "CghpbmZfdHlwZRgBIAEoDjIVLlBiLk5ldC5JbnRlcmZhY2VUeXBlEhMKC3J4",
-            "X2NhcGFjaXR5GAMgASgEEhMKC3R4X2NhcGFjaXR5GAQgASgEEg0KBXNwZWVk",
-            "GAUgASgEEgsKA210dRgGIAEoDRIVCg1waHlzaWNhbF9hZGRyGAkgASgJEiQK",
-            "BWFkZHJzGAogAygLMhUuUGIuTmV0LkludGVyZmFjZUFkZHISDAoEbmFtZRgM",
-            "IAEoCRITCgtkZXNjcmlwdGlvbhgNIAEoCRIVCg1mcmllbmRseV9uYW1lGA4g",
-            "ASgJEiAKCGdhdGV3YXlzGA8gAygLMg4uUGIuTmV0LkFkZHJJcBIRCglpbmZf",
-            "aW5kZXgYECABKA0iDwoNSW50ZXJmYWNlQWRkcirDAgoNSW50ZXJmYWNlVHlw",
-            "ZRIaChZJTlRFUkZBQ0VfVFlQRV9VTktOT1dOEAASGAoUSU5URVJGQUNFX1RZ",
-            "UEVfT1RIRVIQARIdChlJTlRFUkZBQ0VfVFlQRV9MT0NBTF9IT1NUEAISGwoX",
-            "SU5URVJGQUNFX1RZUEVfRVRIRVJORVQQAxIcChhJTlRFUkZBQ0VfVFlQRV9J",
-            "RUVFODAyMTEQBBIbChdJTlRFUkZBQ0VfVFlQRV9JRUVFMTM5NBAFEhsKF0lO",
-            "VEVSRkFDRV9UWVBFX0xPT1BCQUNLEAYSHQoZSU5URVJGQUNFX1RZUEVfVE9L",
-            "RU5fUklORxAHEhYKEklOVEVSRkFDRV9UWVBFX1BQUBAIEhYKEklOVEVSRkFD",
-            "RV9UWVBFX0FUTRAJEhkKFUlOVEVSRkFDRV9UWVBFX1RVTk5FTBAK"));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.Net.InterfaceType), }, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.SrpParams), global::Pb.Net.SrpParams.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.AddrIp), global::Pb.Net.AddrIp.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.MetaEndpointStr), global::Pb.Net.MetaEndpointStr.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Interface), global::Pb.Net.Interface.Parser, new[]{ "InfType", "RxCapacity", "TxCapacity", "Speed", "Mtu", "PhysicalAddr", "Addrs", "Name", "Description", "FriendlyName", "Gateways", "InfIndex" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.InterfaceAddr), global::Pb.Net.InterfaceAddr.Parser, null, null, null, null, null)
-          }));
-    }
-
-  }
-
-
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class SrpParams : pb::IMessage<SrpParams>
       , pb::IBufferMessage
@@ -156,140 +114,6 @@ namespace Pb.Net {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(SrpParams other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-            break;
-        }
-      }
-    }
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class AddrIp : pb::IMessage<AddrIp>
-      , pb::IBufferMessage
-  {
-    private static readonly pb::MessageParser<AddrIp> _parser = new pb::MessageParser<AddrIp>(() => new AddrIp());
-    private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<AddrIp> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.Net.NetReflection.Descriptor.MessageTypes[1]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public AddrIp() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public AddrIp(AddrIp other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public AddrIp Clone() {
-      return new AddrIp(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override bool Equals(object other) {
-      return Equals(other as AddrIp);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(AddrIp other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(ref output);
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(AddrIp other) {
       if (other == null) {
         return;
       }
@@ -583,6 +407,228 @@ namespace Pb.Net {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+        }
+      }
+    }
+
+  }
+
+  /// <summary>Holder for reflection information generated from ProtoBuf/Net/Net.proto</summary>
+  public static partial class NetReflection {
+
+    /// <summary>File descriptor for ProtoBuf/Net/Net.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static NetReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChZQcm90b0J1Zi9OZXQvTmV0LnByb3RvEgZQYi5OZXQiCwoJU3JwUGFyYW1z",
+            "IhwKBkFkZHJJcBISCgphZGRyX2lwX3Y0GAEgASgNIhEKD01ldGFFbmRwb2lu",
+            "dFN0ciKmAgoJSW50ZXJmYWNlEicKCGluZl90eXBlGAEgASgOMhUuUGIuTmV0",
+            "LkludGVyZmFjZVR5cGUSEwoLcnhfY2FwYWNpdHkYAyABKAQSEwoLdHhfY2Fw",
+            "YWNpdHkYBCABKAQSDQoFc3BlZWQYBSABKAQSCwoDbXR1GAYgASgNEhUKDXBo",
+            "eXNpY2FsX2FkZHIYCSABKAkSJAoFYWRkcnMYCiADKAsyFS5QYi5OZXQuSW50",
+            "ZXJmYWNlQWRkchIMCgRuYW1lGAwgASgJEhMKC2Rlc2NyaXB0aW9uGA0gASgJ",
+            "EhUKDWZyaWVuZGx5X25hbWUYDiABKAkSIAoIZ2F0ZXdheXMYDyADKAsyDi5Q",
+            "Yi5OZXQuQWRkcklwEhEKCWluZl9pbmRleBgQIAEoDSIPCg1JbnRlcmZhY2VB",
+            "ZGRyKsMCCg1JbnRlcmZhY2VUeXBlEhoKFklOVEVSRkFDRV9UWVBFX1VOS05P",
+            "V04QABIYChRJTlRFUkZBQ0VfVFlQRV9PVEhFUhABEh0KGUlOVEVSRkFDRV9U",
+            "WVBFX0xPQ0FMX0hPU1QQAhIbChdJTlRFUkZBQ0VfVFlQRV9FVEhFUk5FVBAD",
+            "EhwKGElOVEVSRkFDRV9UWVBFX0lFRUU4MDIxMRAEEhsKF0lOVEVSRkFDRV9U",
+            "WVBFX0lFRUUxMzk0EAUSGwoXSU5URVJGQUNFX1RZUEVfTE9PUEJBQ0sQBhId",
+            "ChlJTlRFUkZBQ0VfVFlQRV9UT0tFTl9SSU5HEAcSFgoSSU5URVJGQUNFX1RZ",
+            "UEVfUFBQEAgSFgoSSU5URVJGQUNFX1RZUEVfQVRNEAkSGQoVSU5URVJGQUNF",
+            "X1RZUEVfVFVOTkVMEAo="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.Net.InterfaceType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.SrpParams), global::Pb.Net.SrpParams.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.AddrIp), global::Pb.Net.AddrIp.Parser, new[]{ "AddrIpV4" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.MetaEndpointStr), global::Pb.Net.MetaEndpointStr.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.Interface), global::Pb.Net.Interface.Parser, new[]{ "InfType", "RxCapacity", "TxCapacity", "Speed", "Mtu", "PhysicalAddr", "Addrs", "Name", "Description", "FriendlyName", "Gateways", "InfIndex" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Net.InterfaceAddr), global::Pb.Net.InterfaceAddr.Parser, null, null, null, null, null)
+          }));
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class AddrIp : pb::IMessage<AddrIp>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<AddrIp> _parser = new pb::MessageParser<AddrIp>(() => new AddrIp());
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AddrIp> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.Net.NetReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AddrIp() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AddrIp(AddrIp other) : this() {
+      _hasBits0 = other._hasBits0;
+      addrIpV4_ = other.addrIpV4_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AddrIp Clone() {
+      return new AddrIp(this);
+    }
+
+    /// <summary>Field number for the "addr_ip_v4" field.</summary>
+    public const int AddrIpV4FieldNumber = 1;
+    private readonly static uint AddrIpV4DefaultValue = 0;
+
+    private uint addrIpV4_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint AddrIpV4 {
+      get { if ((_hasBits0 & 1) != 0) { return addrIpV4_; } else { return AddrIpV4DefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        addrIpV4_ = value;
+      }
+    }
+    /// <summary>Gets whether the "addr_ip_v4" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasAddrIpV4 {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "addr_ip_v4" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearAddrIpV4() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AddrIp);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AddrIp other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AddrIpV4 != other.AddrIpV4) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasAddrIpV4) hash ^= AddrIpV4.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasAddrIpV4) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(AddrIpV4);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasAddrIpV4) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(AddrIpV4);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AddrIp other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasAddrIpV4) {
+        AddrIpV4 = other.AddrIpV4;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            AddrIpV4 = input.ReadUInt32();
+            break;
+          }
         }
       }
     }

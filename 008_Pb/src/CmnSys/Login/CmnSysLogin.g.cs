@@ -10,60 +10,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pb.CmnSys.Login {
 
-
-  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.Login.proto</summary>
-  public static partial class CmnSysLoginReflection {
-
-    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.Login.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static CmnSysLoginReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "CiJQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLkxvZ2luLnByb3RvEg9QYi5DbW5T",
-            "eXMuTG9naW4iDgoMTG9naW5SZXF1ZXN0Ig8KDUxvZ2luUmVzcG9uc2UiHQob",
-            "TG9naW5Db25maXJtUmVxdWVzdE9wdGlvbmFsIgwKCkNsaWVudEluZm8iDAoK",
-            "U2VydmVySW5mbyIKCghVc2VySW5mbyp9CghBdXRoVHlwZRIVChFBVVRIX1RZ",
-            "UEVfVU5LTk9XThAAEhkKFUFVVEhfVFlQRV9MRUdBQ1lfU0hBMRABEhEKDUFV",
-            "VEhfVFlQRV9TU08QAhIWChJBVVRIX1RZUEVfQ1JFRFBBSVIQAxIUChBBVVRI",
-            "X1RZUEVfU0FMVEVEEAQqlAQKCkNsaWVudFR5cGUSFwoTQ0xJRU5UX1RZUEVf",
-            "VU5LTk9XThAAEhYKEkNMSUVOVF9UWVBFX0NMSUVOVBABEhMKD0NMSUVOVF9U",
-            "WVBFX1NESxACEhsKF0NMSUVOVF9UWVBFX0lOVEVHUkFUSU9OEAMSIAocQ0xJ",
-            "RU5UX1RZUEVfQ0FNRVJBX0lOU1RBTExFUhAEEhcKE0NMSUVOVF9UWVBFX0dB",
-            "VEVXQVkQBRIdChlDTElFTlRfVFlQRV9ERUJVR19DT05TT0xFEAYSHgoaQ0xJ",
-            "RU5UX1RZUEVfREVCVUdfU05BUFNIT1QQBxIeChpDTElFTlRfVFlQRV9WSVJU",
-            "VUFMX01BVFJJWBAIEhYKEkNMSUVOVF9UWVBFX01PQklMRRAJEhUKEUNMSUVO",
-            "VF9UWVBFX0NMT1VEEAoSJgoiQ0xJRU5UX1RZUEVfQVVUSE9SSVpFRF9JTlRF",
-            "R1JBVElPThALEhoKFkNMSUVOVF9UWVBFX1dFQl9DTElFTlQQDBIeChpDTElF",
-            "TlRfVFlQRV9XRVBJTlRFR1JBVElPThANEiEKHUNMSUVOVF9UWVBFX1JBTE5P",
-            "Tk9fU1RBVEVMRVNTEA4SGAoUQ0xJRU5UX1RZUEVfRkVEX0FVVEgQDxIXChND",
-            "TElFTlRfVFlQRV9JWFZBVFJPEBASIAocQ0xJRU5UX1RZUEVfVk1TTkVYVF9J",
-            "TlRFUk5BTBARKt0BCgZTdGF0dXMSEgoOU1RBVFVTX1NVQ0NFU1MQABIXChNT",
-            "VEFUVVNfQkFEX1BBU1NXT1JEEAESFwoTU1RBVFVTX0JBRF9VU0VSTkFNRRAC",
-            "Eh8KG1NUQVRVU19DT05DVVJSRU5UX0RCX0FDQ0VTUxADEg0KCUVWTl9FUlJP",
-            "UhAEEhkKFVNUQVRVU19CTEFOS19QQVNTV09SRBAFEh0KGVNUQVRVU19BQ0NP",
-            "VU5UX0xPQ0tFRF9PVVQQBhIjCh9TVEFUVVNfRlVTSU9OX0NMT1VEX1VOUkVB",
-            "Q0hCQUxFEAcqUgoNSW52YWxpZFJlYXNvbhIaChZJTlZBTElEX1JFQVNPTl9V",
-            "TktOT1dOEAASJQohSU5WQUxJRF9SRUFTT05fU0lURV9JTl9DTE9VRF9NT0RF",
-            "EAEqTgoHQXBwSGludBIRCg1BUFBfSElOVF9OT05FEAASFwoTQVBQX0hJTlRf",
-            "REVQUkVDQVRFRBABEhcKE0FQUF9ISU5UX1VOVkVSSUZJRUQQAg=="));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.Login.AuthType), typeof(global::Pb.CmnSys.Login.ClientType), typeof(global::Pb.CmnSys.Login.Status), typeof(global::Pb.CmnSys.Login.InvalidReason), typeof(global::Pb.CmnSys.Login.AppHint), }, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.LoginRequest), global::Pb.CmnSys.Login.LoginRequest.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.LoginResponse), global::Pb.CmnSys.Login.LoginResponse.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.LoginConfirmRequestOptional), global::Pb.CmnSys.Login.LoginConfirmRequestOptional.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.ClientInfo), global::Pb.CmnSys.Login.ClientInfo.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.ServerInfo), global::Pb.CmnSys.Login.ServerInfo.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.UserInfo), global::Pb.CmnSys.Login.UserInfo.Parser, null, null, null, null, null)
-          }));
-    }
-
-  }
-
   public enum Status {
     [pbr::OriginalName("STATUS_SUCCESS")] Success = 0,
     [pbr::OriginalName("STATUS_BAD_PASSWORD")] BadPassword = 1,
@@ -84,140 +30,6 @@ namespace Pb.CmnSys.Login {
     [pbr::OriginalName("APP_HINT_NONE")] None = 0,
     [pbr::OriginalName("APP_HINT_DEPRECATED")] Deprecated = 1,
     [pbr::OriginalName("APP_HINT_UNVERIFIED")] Unverified = 2,
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class ClientInfo : pb::IMessage<ClientInfo>
-      , pb::IBufferMessage
-  {
-    private static readonly pb::MessageParser<ClientInfo> _parser = new pb::MessageParser<ClientInfo>(() => new ClientInfo());
-    private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<ClientInfo> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.Login.CmnSysLoginReflection.Descriptor.MessageTypes[3]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ClientInfo() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ClientInfo(ClientInfo other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ClientInfo Clone() {
-      return new ClientInfo(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override bool Equals(object other) {
-      return Equals(other as ClientInfo);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(ClientInfo other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(ref output);
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(ClientInfo other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-            break;
-        }
-      }
-    }
-
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -354,6 +166,413 @@ namespace Pb.CmnSys.Login {
 
   }
 
+  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.Login.proto</summary>
+  public static partial class CmnSysLoginReflection {
+
+    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.Login.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CmnSysLoginReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CiJQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLkxvZ2luLnByb3RvEg9QYi5DbW5T",
+            "eXMuTG9naW4aGlByb3RvQnVmL0VhZ2xlL0VhZ2xlLnByb3RvGhZQcm90b0J1",
+            "Zi9OZXQvTmV0LnByb3RvIg4KDExvZ2luUmVxdWVzdCIPCg1Mb2dpblJlc3Bv",
+            "bnNlIh0KG0xvZ2luQ29uZmlybVJlcXVlc3RPcHRpb25hbCK8AQoKQ2xpZW50",
+            "SW5mbxIRCgljbGllbnRfaWQYASABKAwSMAoLY2xpZW50X3R5cGUYAiABKA4y",
+            "Gy5QYi5DbW5TeXMuTG9naW4uQ2xpZW50VHlwZRIpCg5jbGllbnRfdmVyc2lv",
+            "bhgDIAEoCzIRLlBiLkVhZ2xlLlZlcnNpb24SIQoJY2xpZW50X2lwGAQgASgL",
+            "Mg4uUGIuTmV0LkFkZHJJcBIbChNjbGllbnRfbWFjaGluZV9uYW1lGAUgASgJ",
+            "IgwKClNlcnZlckluZm8iLQoIVXNlckluZm8SDwoHdXNlcl9pZBgBIAEoDBIQ",
+            "Cgh1c2VybmFtZRgCIAEoCSKUAQoHU2Vzc2lvbhISCgpzZXNzaW9uX2lkGAEg",
+            "ASgMEhUKDXNlc3Npb25fdG9rZW4YAiABKAwSLAoJdXNlcl9pbmZvGAMgASgL",
+            "MhkuUGIuQ21uU3lzLkxvZ2luLlVzZXJJbmZvEjAKC2NsaWVudF9pbmZvGAQg",
+            "ASgLMhsuUGIuQ21uU3lzLkxvZ2luLkNsaWVudEluZm8iOwoVQXV0aFJlcVBh",
+            "cmFtc0NyZWRQYWlyEhAKCHVzZXJuYW1lGAEgASgJEhAKCHBhc3N3b3JkGAIg",
+            "ASgJInMKDUF1dGhSZXFQYXJhbXMSJwoEdHlwZRgBIAEoDjIZLlBiLkNtblN5",
+            "cy5Mb2dpbi5BdXRoVHlwZRI5CgljcmVkX3BhaXIYAiABKAsyJi5QYi5DbW5T",
+            "eXMuTG9naW4uQXV0aFJlcVBhcmFtc0NyZWRQYWlyIioKEE9uZVN0ZXBMb2dp",
+            "bkRhdGESFgoOb2F1dGhfaWRfdG9rZW4YASABKAkqfQoIQXV0aFR5cGUSFQoR",
+            "QVVUSF9UWVBFX1VOS05PV04QABIZChVBVVRIX1RZUEVfTEVHQUNZX1NIQTEQ",
+            "ARIRCg1BVVRIX1RZUEVfU1NPEAISFgoSQVVUSF9UWVBFX0NSRURQQUlSEAMS",
+            "FAoQQVVUSF9UWVBFX1NBTFRFRBAEKpQECgpDbGllbnRUeXBlEhcKE0NMSUVO",
+            "VF9UWVBFX1VOS05PV04QABIWChJDTElFTlRfVFlQRV9DTElFTlQQARITCg9D",
+            "TElFTlRfVFlQRV9TREsQAhIbChdDTElFTlRfVFlQRV9JTlRFR1JBVElPThAD",
+            "EiAKHENMSUVOVF9UWVBFX0NBTUVSQV9JTlNUQUxMRVIQBBIXChNDTElFTlRf",
+            "VFlQRV9HQVRFV0FZEAUSHQoZQ0xJRU5UX1RZUEVfREVCVUdfQ09OU09MRRAG",
+            "Eh4KGkNMSUVOVF9UWVBFX0RFQlVHX1NOQVBTSE9UEAcSHgoaQ0xJRU5UX1RZ",
+            "UEVfVklSVFVBTF9NQVRSSVgQCBIWChJDTElFTlRfVFlQRV9NT0JJTEUQCRIV",
+            "ChFDTElFTlRfVFlQRV9DTE9VRBAKEiYKIkNMSUVOVF9UWVBFX0FVVEhPUkla",
+            "RURfSU5URUdSQVRJT04QCxIaChZDTElFTlRfVFlQRV9XRUJfQ0xJRU5UEAwS",
+            "HgoaQ0xJRU5UX1RZUEVfV0VQSU5URUdSQVRJT04QDRIhCh1DTElFTlRfVFlQ",
+            "RV9SQUxOT05PX1NUQVRFTEVTUxAOEhgKFENMSUVOVF9UWVBFX0ZFRF9BVVRI",
+            "EA8SFwoTQ0xJRU5UX1RZUEVfSVhWQVRSTxAQEiAKHENMSUVOVF9UWVBFX1ZN",
+            "U05FWFRfSU5URVJOQUwQESrdAQoGU3RhdHVzEhIKDlNUQVRVU19TVUNDRVNT",
+            "EAASFwoTU1RBVFVTX0JBRF9QQVNTV09SRBABEhcKE1NUQVRVU19CQURfVVNF",
+            "Uk5BTUUQAhIfChtTVEFUVVNfQ09OQ1VSUkVOVF9EQl9BQ0NFU1MQAxINCglF",
+            "Vk5fRVJST1IQBBIZChVTVEFUVVNfQkxBTktfUEFTU1dPUkQQBRIdChlTVEFU",
+            "VVNfQUNDT1VOVF9MT0NLRURfT1VUEAYSIwofU1RBVFVTX0ZVU0lPTl9DTE9V",
+            "RF9VTlJFQUNIQkFMRRAHKlIKDUludmFsaWRSZWFzb24SGgoWSU5WQUxJRF9S",
+            "RUFTT05fVU5LTk9XThAAEiUKIUlOVkFMSURfUkVBU09OX1NJVEVfSU5fQ0xP",
+            "VURfTU9ERRABKk4KB0FwcEhpbnQSEQoNQVBQX0hJTlRfTk9ORRAAEhcKE0FQ",
+            "UF9ISU5UX0RFUFJFQ0FURUQQARIXChNBUFBfSElOVF9VTlZFUklGSUVEEAI="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Pb.Eagle.EagleReflection.Descriptor, global::Pb.Net.NetReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.Login.AuthType), typeof(global::Pb.CmnSys.Login.ClientType), typeof(global::Pb.CmnSys.Login.Status), typeof(global::Pb.CmnSys.Login.InvalidReason), typeof(global::Pb.CmnSys.Login.AppHint), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.LoginRequest), global::Pb.CmnSys.Login.LoginRequest.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.LoginResponse), global::Pb.CmnSys.Login.LoginResponse.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.LoginConfirmRequestOptional), global::Pb.CmnSys.Login.LoginConfirmRequestOptional.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.ClientInfo), global::Pb.CmnSys.Login.ClientInfo.Parser, new[]{ "ClientId", "ClientType", "ClientVersion", "ClientIp", "ClientMachineName" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.ServerInfo), global::Pb.CmnSys.Login.ServerInfo.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.UserInfo), global::Pb.CmnSys.Login.UserInfo.Parser, new[]{ "UserId", "Username" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.Session), global::Pb.CmnSys.Login.Session.Parser, new[]{ "SessionId", "SessionToken", "UserInfo", "ClientInfo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.AuthReqParamsCredPair), global::Pb.CmnSys.Login.AuthReqParamsCredPair.Parser, new[]{ "Username", "Password" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.AuthReqParams), global::Pb.CmnSys.Login.AuthReqParams.Parser, new[]{ "Type", "CredPair" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Login.OneStepLoginData), global::Pb.CmnSys.Login.OneStepLoginData.Parser, new[]{ "OauthIdToken" }, null, null, null, null)
+          }));
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class ClientInfo : pb::IMessage<ClientInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<ClientInfo> _parser = new pb::MessageParser<ClientInfo>(() => new ClientInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ClientInfo> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Login.CmnSysLoginReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ClientInfo() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ClientInfo(ClientInfo other) : this() {
+      _hasBits0 = other._hasBits0;
+      clientId_ = other.clientId_;
+      clientType_ = other.clientType_;
+      clientVersion_ = other.clientVersion_ != null ? other.clientVersion_.Clone() : null;
+      clientIp_ = other.clientIp_ != null ? other.clientIp_.Clone() : null;
+      clientMachineName_ = other.clientMachineName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ClientInfo Clone() {
+      return new ClientInfo(this);
+    }
+
+    /// <summary>Field number for the "client_id" field.</summary>
+    public const int ClientIdFieldNumber = 1;
+    private readonly static pb::ByteString ClientIdDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString clientId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString ClientId {
+      get { return clientId_ ?? ClientIdDefaultValue; }
+      set {
+        clientId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "client_id" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasClientId {
+      get { return clientId_ != null; }
+    }
+    /// <summary>Clears the value of the "client_id" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearClientId() {
+      clientId_ = null;
+    }
+
+    /// <summary>Field number for the "client_type" field.</summary>
+    public const int ClientTypeFieldNumber = 2;
+    private readonly static global::Pb.CmnSys.Login.ClientType ClientTypeDefaultValue = global::Pb.CmnSys.Login.ClientType.Unknown;
+
+    private global::Pb.CmnSys.Login.ClientType clientType_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Login.ClientType ClientType {
+      get { if ((_hasBits0 & 1) != 0) { return clientType_; } else { return ClientTypeDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        clientType_ = value;
+      }
+    }
+    /// <summary>Gets whether the "client_type" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasClientType {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "client_type" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearClientType() {
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "client_version" field.</summary>
+    public const int ClientVersionFieldNumber = 3;
+    private global::Pb.Eagle.Version clientVersion_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.Eagle.Version ClientVersion {
+      get { return clientVersion_; }
+      set {
+        clientVersion_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "client_ip" field.</summary>
+    public const int ClientIpFieldNumber = 4;
+    private global::Pb.Net.AddrIp clientIp_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.Net.AddrIp ClientIp {
+      get { return clientIp_; }
+      set {
+        clientIp_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "client_machine_name" field.</summary>
+    public const int ClientMachineNameFieldNumber = 5;
+    private readonly static string ClientMachineNameDefaultValue = "";
+
+    private string clientMachineName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ClientMachineName {
+      get { return clientMachineName_ ?? ClientMachineNameDefaultValue; }
+      set {
+        clientMachineName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "client_machine_name" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasClientMachineName {
+      get { return clientMachineName_ != null; }
+    }
+    /// <summary>Clears the value of the "client_machine_name" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearClientMachineName() {
+      clientMachineName_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as ClientInfo);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(ClientInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ClientId != other.ClientId) return false;
+      if (ClientType != other.ClientType) return false;
+      if (!object.Equals(ClientVersion, other.ClientVersion)) return false;
+      if (!object.Equals(ClientIp, other.ClientIp)) return false;
+      if (ClientMachineName != other.ClientMachineName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasClientId) hash ^= ClientId.GetHashCode();
+      if (HasClientType) hash ^= ClientType.GetHashCode();
+      if (clientVersion_ != null) hash ^= ClientVersion.GetHashCode();
+      if (clientIp_ != null) hash ^= ClientIp.GetHashCode();
+      if (HasClientMachineName) hash ^= ClientMachineName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasClientId) {
+        output.WriteRawTag(10);
+        output.WriteBytes(ClientId);
+      }
+      if (HasClientType) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) ClientType);
+      }
+      if (clientVersion_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(ClientVersion);
+      }
+      if (clientIp_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(ClientIp);
+      }
+      if (HasClientMachineName) {
+        output.WriteRawTag(42);
+        output.WriteString(ClientMachineName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasClientId) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(ClientId);
+      }
+      if (HasClientType) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ClientType);
+      }
+      if (clientVersion_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ClientVersion);
+      }
+      if (clientIp_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ClientIp);
+      }
+      if (HasClientMachineName) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ClientMachineName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(ClientInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasClientId) {
+        ClientId = other.ClientId;
+      }
+      if (other.HasClientType) {
+        ClientType = other.ClientType;
+      }
+      if (other.clientVersion_ != null) {
+        if (clientVersion_ == null) {
+          ClientVersion = new global::Pb.Eagle.Version();
+        }
+        ClientVersion.MergeFrom(other.ClientVersion);
+      }
+      if (other.clientIp_ != null) {
+        if (clientIp_ == null) {
+          ClientIp = new global::Pb.Net.AddrIp();
+        }
+        ClientIp.MergeFrom(other.ClientIp);
+      }
+      if (other.HasClientMachineName) {
+        ClientMachineName = other.ClientMachineName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            ClientId = input.ReadBytes();
+            break;
+          }
+          case 16: {
+            ClientType = (global::Pb.CmnSys.Login.ClientType) input.ReadEnum();
+            break;
+          }
+          case 26: {
+            if (clientVersion_ == null) {
+              ClientVersion = new global::Pb.Eagle.Version();
+            }
+            input.ReadMessage(ClientVersion);
+            break;
+          }
+          case 34: {
+            if (clientIp_ == null) {
+              ClientIp = new global::Pb.Net.AddrIp();
+            }
+            input.ReadMessage(ClientIp);
+            break;
+          }
+          case 42: {
+            ClientMachineName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class UserInfo : pb::IMessage<UserInfo>
       , pb::IBufferMessage
@@ -387,6 +606,8 @@ namespace Pb.CmnSys.Login {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UserInfo(UserInfo other) : this() {
+      userId_ = other.userId_;
+      username_ = other.username_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -394,6 +615,58 @@ namespace Pb.CmnSys.Login {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UserInfo Clone() {
       return new UserInfo(this);
+    }
+
+    /// <summary>Field number for the "user_id" field.</summary>
+    public const int UserIdFieldNumber = 1;
+    private readonly static pb::ByteString UserIdDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString userId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString UserId {
+      get { return userId_ ?? UserIdDefaultValue; }
+      set {
+        userId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "user_id" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasUserId {
+      get { return userId_ != null; }
+    }
+    /// <summary>Clears the value of the "user_id" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearUserId() {
+      userId_ = null;
+    }
+
+    /// <summary>Field number for the "username" field.</summary>
+    public const int UsernameFieldNumber = 2;
+    private readonly static string UsernameDefaultValue = "";
+
+    private string username_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Username {
+      get { return username_ ?? UsernameDefaultValue; }
+      set {
+        username_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "username" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasUsername {
+      get { return username_ != null; }
+    }
+    /// <summary>Clears the value of the "username" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearUsername() {
+      username_ = null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -411,6 +684,8 @@ namespace Pb.CmnSys.Login {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (UserId != other.UserId) return false;
+      if (Username != other.Username) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -418,6 +693,8 @@ namespace Pb.CmnSys.Login {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (HasUserId) hash ^= UserId.GetHashCode();
+      if (HasUsername) hash ^= Username.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -439,6 +716,14 @@ namespace Pb.CmnSys.Login {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasUserId) {
+        output.WriteRawTag(10);
+        output.WriteBytes(UserId);
+      }
+      if (HasUsername) {
+        output.WriteRawTag(18);
+        output.WriteString(Username);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -448,6 +733,12 @@ namespace Pb.CmnSys.Login {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (HasUserId) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(UserId);
+      }
+      if (HasUsername) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Username);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -459,6 +750,12 @@ namespace Pb.CmnSys.Login {
     public void MergeFrom(UserInfo other) {
       if (other == null) {
         return;
+      }
+      if (other.HasUserId) {
+        UserId = other.UserId;
+      }
+      if (other.HasUsername) {
+        Username = other.Username;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -482,6 +779,919 @@ namespace Pb.CmnSys.Login {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            UserId = input.ReadBytes();
+            break;
+          }
+          case 18: {
+            Username = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  /// <summary>
+  /// Messages of the login service (Pb.Rpc.SvcLogin) and the session it opens, from the 006/010 callers.
+  /// </summary>
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class Session : pb::IMessage<Session>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<Session> _parser = new pb::MessageParser<Session>(() => new Session());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<Session> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Login.CmnSysLoginReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Session() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Session(Session other) : this() {
+      sessionId_ = other.sessionId_;
+      sessionToken_ = other.sessionToken_;
+      userInfo_ = other.userInfo_ != null ? other.userInfo_.Clone() : null;
+      clientInfo_ = other.clientInfo_ != null ? other.clientInfo_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Session Clone() {
+      return new Session(this);
+    }
+
+    /// <summary>Field number for the "session_id" field.</summary>
+    public const int SessionIdFieldNumber = 1;
+    private readonly static pb::ByteString SessionIdDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString sessionId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString SessionId {
+      get { return sessionId_ ?? SessionIdDefaultValue; }
+      set {
+        sessionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "session_id" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasSessionId {
+      get { return sessionId_ != null; }
+    }
+    /// <summary>Clears the value of the "session_id" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearSessionId() {
+      sessionId_ = null;
+    }
+
+    /// <summary>Field number for the "session_token" field.</summary>
+    public const int SessionTokenFieldNumber = 2;
+    private readonly static pb::ByteString SessionTokenDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString sessionToken_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString SessionToken {
+      get { return sessionToken_ ?? SessionTokenDefaultValue; }
+      set {
+        sessionToken_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "session_token" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasSessionToken {
+      get { return sessionToken_ != null; }
+    }
+    /// <summary>Clears the value of the "session_token" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearSessionToken() {
+      sessionToken_ = null;
+    }
+
+    /// <summary>Field number for the "user_info" field.</summary>
+    public const int UserInfoFieldNumber = 3;
+    private global::Pb.CmnSys.Login.UserInfo userInfo_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Login.UserInfo UserInfo {
+      get { return userInfo_; }
+      set {
+        userInfo_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "client_info" field.</summary>
+    public const int ClientInfoFieldNumber = 4;
+    private global::Pb.CmnSys.Login.ClientInfo clientInfo_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Login.ClientInfo ClientInfo {
+      get { return clientInfo_; }
+      set {
+        clientInfo_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as Session);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(Session other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (SessionId != other.SessionId) return false;
+      if (SessionToken != other.SessionToken) return false;
+      if (!object.Equals(UserInfo, other.UserInfo)) return false;
+      if (!object.Equals(ClientInfo, other.ClientInfo)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasSessionId) hash ^= SessionId.GetHashCode();
+      if (HasSessionToken) hash ^= SessionToken.GetHashCode();
+      if (userInfo_ != null) hash ^= UserInfo.GetHashCode();
+      if (clientInfo_ != null) hash ^= ClientInfo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasSessionId) {
+        output.WriteRawTag(10);
+        output.WriteBytes(SessionId);
+      }
+      if (HasSessionToken) {
+        output.WriteRawTag(18);
+        output.WriteBytes(SessionToken);
+      }
+      if (userInfo_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(UserInfo);
+      }
+      if (clientInfo_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(ClientInfo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasSessionId) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(SessionId);
+      }
+      if (HasSessionToken) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(SessionToken);
+      }
+      if (userInfo_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(UserInfo);
+      }
+      if (clientInfo_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ClientInfo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(Session other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasSessionId) {
+        SessionId = other.SessionId;
+      }
+      if (other.HasSessionToken) {
+        SessionToken = other.SessionToken;
+      }
+      if (other.userInfo_ != null) {
+        if (userInfo_ == null) {
+          UserInfo = new global::Pb.CmnSys.Login.UserInfo();
+        }
+        UserInfo.MergeFrom(other.UserInfo);
+      }
+      if (other.clientInfo_ != null) {
+        if (clientInfo_ == null) {
+          ClientInfo = new global::Pb.CmnSys.Login.ClientInfo();
+        }
+        ClientInfo.MergeFrom(other.ClientInfo);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            SessionId = input.ReadBytes();
+            break;
+          }
+          case 18: {
+            SessionToken = input.ReadBytes();
+            break;
+          }
+          case 26: {
+            if (userInfo_ == null) {
+              UserInfo = new global::Pb.CmnSys.Login.UserInfo();
+            }
+            input.ReadMessage(UserInfo);
+            break;
+          }
+          case 34: {
+            if (clientInfo_ == null) {
+              ClientInfo = new global::Pb.CmnSys.Login.ClientInfo();
+            }
+            input.ReadMessage(ClientInfo);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class AuthReqParamsCredPair : pb::IMessage<AuthReqParamsCredPair>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<AuthReqParamsCredPair> _parser = new pb::MessageParser<AuthReqParamsCredPair>(() => new AuthReqParamsCredPair());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AuthReqParamsCredPair> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Login.CmnSysLoginReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AuthReqParamsCredPair() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AuthReqParamsCredPair(AuthReqParamsCredPair other) : this() {
+      username_ = other.username_;
+      password_ = other.password_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AuthReqParamsCredPair Clone() {
+      return new AuthReqParamsCredPair(this);
+    }
+
+    /// <summary>Field number for the "username" field.</summary>
+    public const int UsernameFieldNumber = 1;
+    private readonly static string UsernameDefaultValue = "";
+
+    private string username_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Username {
+      get { return username_ ?? UsernameDefaultValue; }
+      set {
+        username_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "username" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasUsername {
+      get { return username_ != null; }
+    }
+    /// <summary>Clears the value of the "username" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearUsername() {
+      username_ = null;
+    }
+
+    /// <summary>Field number for the "password" field.</summary>
+    public const int PasswordFieldNumber = 2;
+    private readonly static string PasswordDefaultValue = "";
+
+    private string password_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Password {
+      get { return password_ ?? PasswordDefaultValue; }
+      set {
+        password_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "password" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasPassword {
+      get { return password_ != null; }
+    }
+    /// <summary>Clears the value of the "password" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearPassword() {
+      password_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AuthReqParamsCredPair);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AuthReqParamsCredPair other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Username != other.Username) return false;
+      if (Password != other.Password) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasUsername) hash ^= Username.GetHashCode();
+      if (HasPassword) hash ^= Password.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasUsername) {
+        output.WriteRawTag(10);
+        output.WriteString(Username);
+      }
+      if (HasPassword) {
+        output.WriteRawTag(18);
+        output.WriteString(Password);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasUsername) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Username);
+      }
+      if (HasPassword) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Password);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AuthReqParamsCredPair other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasUsername) {
+        Username = other.Username;
+      }
+      if (other.HasPassword) {
+        Password = other.Password;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Username = input.ReadString();
+            break;
+          }
+          case 18: {
+            Password = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class AuthReqParams : pb::IMessage<AuthReqParams>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<AuthReqParams> _parser = new pb::MessageParser<AuthReqParams>(() => new AuthReqParams());
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AuthReqParams> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Login.CmnSysLoginReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AuthReqParams() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AuthReqParams(AuthReqParams other) : this() {
+      _hasBits0 = other._hasBits0;
+      type_ = other.type_;
+      credPair_ = other.credPair_ != null ? other.credPair_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AuthReqParams Clone() {
+      return new AuthReqParams(this);
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 1;
+    private readonly static global::Pb.CmnSys.Login.AuthType TypeDefaultValue = global::Pb.CmnSys.Login.AuthType.Unknown;
+
+    private global::Pb.CmnSys.Login.AuthType type_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Login.AuthType Type {
+      get { if ((_hasBits0 & 1) != 0) { return type_; } else { return TypeDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        type_ = value;
+      }
+    }
+    /// <summary>Gets whether the "type" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasType {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "type" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearType() {
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "cred_pair" field.</summary>
+    public const int CredPairFieldNumber = 2;
+    private global::Pb.CmnSys.Login.AuthReqParamsCredPair credPair_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Login.AuthReqParamsCredPair CredPair {
+      get { return credPair_; }
+      set {
+        credPair_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AuthReqParams);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AuthReqParams other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Type != other.Type) return false;
+      if (!object.Equals(CredPair, other.CredPair)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasType) hash ^= Type.GetHashCode();
+      if (credPair_ != null) hash ^= CredPair.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasType) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Type);
+      }
+      if (credPair_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(CredPair);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasType) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
+      }
+      if (credPair_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CredPair);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AuthReqParams other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasType) {
+        Type = other.Type;
+      }
+      if (other.credPair_ != null) {
+        if (credPair_ == null) {
+          CredPair = new global::Pb.CmnSys.Login.AuthReqParamsCredPair();
+        }
+        CredPair.MergeFrom(other.CredPair);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            Type = (global::Pb.CmnSys.Login.AuthType) input.ReadEnum();
+            break;
+          }
+          case 18: {
+            if (credPair_ == null) {
+              CredPair = new global::Pb.CmnSys.Login.AuthReqParamsCredPair();
+            }
+            input.ReadMessage(CredPair);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class OneStepLoginData : pb::IMessage<OneStepLoginData>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<OneStepLoginData> _parser = new pb::MessageParser<OneStepLoginData>(() => new OneStepLoginData());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<OneStepLoginData> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Login.CmnSysLoginReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public OneStepLoginData() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public OneStepLoginData(OneStepLoginData other) : this() {
+      oauthIdToken_ = other.oauthIdToken_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public OneStepLoginData Clone() {
+      return new OneStepLoginData(this);
+    }
+
+    /// <summary>Field number for the "oauth_id_token" field.</summary>
+    public const int OauthIdTokenFieldNumber = 1;
+    private readonly static string OauthIdTokenDefaultValue = "";
+
+    private string oauthIdToken_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string OauthIdToken {
+      get { return oauthIdToken_ ?? OauthIdTokenDefaultValue; }
+      set {
+        oauthIdToken_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "oauth_id_token" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasOauthIdToken {
+      get { return oauthIdToken_ != null; }
+    }
+    /// <summary>Clears the value of the "oauth_id_token" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearOauthIdToken() {
+      oauthIdToken_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as OneStepLoginData);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(OneStepLoginData other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (OauthIdToken != other.OauthIdToken) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasOauthIdToken) hash ^= OauthIdToken.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasOauthIdToken) {
+        output.WriteRawTag(10);
+        output.WriteString(OauthIdToken);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasOauthIdToken) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(OauthIdToken);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(OneStepLoginData other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasOauthIdToken) {
+        OauthIdToken = other.OauthIdToken;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            OauthIdToken = input.ReadString();
+            break;
+          }
         }
       }
     }

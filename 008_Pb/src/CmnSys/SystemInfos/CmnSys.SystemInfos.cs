@@ -13295,9 +13295,12 @@ namespace Pb.CmnSys.SystemInfos {
       OnConstruction();
     }
 
+    partial void OnConstruction();
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public RootInfo(RootInfo other) : this() {
+      connectionStatus_ = other.connectionStatus_ != null ? other.connectionStatus_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -13305,6 +13308,18 @@ namespace Pb.CmnSys.SystemInfos {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public RootInfo Clone() {
       return new RootInfo(this);
+    }
+
+    /// <summary>Field number for the "connection_status" field.</summary>
+    public const int ConnectionStatusFieldNumber = 14;
+    private global::Pb.CmnSys.SystemInfos.DeviceConnectionStatus connectionStatus_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.SystemInfos.DeviceConnectionStatus ConnectionStatus {
+      get { return connectionStatus_; }
+      set {
+        connectionStatus_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -13322,6 +13337,7 @@ namespace Pb.CmnSys.SystemInfos {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(ConnectionStatus, other.ConnectionStatus)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -13329,6 +13345,7 @@ namespace Pb.CmnSys.SystemInfos {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (connectionStatus_ != null) hash ^= ConnectionStatus.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -13350,6 +13367,10 @@ namespace Pb.CmnSys.SystemInfos {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (connectionStatus_ != null) {
+        output.WriteRawTag(114);
+        output.WriteMessage(ConnectionStatus);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -13359,6 +13380,9 @@ namespace Pb.CmnSys.SystemInfos {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (connectionStatus_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ConnectionStatus);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -13370,6 +13394,12 @@ namespace Pb.CmnSys.SystemInfos {
     public void MergeFrom(RootInfo other) {
       if (other == null) {
         return;
+      }
+      if (other.connectionStatus_ != null) {
+        if (connectionStatus_ == null) {
+          ConnectionStatus = new global::Pb.CmnSys.SystemInfos.DeviceConnectionStatus();
+        }
+        ConnectionStatus.MergeFrom(other.ConnectionStatus);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -13393,12 +13423,16 @@ namespace Pb.CmnSys.SystemInfos {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 114: {
+            if (connectionStatus_ == null) {
+              ConnectionStatus = new global::Pb.CmnSys.SystemInfos.DeviceConnectionStatus();
+            }
+            input.ReadMessage(ConnectionStatus);
+            break;
+          }
         }
       }
     }
-  
-  
-    partial void OnConstruction();
   
   }
 

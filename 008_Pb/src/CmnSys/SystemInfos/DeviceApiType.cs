@@ -47,6 +47,27 @@ namespace Pb.CmnSys.SystemInfos {
         [pb::OriginalName("DEVICE_API_LOCAL_DIGITAL_IO")] DeviceApiLocalDigitalIo = 20,
         [pb::OriginalName("DEVICE_API_TCP_SERVER")] DeviceApiTcpServer = 21,
         [pb::OriginalName("DEVICE_API_GALRAREL_LEGACY_SOAP")] DeviceApiGalrarelLegacySoap = 22,
+        // Device kinds reported by device discovery (006 AccMessageParserExtensions), after 22.
+        [pb::OriginalName("DEVICE_API_TYPE_ANALYTICS")] Analytics = 23,
+        [pb::OriginalName("DEVICE_API_TYPE_PTZ")] Ptz = 24,
+        [pb::OriginalName("DEVICE_API_TYPE_CAMERA")] Camera = 25,
+        [pb::OriginalName("DEVICE_API_TYPE_IO")] Io = 26,
+        [pb::OriginalName("DEVICE_API_TYPE_JPEG")] Jpeg = 27,
+        [pb::OriginalName("DEVICE_API_TYPE_LOCALSTORAGE")] Localstorage = 28,
+        [pb::OriginalName("DEVICE_API_TYPE_MPEG")] Mpeg = 29,
+        [pb::OriginalName("DEVICE_API_TYPE_INSTRUMENT")] Instrument = 30,
+        [pb::OriginalName("DEVICE_API_TYPE_PANORAMIC")] Panoramic = 31,
+        [pb::OriginalName("DEVICE_API_TYPE_RECORDING")] Recording = 32,
+        [pb::OriginalName("DEVICE_API_TYPE_UNRECOGNIZED")] Unrecognized = 33,
+        [pb::OriginalName("DEVICE_API_TYPE_NETWORK")] Network = 34,
+        [pb::OriginalName("DEVICE_API_TYPE_ANALOG")] Analog = 35,
+        [pb::OriginalName("DEVICE_API_TYPE_ARM")] Arm = 36,
+        [pb::OriginalName("DEVICE_API_TYPE_BME")] Bme = 37,
+        [pb::OriginalName("DEVICE_API_TYPE_STANDALONE")] Standalone = 38,
+        [pb::OriginalName("DEVICE_API_TYPE_PARTNER")] Partner = 39,
+        [pb::OriginalName("DEVICE_API_TYPE_PARTNEREV")] Partnerev = 40,
+        [pb::OriginalName("DEVICE_API_TYPE_MPEGANTE")] Mpegante = 41,
+        [pb::OriginalName("DEVICE_API_TYPE_CMNAV")] Cmnav = 42,
     }
 
     #endregion

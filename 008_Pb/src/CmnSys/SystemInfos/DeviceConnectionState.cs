@@ -33,6 +33,10 @@ namespace Pb.CmnSys.SystemInfos {
         /// Device has been candidly reported inside the factory
         /// </summary>
         [pb::OriginalName("DEVICE_CONNECTION_STATE_FACTORY_DEFAULT")] FactoryDefault = 5,
+        // States reported by device discovery (006 AccMessageParserExtensions).
+        [pb::OriginalName("DEVICE_CONNECTION_STATE_IDLE")] Idle = 6,
+        [pb::OriginalName("DEVICE_CONNECTION_STATE_QUALIFYING")] Qualifying = 7,
+        [pb::OriginalName("DEVICE_CONNECTION_STATE_AGING_OUT")] AgingOut = 8,
     }
 
     #endregion

@@ -9,42 +9,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pb.Rpc.SvcEvents {
-
-
-  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSysSvc/CmnSys.SvcEvents.proto</summary>
-  public static partial class CmnSysSvcEventsReflection {
-
-    /// <summary>File descriptor for ProtoBuf/CmnSysSvc/CmnSys.SvcEvents.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static CmnSysSvcEventsReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "CilQcm90b0J1Zi9DbW5TeXNTdmMvQ21uU3lzLlN2Y0V2ZW50cy5wcm90bxIQ",
-            "UGIuUnBjLlN2Y0V2ZW50cxojUHJvdG9CdWYvQ21uU3lzL0NtblN5cy5FdmVu",
-            "dHMucHJvdG8iDAoKX1Jlc2VydmVkMCIMCgpfUmVzZXJ2ZWQxIgwKCl9SZXNl",
-            "cnZlZDIiIQofRXZlbnROb3RpZmljYXRpb25VbnN1YnNjcmliZVJzcCJrCh5F",
-            "dmVudE5vdGlmaWNhdGlvblN1YnNjcmliZTJSZXESMAoLZXZlbnRGaWx0ZXIY",
-            "ASADKA4yGy5QYi5DbW5TeXMuRXZlbnRzLkV2ZW50VHlwZRIXCg9qc29uRXZl",
-            "bnRGaWx0ZXIYAiABKAkiIAoeRXZlbnROb3RpZmljYXRpb25TdWJzY3JpYmUy",
-            "UnNwIiIKIEV2ZW50Tm90aWZpY2F0aW9uVW5zdWJzY3JpYmUyUmVx"));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pb.CmnSys.Events.CmnSysEventsReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents._Reserved0), global::Pb.Rpc.SvcEvents._Reserved0.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents._Reserved1), global::Pb.Rpc.SvcEvents._Reserved1.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents._Reserved2), global::Pb.Rpc.SvcEvents._Reserved2.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribeRsp), global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribeRsp.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Req), global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Req.Parser, new[]{ "EventFilter", "JsonEventFilter" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Rsp), global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Rsp.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribe2Req), global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribe2Req.Parser, null, null, null, null, null)
-          }));
-    }
-
-  }
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class _Reserved0 : pb::IMessage<_Reserved0>
       , pb::IBufferMessage
@@ -441,6 +405,485 @@ namespace Pb.Rpc.SvcEvents {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+        }
+      }
+    }
+
+  }
+
+  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSysSvc/CmnSys.SvcEvents.proto</summary>
+  public static partial class CmnSysSvcEventsReflection {
+
+    /// <summary>File descriptor for ProtoBuf/CmnSysSvc/CmnSys.SvcEvents.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CmnSysSvcEventsReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CilQcm90b0J1Zi9DbW5TeXNTdmMvQ21uU3lzLlN2Y0V2ZW50cy5wcm90bxIQ",
+            "UGIuUnBjLlN2Y0V2ZW50cxojUHJvdG9CdWYvQ21uU3lzL0NtblN5cy5FdmVu",
+            "dHMucHJvdG8iDAoKX1Jlc2VydmVkMCIMCgpfUmVzZXJ2ZWQxIgwKCl9SZXNl",
+            "cnZlZDIiIQofRXZlbnROb3RpZmljYXRpb25VbnN1YnNjcmliZVJzcCJrCh5F",
+            "dmVudE5vdGlmaWNhdGlvblN1YnNjcmliZTJSZXESMAoLZXZlbnRGaWx0ZXIY",
+            "ASADKA4yGy5QYi5DbW5TeXMuRXZlbnRzLkV2ZW50VHlwZRIXCg9qc29uRXZl",
+            "bnRGaWx0ZXIYAiABKAkiIAoeRXZlbnROb3RpZmljYXRpb25TdWJzY3JpYmUy",
+            "UnNwIiIKIEV2ZW50Tm90aWZpY2F0aW9uVW5zdWJzY3JpYmUyUmVxIl0KDEV2",
+            "ZW50U2VuZFJlcRImCgVldmVudBgBIAEoCzIXLlBiLkNtblN5cy5FdmVudHMu",
+            "RXZlbnQSEAoIZXZlbnRfaWQYAiABKAQSEwoLY3JlYXRlX3BhaXIYAyABKAgi",
+            "IAoMRXZlbnRTZW5kUnNwEhAKCGV2ZW50X2lkGAEgASgE"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Pb.CmnSys.Events.CmnSysEventsReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents._Reserved0), global::Pb.Rpc.SvcEvents._Reserved0.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents._Reserved1), global::Pb.Rpc.SvcEvents._Reserved1.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents._Reserved2), global::Pb.Rpc.SvcEvents._Reserved2.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribeRsp), global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribeRsp.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Req), global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Req.Parser, new[]{ "EventFilter", "JsonEventFilter" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Rsp), global::Pb.Rpc.SvcEvents.EventNotificationSubscribe2Rsp.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribe2Req), global::Pb.Rpc.SvcEvents.EventNotificationUnsubscribe2Req.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventSendReq), global::Pb.Rpc.SvcEvents.EventSendReq.Parser, new[]{ "Event", "EventId", "CreatePair" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcEvents.EventSendRsp), global::Pb.Rpc.SvcEvents.EventSendRsp.Parser, new[]{ "EventId" }, null, null, null, null)
+          }));
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class EventSendReq : pb::IMessage<EventSendReq>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<EventSendReq> _parser = new pb::MessageParser<EventSendReq>(() => new EventSendReq());
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<EventSendReq> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.Rpc.SvcEvents.CmnSysSvcEventsReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EventSendReq() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EventSendReq(EventSendReq other) : this() {
+      _hasBits0 = other._hasBits0;
+      event_ = other.event_ != null ? other.event_.Clone() : null;
+      eventId_ = other.eventId_;
+      createPair_ = other.createPair_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EventSendReq Clone() {
+      return new EventSendReq(this);
+    }
+
+    /// <summary>Field number for the "event" field.</summary>
+    public const int EventFieldNumber = 1;
+    private global::Pb.CmnSys.Events.Event event_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Events.Event Event {
+      get { return event_; }
+      set {
+        event_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "event_id" field.</summary>
+    public const int EventIdFieldNumber = 2;
+    private readonly static ulong EventIdDefaultValue = 0UL;
+
+    private ulong eventId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ulong EventId {
+      get { if ((_hasBits0 & 1) != 0) { return eventId_; } else { return EventIdDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        eventId_ = value;
+      }
+    }
+    /// <summary>Gets whether the "event_id" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasEventId {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "event_id" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearEventId() {
+      _hasBits0 &= ~1;
+    }
+
+    /// <summary>Field number for the "create_pair" field.</summary>
+    public const int CreatePairFieldNumber = 3;
+    private readonly static bool CreatePairDefaultValue = false;
+
+    private bool createPair_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool CreatePair {
+      get { if ((_hasBits0 & 2) != 0) { return createPair_; } else { return CreatePairDefaultValue; } }
+      set {
+        _hasBits0 |= 2;
+        createPair_ = value;
+      }
+    }
+    /// <summary>Gets whether the "create_pair" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasCreatePair {
+      get { return (_hasBits0 & 2) != 0; }
+    }
+    /// <summary>Clears the value of the "create_pair" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearCreatePair() {
+      _hasBits0 &= ~2;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as EventSendReq);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(EventSendReq other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Event, other.Event)) return false;
+      if (EventId != other.EventId) return false;
+      if (CreatePair != other.CreatePair) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (event_ != null) hash ^= Event.GetHashCode();
+      if (HasEventId) hash ^= EventId.GetHashCode();
+      if (HasCreatePair) hash ^= CreatePair.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (event_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Event);
+      }
+      if (HasEventId) {
+        output.WriteRawTag(16);
+        output.WriteUInt64(EventId);
+      }
+      if (HasCreatePair) {
+        output.WriteRawTag(24);
+        output.WriteBool(CreatePair);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (event_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Event);
+      }
+      if (HasEventId) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(EventId);
+      }
+      if (HasCreatePair) {
+        size += 1 + 1;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(EventSendReq other) {
+      if (other == null) {
+        return;
+      }
+      if (other.event_ != null) {
+        if (event_ == null) {
+          Event = new global::Pb.CmnSys.Events.Event();
+        }
+        Event.MergeFrom(other.Event);
+      }
+      if (other.HasEventId) {
+        EventId = other.EventId;
+      }
+      if (other.HasCreatePair) {
+        CreatePair = other.CreatePair;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (event_ == null) {
+              Event = new global::Pb.CmnSys.Events.Event();
+            }
+            input.ReadMessage(Event);
+            break;
+          }
+          case 16: {
+            EventId = input.ReadUInt64();
+            break;
+          }
+          case 24: {
+            CreatePair = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class EventSendRsp : pb::IMessage<EventSendRsp>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<EventSendRsp> _parser = new pb::MessageParser<EventSendRsp>(() => new EventSendRsp());
+    private pb::UnknownFieldSet _unknownFields;
+    private int _hasBits0;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<EventSendRsp> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.Rpc.SvcEvents.CmnSysSvcEventsReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EventSendRsp() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EventSendRsp(EventSendRsp other) : this() {
+      _hasBits0 = other._hasBits0;
+      eventId_ = other.eventId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EventSendRsp Clone() {
+      return new EventSendRsp(this);
+    }
+
+    /// <summary>Field number for the "event_id" field.</summary>
+    public const int EventIdFieldNumber = 1;
+    private readonly static ulong EventIdDefaultValue = 0UL;
+
+    private ulong eventId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ulong EventId {
+      get { if ((_hasBits0 & 1) != 0) { return eventId_; } else { return EventIdDefaultValue; } }
+      set {
+        _hasBits0 |= 1;
+        eventId_ = value;
+      }
+    }
+    /// <summary>Gets whether the "event_id" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasEventId {
+      get { return (_hasBits0 & 1) != 0; }
+    }
+    /// <summary>Clears the value of the "event_id" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearEventId() {
+      _hasBits0 &= ~1;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as EventSendRsp);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(EventSendRsp other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (EventId != other.EventId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasEventId) hash ^= EventId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasEventId) {
+        output.WriteRawTag(8);
+        output.WriteUInt64(EventId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasEventId) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(EventId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(EventSendRsp other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasEventId) {
+        EventId = other.EventId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8: {
+            EventId = input.ReadUInt64();
+            break;
+          }
         }
       }
     }

@@ -9,41 +9,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pb.Rpc.SvcNodes {
-
-
-  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSysSvc/CmnSys.SvcNodes.proto</summary>
-  public static partial class CmnSysSvcNodesReflection {
-
-    /// <summary>File descriptor for ProtoBuf/CmnSysSvc/CmnSys.SvcNodes.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static CmnSysSvcNodesReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "CihQcm90b0J1Zi9DbW5TeXNTdmMvQ21uU3lzLlN2Y05vZGVzLnByb3RvEg9Q",
-            "Yi5ScGMuU3ZjTm9kZXMiCQoHUGluZ1JlcSIJCgdQaW5nUnNwIgkKB1Bva2VS",
-            "ZXEiCQoHUG9rZVJzcCIQCg5QcmVKb2luUG9rZVJlcSIQCg5QcmVKb2luUG9r",
-            "ZVJzcDLQAQoFTm9kZXMSOgoEUG9rZRIYLlBiLlJwYy5TdmNOb2Rlcy5Qb2tl",
-            "UmVxGhguUGIuUnBjLlN2Y05vZGVzLlBva2VSc3ASTwoLUHJlSm9pblBva2US",
-            "Hy5QYi5ScGMuU3ZjTm9kZXMuUHJlSm9pblBva2VSZXEaHy5QYi5ScGMuU3Zj",
-            "Tm9kZXMuUHJlSm9pblBva2VSc3ASOgoEUGluZxIYLlBiLlJwYy5TdmNOb2Rl",
-            "cy5QaW5nUmVxGhguUGIuUnBjLlN2Y05vZGVzLlBpbmdSc3A="));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PingReq), global::Pb.Rpc.SvcNodes.PingReq.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PingRsp), global::Pb.Rpc.SvcNodes.PingRsp.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PokeReq), global::Pb.Rpc.SvcNodes.PokeReq.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PokeRsp), global::Pb.Rpc.SvcNodes.PokeRsp.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PreJoinPokeReq), global::Pb.Rpc.SvcNodes.PreJoinPokeReq.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PreJoinPokeRsp), global::Pb.Rpc.SvcNodes.PreJoinPokeRsp.Parser, null, null, null, null, null)
-          }));
-    }
-
-  }
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class PingReq : pb::IMessage<PingReq>
       , pb::IBufferMessage
@@ -447,140 +412,6 @@ namespace Pb.Rpc.SvcNodes {
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class PokeRsp : pb::IMessage<PokeRsp>
-      , pb::IBufferMessage
-  {
-    private static readonly pb::MessageParser<PokeRsp> _parser = new pb::MessageParser<PokeRsp>(() => new PokeRsp());
-    private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<PokeRsp> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.Rpc.SvcNodes.CmnSysSvcNodesReflection.Descriptor.MessageTypes[3]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public PokeRsp() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public PokeRsp(PokeRsp other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public PokeRsp Clone() {
-      return new PokeRsp(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override bool Equals(object other) {
-      return Equals(other as PokeRsp);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(PokeRsp other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(ref output);
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(PokeRsp other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-            break;
-        }
-      }
-    }
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class PreJoinPokeReq : pb::IMessage<PreJoinPokeReq>
       , pb::IBufferMessage
   {
@@ -842,6 +673,211 @@ namespace Pb.Rpc.SvcNodes {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+        }
+      }
+    }
+
+  }
+
+  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSysSvc/CmnSys.SvcNodes.proto</summary>
+  public static partial class CmnSysSvcNodesReflection {
+
+    /// <summary>File descriptor for ProtoBuf/CmnSysSvc/CmnSys.SvcNodes.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CmnSysSvcNodesReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CihQcm90b0J1Zi9DbW5TeXNTdmMvQ21uU3lzLlN2Y05vZGVzLnByb3RvEg9Q",
+            "Yi5ScGMuU3ZjTm9kZXMaIlByb3RvQnVmL0NtblN5cy9DbW5TeXMuTm9kZXMu",
+            "cHJvdG8iCQoHUGluZ1JlcSIJCgdQaW5nUnNwIgkKB1Bva2VSZXEiLgoHUG9r",
+            "ZVJzcBIjCgRub2RlGAEgASgLMhUuUGIuQ21uU3lzLk5vZGVzLk5vZGUiEAoO",
+            "UHJlSm9pblBva2VSZXEiEAoOUHJlSm9pblBva2VSc3Ay0AEKBU5vZGVzEjoK",
+            "BFBva2USGC5QYi5ScGMuU3ZjTm9kZXMuUG9rZVJlcRoYLlBiLlJwYy5TdmNO",
+            "b2Rlcy5Qb2tlUnNwEk8KC1ByZUpvaW5Qb2tlEh8uUGIuUnBjLlN2Y05vZGVz",
+            "LlByZUpvaW5Qb2tlUmVxGh8uUGIuUnBjLlN2Y05vZGVzLlByZUpvaW5Qb2tl",
+            "UnNwEjoKBFBpbmcSGC5QYi5ScGMuU3ZjTm9kZXMuUGluZ1JlcRoYLlBiLlJw",
+            "Yy5TdmNOb2Rlcy5QaW5nUnNw"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Pb.CmnSys.Nodes.CmnSysNodesReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PingReq), global::Pb.Rpc.SvcNodes.PingReq.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PingRsp), global::Pb.Rpc.SvcNodes.PingRsp.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PokeReq), global::Pb.Rpc.SvcNodes.PokeReq.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PokeRsp), global::Pb.Rpc.SvcNodes.PokeRsp.Parser, new[]{ "Node" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PreJoinPokeReq), global::Pb.Rpc.SvcNodes.PreJoinPokeReq.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.Rpc.SvcNodes.PreJoinPokeRsp), global::Pb.Rpc.SvcNodes.PreJoinPokeRsp.Parser, null, null, null, null, null)
+          }));
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class PokeRsp : pb::IMessage<PokeRsp>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<PokeRsp> _parser = new pb::MessageParser<PokeRsp>(() => new PokeRsp());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<PokeRsp> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.Rpc.SvcNodes.CmnSysSvcNodesReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PokeRsp() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PokeRsp(PokeRsp other) : this() {
+      node_ = other.node_ != null ? other.node_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PokeRsp Clone() {
+      return new PokeRsp(this);
+    }
+
+    /// <summary>Field number for the "node" field.</summary>
+    public const int NodeFieldNumber = 1;
+    private global::Pb.CmnSys.Nodes.Node node_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Nodes.Node Node {
+      get { return node_; }
+      set {
+        node_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PokeRsp);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PokeRsp other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Node, other.Node)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (node_ != null) hash ^= Node.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (node_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Node);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (node_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Node);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PokeRsp other) {
+      if (other == null) {
+        return;
+      }
+      if (other.node_ != null) {
+        if (node_ == null) {
+          Node = new global::Pb.CmnSys.Nodes.Node();
+        }
+        Node.MergeFrom(other.Node);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (node_ == null) {
+              Node = new global::Pb.CmnSys.Nodes.Node();
+            }
+            input.ReadMessage(Node);
+            break;
+          }
         }
       }
     }
