@@ -7,7 +7,6 @@ using Google.Protobuf.Collections;
 using IxvaTro.AccClient.Exceptions;
 using IxvaTro.AccClient.Models;
 using IxvaTro.AccCompat.Clients;
-using IxvaTro.AccCompat.Common;
 using IxvaTro.AccCompat.Notifications;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Tracing;

@@ -307,7 +307,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
             ViewId = viewId.GuidToByteStringSwapByteOrder(),
             Params = new ViewRequestParams
             {
-                RequestType = ViewRequestType.Modify
+                RequestType = ViewRequestType.Commit
             }
         };
 
@@ -362,7 +362,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
             ViewId = viewId.GuidToByteStringSwapByteOrder(),
             Params = new ViewRequestParams
             {
-                RequestType = ViewRequestType.Modify
+                RequestType = ViewRequestType.Commit
             }
         };
 
@@ -446,7 +446,7 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
             ViewId = viewId.GuidToByteStringSwapByteOrder(),
             Params = new ViewRequestParams()
             {
-                RequestType = ViewRequestType.Modify
+                RequestType = ViewRequestType.Commit
             }
         };
 

@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Pb.Rpc.SvcClusterMgmt;
+using Pb.Rpc.SvcCluster;
 
 using IxvaTro.AccClient.Client;
 using IxvaTro.AccClient.Constants;

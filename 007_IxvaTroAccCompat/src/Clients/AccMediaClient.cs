@@ -76,7 +76,7 @@ public class AccMediaClient : IDisposable, IAccMediaClient
         this.Logger().Debug("Requesting stream from {Uri}", uri);
         // The URI is passed as a string to the HTTP client; the returned stream belongs to the
         // caller to dispose.
-        return await accHttpClient.GetStreamAsync(uri.ToString()).ConfigureAwait(false);
+        return await accHttpClient.GetStreamAsync(uri.ToString(), CancellationToken.None).ConfigureAwait(false);
     }
 
     protected virtual void Dispose(bool disposing)

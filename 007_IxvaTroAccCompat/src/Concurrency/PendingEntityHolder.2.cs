@@ -22,6 +22,7 @@ public enum PendingEntityStates
     /// overlapping an existing one.
     /// </summary>
     RoleInDb = 1 << 10,
+    EntityInDb = 1 << 11,
 
     // Combinations
     UserGroupJoinReady = UserInDb | GroupInDb,

@@ -1,6 +1,7 @@
 using System.Text.RegularExpressions;
 using Pb.CmnSys;
 using Pb.CmnSys.Users;
+using Group = Pb.CmnSys.Users.Group;
 using IxvaTro.Framework.Api.Authorization;
 using IxvaTro.AccClient.Models;
 using IxvaTro.AccClient.Extensions;

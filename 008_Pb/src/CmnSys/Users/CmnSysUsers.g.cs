@@ -10,195 +10,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pb.CmnSys.Users {
 
-
-  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.Users.proto</summary>
-  public static partial class CmnSysUsersReflection {
-
-    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.Users.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static CmnSysUsersReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "CiJQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLlVzZXJzLnByb3RvEg9QYi5DbW5T",
-            "eXMuVXNlcnMaIFByb3RvQnVmL0NtblN5cy9DbW5TeXMuR2lkLnByb3RvGhZQ",
-            "cm90b0J1Zi9OZXQvTmV0LnByb3RvIgwKClByaXZpbGVnZXMiFAoSUGFzc3dv",
-            "cmRMZWdhY3lTaGExIhAKDlBhc3N3b3JkU2FsdGVkIhAKDlVzZXJBdHRyaWJ1",
-            "dGVzIg0KC0FjbVVzZXJJbmZvIgwKCl9SZXNlcnZlZDUiDAoKX1Jlc2VydmVk",
-            "NiIMCgpfUmVzZXJ2ZWQ3IgwKCl9SZXNlcnZlZDgiDAoKX1Jlc2VydmVkOSIN",
-            "CgtfUmVzZXJ2ZWQxMCINCgtfUmVzZXJ2ZWQxMSKHBQoEVXNlchIfCgd1c2Vy",
-            "R2lkGAEgASgLMg4uUGIuQ21uU3lzLkdpZBIQCgh1c2VybmFtZRgCIAEoCRIO",
-            "CgZkb21haW4YAyABKAkSCwoDc2lkGAQgASgJEhEKCWZpcnN0TmFtZRgFIAEo",
-            "CRIQCghsYXN0TmFtZRgGIAEoCRIUCgxlbWFpbEFkZHJlc3MYByABKAkSHAoU",
-            "aW5hY3Rpdml0eVRpbWVvdXRTZWMYCSABKAQSGgoScGFzc3dvcmRUaW1lb3V0",
-            "U2VjGAogASgEEiMKG3RpbWVPZkxhc3RQYXNzd29yZENoYW5nZVNlYxgLIAEo",
-            "BBI/ChJwYXNzd29yZExlZ2FjeVNoYTEYDCABKAsyIy5QYi5DbW5TeXMuVXNl",
-            "cnMuUGFzc3dvcmRMZWdhY3lTaGExEjcKDnBhc3N3b3JkU2FsdGVkGA0gASgL",
-            "Mh8uUGIuQ21uU3lzLlVzZXJzLlBhc3N3b3JkU2FsdGVkEjMKCmF0dHJpYnV0",
-            "ZXMYDiABKAsyHy5QYi5DbW5TeXMuVXNlcnMuVXNlckF0dHJpYnV0ZXMSJAoJ",
-            "c3JwUGFyYW1zGA8gASgLMhEuUGIuTmV0LlNycFBhcmFtcxInCg91c2VyRXh0",
-            "ZXJuYWxHaWQYECABKAsyDi5QYi5DbW5TeXMuR2lkEiQKDHRoaXJkUGFydHlJ",
-            "ZBgRIAEoCzIOLlBiLkNtblN5cy5HaWQSFQoNY2xvdWRVc2VybmFtZRgSIAEo",
-            "CRITCgtjbG91ZFVzZXJpZBgTIAEoCRISCgpsZGFwQmFzZURuGBQgASgJEjEK",
-            "C2FjbVVzZXJJbmZvGBUgASgLMhwuUGIuQ21uU3lzLlVzZXJzLkFjbVVzZXJJ",
-            "bmZv"));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Pb.CmnSys.CmnSysGidReflection.Descriptor, global::Pb.Net.NetReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.Privileges), global::Pb.CmnSys.Users.Privileges.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.PasswordLegacySha1), global::Pb.CmnSys.Users.PasswordLegacySha1.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.PasswordSalted), global::Pb.CmnSys.Users.PasswordSalted.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.UserAttributes), global::Pb.CmnSys.Users.UserAttributes.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.AcmUserInfo), global::Pb.CmnSys.Users.AcmUserInfo.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved5), global::Pb.CmnSys.Users._Reserved5.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved6), global::Pb.CmnSys.Users._Reserved6.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved7), global::Pb.CmnSys.Users._Reserved7.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved8), global::Pb.CmnSys.Users._Reserved8.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved9), global::Pb.CmnSys.Users._Reserved9.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved10), global::Pb.CmnSys.Users._Reserved10.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved11), global::Pb.CmnSys.Users._Reserved11.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.User), global::Pb.CmnSys.Users.User.Parser, new[]{ "UserGid", "Username", "Domain", "Sid", "FirstName", "LastName", "EmailAddress", "InactivityTimeoutSec", "PasswordTimeoutSec", "TimeOfLastPasswordChangeSec", "PasswordLegacySha1", "PasswordSalted", "Attributes", "SrpParams", "UserExternalGid", "ThirdPartyId", "CloudUsername", "CloudUserid", "LdapBaseDn", "AcmUserInfo" }, null, null, null, null)
-          }));
-    }
-
-  }
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class Privileges : pb::IMessage<Privileges>
-      , pb::IBufferMessage
-  {
-    private static readonly pb::MessageParser<Privileges> _parser = new pb::MessageParser<Privileges>(() => new Privileges());
-    private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<Privileges> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[0]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Privileges() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Privileges(Privileges other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public Privileges Clone() {
-      return new Privileges(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override bool Equals(object other) {
-      return Equals(other as Privileges);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(Privileges other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(ref output);
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(Privileges other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-            break;
-        }
-      }
-    }
-
-  }
-
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class PasswordLegacySha1 : pb::IMessage<PasswordLegacySha1>
       , pb::IBufferMessage
@@ -436,140 +247,6 @@ namespace Pb.CmnSys.Users {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(PasswordSalted other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
-            break;
-        }
-      }
-    }
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class UserAttributes : pb::IMessage<UserAttributes>
-      , pb::IBufferMessage
-  {
-    private static readonly pb::MessageParser<UserAttributes> _parser = new pb::MessageParser<UserAttributes>(() => new UserAttributes());
-    private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<UserAttributes> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[3]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public UserAttributes() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public UserAttributes(UserAttributes other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public UserAttributes Clone() {
-      return new UserAttributes(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override bool Equals(object other) {
-      return Equals(other as UserAttributes);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool Equals(UserAttributes other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(ref output);
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(UserAttributes other) {
       if (other == null) {
         return;
       }
@@ -1667,6 +1344,1090 @@ namespace Pb.CmnSys.Users {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+        }
+      }
+    }
+
+  }
+
+  /// <summary>Holder for reflection information generated from ProtoBuf/CmnSys/CmnSys.Users.proto</summary>
+  public static partial class CmnSysUsersReflection {
+
+    /// <summary>File descriptor for ProtoBuf/CmnSys/CmnSys.Users.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static CmnSysUsersReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CiJQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLlVzZXJzLnByb3RvEg9QYi5DbW5T",
+            "eXMuVXNlcnMaIFByb3RvQnVmL0NtblN5cy9DbW5TeXMuR2lkLnByb3RvGhZQ",
+            "cm90b0J1Zi9OZXQvTmV0LnByb3RvIiQKClByaXZpbGVnZXMSFgoOdm1zX3By",
+            "aXZpbGVnZXMYASABKAwiFAoSUGFzc3dvcmRMZWdhY3lTaGExIhAKDlBhc3N3",
+            "b3JkU2FsdGVkIigKDlVzZXJBdHRyaWJ1dGVzEhYKDnZtc19hdHRyaWJ1dGVz",
+            "GAEgASgMIg0KC0FjbVVzZXJJbmZvIgwKCl9SZXNlcnZlZDUiDAoKX1Jlc2Vy",
+            "dmVkNiIMCgpfUmVzZXJ2ZWQ3IgwKCl9SZXNlcnZlZDgiDAoKX1Jlc2VydmVk",
+            "OSINCgtfUmVzZXJ2ZWQxMCINCgtfUmVzZXJ2ZWQxMSKHBQoEVXNlchIfCgd1",
+            "c2VyR2lkGAEgASgLMg4uUGIuQ21uU3lzLkdpZBIQCgh1c2VybmFtZRgCIAEo",
+            "CRIOCgZkb21haW4YAyABKAkSCwoDc2lkGAQgASgJEhEKCWZpcnN0TmFtZRgF",
+            "IAEoCRIQCghsYXN0TmFtZRgGIAEoCRIUCgxlbWFpbEFkZHJlc3MYByABKAkS",
+            "HAoUaW5hY3Rpdml0eVRpbWVvdXRTZWMYCSABKAQSGgoScGFzc3dvcmRUaW1l",
+            "b3V0U2VjGAogASgEEiMKG3RpbWVPZkxhc3RQYXNzd29yZENoYW5nZVNlYxgL",
+            "IAEoBBI/ChJwYXNzd29yZExlZ2FjeVNoYTEYDCABKAsyIy5QYi5DbW5TeXMu",
+            "VXNlcnMuUGFzc3dvcmRMZWdhY3lTaGExEjcKDnBhc3N3b3JkU2FsdGVkGA0g",
+            "ASgLMh8uUGIuQ21uU3lzLlVzZXJzLlBhc3N3b3JkU2FsdGVkEjMKCmF0dHJp",
+            "YnV0ZXMYDiABKAsyHy5QYi5DbW5TeXMuVXNlcnMuVXNlckF0dHJpYnV0ZXMS",
+            "JAoJc3JwUGFyYW1zGA8gASgLMhEuUGIuTmV0LlNycFBhcmFtcxInCg91c2Vy",
+            "RXh0ZXJuYWxHaWQYECABKAsyDi5QYi5DbW5TeXMuR2lkEiQKDHRoaXJkUGFy",
+            "dHlJZBgRIAEoCzIOLlBiLkNtblN5cy5HaWQSFQoNY2xvdWRVc2VybmFtZRgS",
+            "IAEoCRITCgtjbG91ZFVzZXJpZBgTIAEoCRISCgpsZGFwQmFzZURuGBQgASgJ",
+            "EjEKC2FjbVVzZXJJbmZvGBUgASgLMhwuUGIuQ21uU3lzLlVzZXJzLkFjbVVz",
+            "ZXJJbmZvIoUBCgpBY2Nlc3NJbmZvEiEKCWVudHJ5X2dpZBgBIAEoCzIOLlBi",
+            "LkNtblN5cy5HaWQSIwoLc3ViamVjdF9naWQYAiABKAsyDi5QYi5DbW5TeXMu",
+            "R2lkEi8KCnByaXZpbGVnZXMYAyABKAsyGy5QYi5DbW5TeXMuVXNlcnMuUHJp",
+            "dmlsZWdlcyIpCg9Hcm91cEF0dHJpYnV0ZXMSFgoOdm1zX2F0dHJpYnV0ZXMY",
+            "ASABKAwibgoFR3JvdXASIQoJZ3JvdXBfZ2lkGAEgASgLMg4uUGIuQ21uU3lz",
+            "LkdpZBIMCgRuYW1lGAIgASgJEjQKCmF0dHJpYnV0ZXMYAyABKAsyIC5QYi5D",
+            "bW5TeXMuVXNlcnMuR3JvdXBBdHRyaWJ1dGVz"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Pb.CmnSys.CmnSysGidReflection.Descriptor, global::Pb.Net.NetReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.Privileges), global::Pb.CmnSys.Users.Privileges.Parser, new[]{ "VmsPrivileges" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.PasswordLegacySha1), global::Pb.CmnSys.Users.PasswordLegacySha1.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.PasswordSalted), global::Pb.CmnSys.Users.PasswordSalted.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.UserAttributes), global::Pb.CmnSys.Users.UserAttributes.Parser, new[]{ "VmsAttributes" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.AcmUserInfo), global::Pb.CmnSys.Users.AcmUserInfo.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved5), global::Pb.CmnSys.Users._Reserved5.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved6), global::Pb.CmnSys.Users._Reserved6.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved7), global::Pb.CmnSys.Users._Reserved7.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved8), global::Pb.CmnSys.Users._Reserved8.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved9), global::Pb.CmnSys.Users._Reserved9.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved10), global::Pb.CmnSys.Users._Reserved10.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users._Reserved11), global::Pb.CmnSys.Users._Reserved11.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.User), global::Pb.CmnSys.Users.User.Parser, new[]{ "UserGid", "Username", "Domain", "Sid", "FirstName", "LastName", "EmailAddress", "InactivityTimeoutSec", "PasswordTimeoutSec", "TimeOfLastPasswordChangeSec", "PasswordLegacySha1", "PasswordSalted", "Attributes", "SrpParams", "UserExternalGid", "ThirdPartyId", "CloudUsername", "CloudUserid", "LdapBaseDn", "AcmUserInfo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.AccessInfo), global::Pb.CmnSys.Users.AccessInfo.Parser, new[]{ "EntryGid", "SubjectGid", "Privileges" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.GroupAttributes), global::Pb.CmnSys.Users.GroupAttributes.Parser, new[]{ "VmsAttributes" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Users.Group), global::Pb.CmnSys.Users.Group.Parser, new[]{ "GroupGid", "Name", "Attributes" }, null, null, null, null)
+          }));
+    }
+
+  }
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class Privileges : pb::IMessage<Privileges>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<Privileges> _parser = new pb::MessageParser<Privileges>(() => new Privileges());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<Privileges> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Privileges() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Privileges(Privileges other) : this() {
+      vmsPrivileges_ = other.vmsPrivileges_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Privileges Clone() {
+      return new Privileges(this);
+    }
+
+    /// <summary>Field number for the "vms_privileges" field.</summary>
+    public const int VmsPrivilegesFieldNumber = 1;
+    private readonly static pb::ByteString VmsPrivilegesDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString vmsPrivileges_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString VmsPrivileges {
+      get { return vmsPrivileges_ ?? VmsPrivilegesDefaultValue; }
+      set {
+        vmsPrivileges_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "vms_privileges" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasVmsPrivileges {
+      get { return vmsPrivileges_ != null; }
+    }
+    /// <summary>Clears the value of the "vms_privileges" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearVmsPrivileges() {
+      vmsPrivileges_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as Privileges);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(Privileges other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (VmsPrivileges != other.VmsPrivileges) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasVmsPrivileges) hash ^= VmsPrivileges.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasVmsPrivileges) {
+        output.WriteRawTag(10);
+        output.WriteBytes(VmsPrivileges);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasVmsPrivileges) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(VmsPrivileges);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(Privileges other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasVmsPrivileges) {
+        VmsPrivileges = other.VmsPrivileges;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            VmsPrivileges = input.ReadBytes();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class UserAttributes : pb::IMessage<UserAttributes>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<UserAttributes> _parser = new pb::MessageParser<UserAttributes>(() => new UserAttributes());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UserAttributes> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UserAttributes() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UserAttributes(UserAttributes other) : this() {
+      vmsAttributes_ = other.vmsAttributes_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UserAttributes Clone() {
+      return new UserAttributes(this);
+    }
+
+    /// <summary>Field number for the "vms_attributes" field.</summary>
+    public const int VmsAttributesFieldNumber = 1;
+    private readonly static pb::ByteString VmsAttributesDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString vmsAttributes_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString VmsAttributes {
+      get { return vmsAttributes_ ?? VmsAttributesDefaultValue; }
+      set {
+        vmsAttributes_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "vms_attributes" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasVmsAttributes {
+      get { return vmsAttributes_ != null; }
+    }
+    /// <summary>Clears the value of the "vms_attributes" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearVmsAttributes() {
+      vmsAttributes_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as UserAttributes);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(UserAttributes other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (VmsAttributes != other.VmsAttributes) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasVmsAttributes) hash ^= VmsAttributes.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasVmsAttributes) {
+        output.WriteRawTag(10);
+        output.WriteBytes(VmsAttributes);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasVmsAttributes) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(VmsAttributes);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(UserAttributes other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasVmsAttributes) {
+        VmsAttributes = other.VmsAttributes;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            VmsAttributes = input.ReadBytes();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  /// <summary>
+  /// From the 007 callers (ProtobufExtensions, AccDirectoryAccessInfoExtensions).
+  /// </summary>
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class AccessInfo : pb::IMessage<AccessInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<AccessInfo> _parser = new pb::MessageParser<AccessInfo>(() => new AccessInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AccessInfo> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[13]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AccessInfo() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AccessInfo(AccessInfo other) : this() {
+      entryGid_ = other.entryGid_ != null ? other.entryGid_.Clone() : null;
+      subjectGid_ = other.subjectGid_ != null ? other.subjectGid_.Clone() : null;
+      privileges_ = other.privileges_ != null ? other.privileges_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AccessInfo Clone() {
+      return new AccessInfo(this);
+    }
+
+    /// <summary>Field number for the "entry_gid" field.</summary>
+    public const int EntryGidFieldNumber = 1;
+    private global::Pb.CmnSys.Gid entryGid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Gid EntryGid {
+      get { return entryGid_; }
+      set {
+        entryGid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "subject_gid" field.</summary>
+    public const int SubjectGidFieldNumber = 2;
+    private global::Pb.CmnSys.Gid subjectGid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Gid SubjectGid {
+      get { return subjectGid_; }
+      set {
+        subjectGid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "privileges" field.</summary>
+    public const int PrivilegesFieldNumber = 3;
+    private global::Pb.CmnSys.Users.Privileges privileges_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Users.Privileges Privileges {
+      get { return privileges_; }
+      set {
+        privileges_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AccessInfo);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AccessInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(EntryGid, other.EntryGid)) return false;
+      if (!object.Equals(SubjectGid, other.SubjectGid)) return false;
+      if (!object.Equals(Privileges, other.Privileges)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (entryGid_ != null) hash ^= EntryGid.GetHashCode();
+      if (subjectGid_ != null) hash ^= SubjectGid.GetHashCode();
+      if (privileges_ != null) hash ^= Privileges.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (entryGid_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(EntryGid);
+      }
+      if (subjectGid_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(SubjectGid);
+      }
+      if (privileges_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Privileges);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (entryGid_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(EntryGid);
+      }
+      if (subjectGid_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(SubjectGid);
+      }
+      if (privileges_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Privileges);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AccessInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.entryGid_ != null) {
+        if (entryGid_ == null) {
+          EntryGid = new global::Pb.CmnSys.Gid();
+        }
+        EntryGid.MergeFrom(other.EntryGid);
+      }
+      if (other.subjectGid_ != null) {
+        if (subjectGid_ == null) {
+          SubjectGid = new global::Pb.CmnSys.Gid();
+        }
+        SubjectGid.MergeFrom(other.SubjectGid);
+      }
+      if (other.privileges_ != null) {
+        if (privileges_ == null) {
+          Privileges = new global::Pb.CmnSys.Users.Privileges();
+        }
+        Privileges.MergeFrom(other.Privileges);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (entryGid_ == null) {
+              EntryGid = new global::Pb.CmnSys.Gid();
+            }
+            input.ReadMessage(EntryGid);
+            break;
+          }
+          case 18: {
+            if (subjectGid_ == null) {
+              SubjectGid = new global::Pb.CmnSys.Gid();
+            }
+            input.ReadMessage(SubjectGid);
+            break;
+          }
+          case 26: {
+            if (privileges_ == null) {
+              Privileges = new global::Pb.CmnSys.Users.Privileges();
+            }
+            input.ReadMessage(Privileges);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class GroupAttributes : pb::IMessage<GroupAttributes>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<GroupAttributes> _parser = new pb::MessageParser<GroupAttributes>(() => new GroupAttributes());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<GroupAttributes> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[14]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GroupAttributes() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GroupAttributes(GroupAttributes other) : this() {
+      vmsAttributes_ = other.vmsAttributes_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GroupAttributes Clone() {
+      return new GroupAttributes(this);
+    }
+
+    /// <summary>Field number for the "vms_attributes" field.</summary>
+    public const int VmsAttributesFieldNumber = 1;
+    private readonly static pb::ByteString VmsAttributesDefaultValue = pb::ByteString.Empty;
+
+    private pb::ByteString vmsAttributes_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pb::ByteString VmsAttributes {
+      get { return vmsAttributes_ ?? VmsAttributesDefaultValue; }
+      set {
+        vmsAttributes_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "vms_attributes" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasVmsAttributes {
+      get { return vmsAttributes_ != null; }
+    }
+    /// <summary>Clears the value of the "vms_attributes" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearVmsAttributes() {
+      vmsAttributes_ = null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as GroupAttributes);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(GroupAttributes other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (VmsAttributes != other.VmsAttributes) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasVmsAttributes) hash ^= VmsAttributes.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HasVmsAttributes) {
+        output.WriteRawTag(10);
+        output.WriteBytes(VmsAttributes);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasVmsAttributes) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(VmsAttributes);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(GroupAttributes other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasVmsAttributes) {
+        VmsAttributes = other.VmsAttributes;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            VmsAttributes = input.ReadBytes();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class Group : pb::IMessage<Group>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<Group> _parser = new pb::MessageParser<Group>(() => new Group());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<Group> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Users.CmnSysUsersReflection.Descriptor.MessageTypes[15]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Group() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Group(Group other) : this() {
+      groupGid_ = other.groupGid_ != null ? other.groupGid_.Clone() : null;
+      name_ = other.name_;
+      attributes_ = other.attributes_ != null ? other.attributes_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Group Clone() {
+      return new Group(this);
+    }
+
+    /// <summary>Field number for the "group_gid" field.</summary>
+    public const int GroupGidFieldNumber = 1;
+    private global::Pb.CmnSys.Gid groupGid_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Gid GroupGid {
+      get { return groupGid_; }
+      set {
+        groupGid_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "name" field.</summary>
+    public const int NameFieldNumber = 2;
+    private readonly static string NameDefaultValue = "";
+
+    private string name_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Name {
+      get { return name_ ?? NameDefaultValue; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+    /// <summary>Gets whether the "name" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool HasName {
+      get { return name_ != null; }
+    }
+    /// <summary>Clears the value of the "name" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearName() {
+      name_ = null;
+    }
+
+    /// <summary>Field number for the "attributes" field.</summary>
+    public const int AttributesFieldNumber = 3;
+    private global::Pb.CmnSys.Users.GroupAttributes attributes_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Pb.CmnSys.Users.GroupAttributes Attributes {
+      get { return attributes_; }
+      set {
+        attributes_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as Group);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(Group other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(GroupGid, other.GroupGid)) return false;
+      if (Name != other.Name) return false;
+      if (!object.Equals(Attributes, other.Attributes)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (groupGid_ != null) hash ^= GroupGid.GetHashCode();
+      if (HasName) hash ^= Name.GetHashCode();
+      if (attributes_ != null) hash ^= Attributes.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (groupGid_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(GroupGid);
+      }
+      if (HasName) {
+        output.WriteRawTag(18);
+        output.WriteString(Name);
+      }
+      if (attributes_ != null) {
+        output.WriteRawTag(26);
+        output.WriteMessage(Attributes);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (groupGid_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(GroupGid);
+      }
+      if (HasName) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+      }
+      if (attributes_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Attributes);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(Group other) {
+      if (other == null) {
+        return;
+      }
+      if (other.groupGid_ != null) {
+        if (groupGid_ == null) {
+          GroupGid = new global::Pb.CmnSys.Gid();
+        }
+        GroupGid.MergeFrom(other.GroupGid);
+      }
+      if (other.HasName) {
+        Name = other.Name;
+      }
+      if (other.attributes_ != null) {
+        if (attributes_ == null) {
+          Attributes = new global::Pb.CmnSys.Users.GroupAttributes();
+        }
+        Attributes.MergeFrom(other.Attributes);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (groupGid_ == null) {
+              GroupGid = new global::Pb.CmnSys.Gid();
+            }
+            input.ReadMessage(GroupGid);
+            break;
+          }
+          case 18: {
+            Name = input.ReadString();
+            break;
+          }
+          case 26: {
+            if (attributes_ == null) {
+              Attributes = new global::Pb.CmnSys.Users.GroupAttributes();
+            }
+            input.ReadMessage(Attributes);
+            break;
+          }
         }
       }
     }
