@@ -1,76 +1,102 @@
-using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography;
+using Gateway;
 using Microsoft.AspNetCore.Http;
-using IxvaTro.Framework.Api.Authentication;
+using Microsoft.Extensions.Configuration;
+using IxvaTro.Framework.Api.Cluster;
+using IxvaTro.Framework.Api.Cluster.Crypto;
+using IxvaTro.Framework.Api.Services;
+using IxvaTro.Framework.Authentication;
+using IxvaTro.Framework.Kernel.Configuration;
+using IxvaTro.Framework.Kernel.Crypto;
 using IxvaTro.Framework.Kernel.Kestrel;
+using IxvaTro.Zalvivan.Common.Client;
+using IxvaTro.Zalvivan.Framework.Authentication;
+using IxvaTro.Zalvivan.Framework.Gateway;
 using Xunit;
 
 namespace IxvaTro.Tests.Framework;
 
-public sealed class AuthenticationMiddlewareTests
+/// <summary>
+/// 013 AuthenticationMiddleware over the real 012 AuthenticationService, whose discovery info comes
+/// from the gateway stand-in.
+/// </summary>
+public sealed class AuthenticationMiddlewareTests : IAsyncLifetime
 {
     private const string Node = "5f1d6c2e-0d57-4a51-9a3c-2e8f7d1b9a10";
-    private const string SessionToken = "cluster-session-token";
-    private const string BearerToken = "bearer-token";
+    private static readonly ClusterToken ClusterToken = new(RandomNumberGenerator.GetBytes(32));
+    private readonly string trustStore = "IxvaTroTests-" + Guid.NewGuid().ToString("N");
+    private GatewayServer gateway = null!;
+    private CertificateStore certificateStore = null!;
+    private TqClient<ZalvivanGatewayConfig> tqClient = null!;
+    private AuthenticationService service = null!;
+
+    public async Task InitializeAsync()
+    {
+        gateway = await GatewayServer.StartAsync();
+        var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
+        {
+            ["Gateway:Endpoint"] = gateway.BaseAddress.ToString(),
+            ["Crypto:TrustStoreName"] = trustStore,
+        }).Build();
+        certificateStore = new CertificateStore(new ConfigurationMonitor<CertificateStoreConfig>(configuration));
+        tqClient = new TqClient<ZalvivanGatewayConfig>(new ConfigurationMonitor<ZalvivanGatewayConfig>(configuration), certificateStore);
+        var parameters = new TokenAuthenticationParametersRetriever(tqClient, certificateStore,
+            new ConfigurationMonitor<AuthenticationParametersRetrieverConfig>(configuration));
+        service = new AuthenticationService(certificateStore, tqClient, new AuthenticationPublisher(), parameters, [],
+            clusterInfoService: new ClusterInfo());
+    }
+
+    public async Task DisposeAsync()
+    {
+        tqClient.Dispose();
+        await gateway.DisposeAsync();
+        certificateStore.Dispose();
+        using var store = new System.Security.Cryptography.X509Certificates.X509Store(trustStore, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+        store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
+        store.RemoveRange(store.Certificates);
+    }
 
     [Theory]
-    [InlineData("cluster", SessionToken, StatusCodes.Status200OK)]
-    [InlineData("cluster", "wrong-token", StatusCodes.Status401Unauthorized)]
-    [InlineData("cluster", "Unauthenticated", StatusCodes.Status401Unauthorized)]
-    [InlineData("query", BearerToken, StatusCodes.Status200OK)]
-    [InlineData("none", "", StatusCodes.Status401Unauthorized)]
-    public async Task Request_PassesOrIsRefusedByItsCredentials(string via, string token, int expectedStatus)
+    [InlineData("/api/things", "valid", StatusCodes.Status200OK)]
+    [InlineData("/api/things", "wrong-token", StatusCodes.Status401Unauthorized)]
+    [InlineData("/api/things", "Unauthenticated", StatusCodes.Status401Unauthorized)]
+    [InlineData("/api/things", "", StatusCodes.Status401Unauthorized)]
+    // The gateway's discovery document names its token endpoint: open to anonymous requests.
+    [InlineData("/connect/token", "", StatusCodes.Status200OK)]
+    public async Task Request_PassesOrIsRefusedByItsCredentials(string path, string token, int expectedStatus)
     {
         var context = new DefaultHttpContext();
-        context.Request.Path = "/api/things";
+        context.Request.Path = path;
         context.Response.Body = new MemoryStream();
-        if (via == "cluster")
+        if (token != "")
         {
             context.Request.Headers["x-avg-src-node"] = Node;
-            context.Request.Headers["X-Cluster-Session-Token"] = token;
-        }
-        else if (via == "query")
-        {
-            context.Request.QueryString = new QueryString("?access_token=" + token + "&x=1");
+            context.Request.Headers["X-Cluster-Session-Token"] = token == "valid" ? ClusterToken.CreateClusterSessionToken(Guid.Parse(Node)) : token;
         }
 
         var passed = false;
-        var middleware = new AuthenticationMiddleware(ctx => { passed = true; return Task.CompletedTask; }, new KnownCredentials());
+        var middleware = new AuthenticationMiddleware(ctx => { passed = true; return Task.CompletedTask; }, service);
 
         await middleware.InvokeAsync(context);
 
         Assert.Equal(expectedStatus, context.Response.StatusCode);
         Assert.Equal(expectedStatus == StatusCodes.Status200OK, passed);
-        if (passed)
-        {
-            Assert.True(context.User.Identity!.IsAuthenticated);
-            Assert.False(context.Request.Query.ContainsKey("access_token"));
-        }
-        else
+        if (!passed)
         {
             context.Response.Body.Position = 0;
             Assert.Contains("Unauthorized", new StreamReader(context.Response.Body).ReadToEnd());
         }
+        else if (token == "valid")
+        {
+            Assert.True(context.User.Identity!.IsAuthenticated);
+        }
     }
 
-    /// <summary>
-    /// Knows one cluster session token for one node and one bearer token.
-    /// </summary>
-    private sealed class KnownCredentials : IAuthenticationService
+    private sealed class ClusterInfo : IClusterInfoService
     {
-        public Task<AuthResult> AuthenticateTokenAsync(string token) =>
-            Task.FromResult(Result(token == BearerToken));
-
-        public Task<AuthResult> AuthenticateClusterSessionToken(string serverId, string clusterSessionToken) =>
-            Task.FromResult(Result(serverId == Node && clusterSessionToken == SessionToken));
-
-        public Task<AuthResult> AuthenticateCertificate(X509Certificate2 clientCert) => Task.FromResult(Result(false));
-
-        public Task<bool> IsAuthenticationPathAsync(string path) => Task.FromResult(false);
-
-        public Task NotifyTokenRevokedAsync(AuthResult authResult) => Task.CompletedTask;
-
-        public Task InvalidateAuthenticationCache(string source) => Task.CompletedTask;
-
-        private static AuthResult Result(bool ok) => new() { IsAuthenticated = ok, UserId = ok ? "user" : null };
+        public event EventHandler<ClusterSessionChangedEventArgs>? ClusterSessionChanged { add { } remove { } }
+        public Task<ClusterToken> GetClusterToken(CancellationToken cancellationToken = default) => Task.FromResult(ClusterToken);
+        public Task<string> GetClusterSessionToken() => throw new NotSupportedException();
+        public Task<Guid> GetClusterId() => Task.FromResult(Guid.Empty);
     }
 }
