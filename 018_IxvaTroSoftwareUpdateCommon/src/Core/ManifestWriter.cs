@@ -16,7 +16,7 @@ namespace IxvaTro.SoftwareUpdateCommon.Core;
 /// Registered as a singleton, so one mapper and file system serve every caller and must hold no
 /// per-call state.
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class ManifestWriter : IManifestWriter
 {
     private readonly IMapper mapper;

@@ -1,6 +1,5 @@
 namespace IxvaTro.SoftwareUpdateCommon.Core.Entities
 {
-    using IxvaTro.Common.Helpers;
     using IxvaTro.Common.Serialization;
     using IxvaTro.Common.SmartEnum;
 

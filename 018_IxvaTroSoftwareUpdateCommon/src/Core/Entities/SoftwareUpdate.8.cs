@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using DotNext.Collections.Generic;
 using IxvaTro.Common.Collections;
 using IxvaTro.Common.Enums;
-using IxvaTro.Common.Json.Extensions;
 using IxvaTro.Common.SmartEnum;
 using IxvaTro.Framework.Api.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;

@@ -8,7 +8,6 @@ using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
 using AutoMapper;
 using IxvaTro.Zalvivan.Common.Mapping;
-using Zalvivan.Server.Primitives.OData;
 
 namespace IxvaTro.SoftwareUpdateCommon.Core.Extensions
 {

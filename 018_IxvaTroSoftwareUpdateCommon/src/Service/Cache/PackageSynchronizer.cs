@@ -15,6 +15,8 @@ using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Framework.Api.Repository;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
+using IxvaTro.SoftwareUpdateCommon.Core.Extensions;
+using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
 using IxvaTro.SoftwareUpdateCommon.Core.Specifications;
 using IxvaTro.Zalvivan.Common.Mapping;
 using NewSoftwarePackages = Zalvivan.V1.NewSoftwarePackages;
@@ -33,14 +35,16 @@ public sealed class PackageSynchronizer : IPackageSynchronizer
     private readonly IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider;
     private readonly IConfigurationMonitor<PackageSynchronizerConfig> configuration;
     private readonly IMapper mapper;
+    private readonly ISoftwareVerifier? softwareVerifier;
     private readonly SemaphoreSlim serializer = new(1, 1);
 
-    public PackageSynchronizer(IPackageCache packageCache, IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider, IConfigurationMonitor<PackageSynchronizerConfig> configuration, IMapper mapper)
+    public PackageSynchronizer(IPackageCache packageCache, IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider, IConfigurationMonitor<PackageSynchronizerConfig> configuration, IMapper mapper, ISoftwareVerifier? softwareVerifier = null)
     {
         this.packageCache = packageCache;
         this.unitOfWorkProvider = unitOfWorkProvider;
         this.configuration = configuration;
         this.mapper = mapper;
+        this.softwareVerifier = softwareVerifier;
     }
 
     public void Dispose()
@@ -92,8 +96,8 @@ public sealed class PackageSynchronizer : IPackageSynchronizer
                                                 .Concat(newSoftwarePackages.Select(p => p.Id)).Distinct();
                 var deletedPackages = await softwarePackageRepo.DeleteAllOtherPackages(userOrNewIds).ConfigureAwait(false);
                 // Database rows go first, then the cache entries of exactly the deleted packages,
-                // with softLinksOnly false.
-                deletedPackages.ToList().ForEach(p => packageCache.Remove(p, softLinksOnly: false));
+                // management modules included.
+                deletedPackages.ToList().ForEach(p => packageCache.Remove(p, removeManagementModule: true));
             }
 
             // newSoftwarePackages is enumerated a second time here, so a lazy sequence is
@@ -112,5 +116,45 @@ public sealed class PackageSynchronizer : IPackageSynchronizer
         // If another sync holds the semaphore past its timeout, the fetched packages are dropped.
         var packages = await packageCache.FetchPackagesFromUpstream().ConfigureAwait(false);
         await Synchronize(packages).ConfigureAwait(false);
+    }
+
+    public async Task<bool> LoadCustomBundle(string manifestPath, bool copy = true)
+    {
+        try
+        {
+            var packages = (await GetOfflineManifestPackages(manifestPath).ConfigureAwait(false)).ToList();
+            // The package files lie beside the manifest, under the names the manifest gives them.
+            var bundleDirectory = Path.GetDirectoryName(Path.GetFullPath(manifestPath))!;
+            foreach (var package in packages.Where(p => p.Type != SoftwarePackageType.Meta))
+            {
+                var file = Path.Combine(bundleDirectory, package.FileName ?? package.DefaultFilename());
+                if (copy && !packageCache.IsPackageInCache(package))
+                {
+                    await using var stream = File.OpenRead(file);
+                    file = await packageCache.AddPackage(package, stream, CancellationToken.None).ConfigureAwait(false);
+                }
+
+                if (copy && package.Type == SoftwarePackageType.Custom && !packageCache.IsPackageManagementModuleInCache(package))
+                {
+                    var module = Path.Combine(bundleDirectory, package.ManagementModuleFileName ?? package.DefaultManagementModuleFilename());
+                    await using var moduleStream = File.OpenRead(module);
+                    await packageCache.AddManagementModule(package, moduleStream, moduleStream.Length, CancellationToken.None).ConfigureAwait(false);
+                }
+
+                if (softwareVerifier != null && !await softwareVerifier.VerifyFiles(package, file).ConfigureAwait(false))
+                {
+                    VmsLogger.Logger(this).Warning("Custom bundle file {File} failed verification", file);
+                    return false;
+                }
+            }
+
+            await Synchronize(packages).ConfigureAwait(false);
+            return true;
+        }
+        catch (Exception e) when (e is IOException or UnauthorizedAccessException or InvalidOperationException or ArgumentException)
+        {
+            VmsLogger.Logger(this).Warning(e, "Loading custom bundle {Manifest} failed", manifestPath);
+            return false;
+        }
     }
 }

@@ -1,3 +1,11 @@
+using Ardalis.GuardClauses;
+using IxvaTro.LocalUpdate.Core;
+using IxvaTro.Zalvivan.Common.Authorization;
+using IxvaTro.Zalvivan.Common.Controller;
+using IxvaTro.Zalvivan.Common.ServiceRegistry;
+using Microsoft.AspNetCore.Mvc;
+using Zalvivan.V1;
+
 namespace IxvaTro.SoftwareUpdateCommon.Service.Controller
 {
     /// <summary>
