@@ -12,7 +12,6 @@ using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Constants;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
-using IxvaTro.Common.Primitives;
 using IxvaTro.Common.Versioning;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.InstallationManager.Interfaces;
@@ -28,7 +27,7 @@ namespace IxvaTro.InstallationManager.Helpers;
 /// Singleton, so products loaded once stay cached in allProductsByVersion and later calls reuse
 /// them. Only the publishing and selection steps run again.
 /// </summary>
-[Component(ComponentLifetime.Singleton)]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class ProductHelper
 {
     #region Fields
@@ -69,7 +68,7 @@ public class ProductHelper
         // and the next call loads again.
         if (this.allProductsByVersion.IsEmpty)
         {
-            this.applicationState.CurrentlyInstalledProductVersion = this.detectInstalledProductsService.GetProductInstalledVersion(UpgradeCode.ProductMetaPackageUpgradeCode.ToString()).version;
+            this.applicationState.CurrentlyInstalledProductVersion = this.detectInstalledProductsService.GetProductInstalledVersion(UpgradeCode.ProductMetaPackageUpgradeCode.ToString()).Version;
             var productMetaPackages = await this.detectBundledProductsService.GetAllProductMetaPackages().ConfigureAwait(false);
             // Packages are handled in parallel. GetAllDisplayedProducts is waited on synchronously
             // because Parallel.ForEach takes a synchronous delegate.
