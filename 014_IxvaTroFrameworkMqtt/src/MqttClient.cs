@@ -1,8 +1,7 @@
 using Ardalis.GuardClauses;
 using DotNext.Threading;
 using MQTTnet;
-using MQTTnet.Client;
-using MQTTnet.Diagnostics;
+using MQTTnet.Diagnostics.Logger;
 using MQTTnet.Extensions.ManagedClient;
 using MQTTnet.Formatter;
 using MQTTnet.Packets;
@@ -31,7 +30,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using Zalvivan.V1;
-using Zalvivan.V1.Extensions;
+using Zalvivan.Net; // NavigateToList (imported as Zalvivan.V1.Extensions before)
 using MqttApplicationMessage = MQTTnet.MqttApplicationMessage;
 using Timeout = DotNext.Threading.Timeout;
 
@@ -57,8 +56,8 @@ public sealed class MqttClient:
     private readonly Guid thisServerId;
     private readonly IManagedMqttClient mqttProducer;
     private readonly IManagedMqttClient mqttConsumer;
-    private readonly SimpleSemaphoreSlim consumerSemaphore = new(1);
-    private readonly SimpleSemaphoreSlim producerSemaphore = new(1);
+    private readonly SimpleSemaphoreSlim consumerSemaphore = new(1, 1);
+    private readonly SimpleSemaphoreSlim producerSemaphore = new(1, 1);
     private readonly ConcurrentDictionary<string, ConcurrentDictionary<Guid, Func<MqttApplicationMessage, Task>>> eventHandlers =
         new();
     private readonly ITqRepository<Service, NewService> serviceRepository;
@@ -84,11 +83,11 @@ public sealed class MqttClient:
     private MqttClientOptionsBuilder BaseClientOptions => new MqttClientOptionsBuilder()
         .WithProtocolVersion(MqttProtocolVersion.V500)
         .WithTcpServer(server, port)
-        .WithTls(new MqttClientOptionsBuilderTlsParameters
+        .WithTlsOptions(new MqttClientTlsOptions
         {
             UseTls = true,
             AllowUntrustedCertificates = false,
-            Certificates = GetCertificates(),
+            ClientCertificatesProvider = new DefaultMqttCertificatesProvider(GetCertificates()),
             CertificateValidationHandler = args => certificateStore.RemoteCertificateValidationCallback(this, args.Certificate, args.Chain, args.SslPolicyErrors, new BasicEndpoint(server, port, fqdn))
         })
         .WithTimeout(ClientTimeout)
@@ -114,13 +113,13 @@ public sealed class MqttClient:
         thisServerId = serverInfoService.ServerId;
         this.requestCheckup = Guard.Against.Null(requestCheckup);
 
-        var factory = new MqttFactory(wrappedLogger);
+        var factory = new MqttClientFactory(wrappedLogger);
         mqttProducer = factory.CreateManagedMqttClient();
         mqttConsumer = factory.CreateManagedMqttClient();
         credentialsProvider = new ClientCredentialsProvider(serverInfoService, clusterInfoService);
 
         serviceRepository = tqClient.GetRepository<Service, NewService>(
-            tq => tq.For<Internal>()
+            tq => tq.For<global::Zalvivan.V1.Internal>()
                 .NavigateToList(i => i.Services));
         mqttConsumer.ApplicationMessageReceivedAsync += SubscriptionMessageHandler;
         AddEventLogging(mqttConsumer, "Consumer");
@@ -408,7 +407,7 @@ public sealed class MqttClient:
 
     private static Func<MqttApplicationMessage, Task> CreateMessageHandler<T>(Func<T, Task> onEvent)
     {
-        return msg => onEvent(Serialization.Serializer.Deserialize<T>(msg.Payload.AsSpan()));
+        return msg => onEvent(Serialization.Serializer.Deserialize<T>(System.Buffers.BuffersExtensions.ToArray(msg.Payload)));
     }
 
     private Task SubscriptionMessageHandler(MqttApplicationMessageReceivedEventArgs arg)
@@ -501,8 +500,7 @@ public sealed class MqttClient:
         var tcpOptions = Guard.Against.Null10<MqttClientTcpOptions>(client.Options?.ClientOptions.ChannelOptions as MqttClientTcpOptions);
         // Rewrites the running client's TCP target in place so the managed client's next reconnect
         // goes to the new broker without a restart.
-        tcpOptions.Server = server;
-        tcpOptions.Port = port;
+        tcpOptions.RemoteEndpoint = new System.Net.DnsEndPoint(server, port);
         // Raised because messages published while connected to the wrong host may have been missed
         // by subscribers.
         NotificationMissed?.Invoke(this, EventArgs.Empty);
@@ -577,7 +575,7 @@ public sealed class MqttClient:
     {
         public async ValueTask DisposeAsync()
         {
-            using var _ = await consumerSemaphore.WaitAsync(CancellationToken.None).ConfigureAwait(false);
+            using var unlocker = await consumerSemaphore.WaitAsync(CancellationToken.None).ConfigureAwait(false);
 
             eventHandlers.TryGetValue(topic, out var topicSubscribers);
 

@@ -11,7 +11,6 @@ using IxvaTro.Framework.Api.Cluster.Membership;
 using IxvaTro.Framework.Api.Health;
 using IxvaTro.Zalvivan.Common.Client;
 using IxvaTro.Zalvivan.Common.Repository;
-using IxvaTro.Zalvivan.Common.Repository.Filters;
 using IxvaTro.Zalvivan.Common.ServiceRegistry;
 using Polly;
 using Simple.OData.Client;
@@ -124,7 +123,7 @@ public sealed class LeaderElection : IHostedComponent, ILeaderElection, IHealthC
     }
 
     private class TqStrategy : IElectionStrategy {
-        private static readonly AsyncPolicy RetryPolicy = Policy
+        private static readonly AsyncPolicy RetryPolicy = global::Polly.Policy
             .Handle<WebRequestException>()
             .WaitAndRetryAsync(10, attempt => TimeSpan.FromSeconds(attempt),
                 (ex, delay) => typeof(LeaderElection).Logger().Debug(ex, "Failed to query Services, retry after {Delay}", delay));
@@ -136,7 +135,7 @@ public sealed class LeaderElection : IHostedComponent, ILeaderElection, IHealthC
 
         public TqStrategy(ISelfRegistration selfRegistration, ITqClient tqClient) {
             this.selfRegistration = selfRegistration;
-            repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<Internal>().NavigateToList(i => i.Services));
+            repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<global::Zalvivan.V1.Internal>().NavigateToList(i => i.Services));
         }
 
         public async Task<bool> RefreshCandidates() {
@@ -176,7 +175,7 @@ public sealed class LeaderElection : IHostedComponent, ILeaderElection, IHealthC
         public Task<bool> RefreshCandidates() => Task.FromResult(true);
 
         public (string?, bool) SelectCandidate(string key) {
-            string? candidate = clusterMembership.Members.Values.Where(member => member.Status.HasFlag(MemberStatus.Healthy)).Select(member => member.Id)
+            string? candidate = clusterMembership.Members.Values.Where(member => member.Status.HasFlag(MemberStatus.Available)).Select(member => member.Id)
                 .OrderByHighestRandomWeight(key).FirstOrDefault();
             return (candidate, clusterMembership.LocalId.Equals(candidate, StringComparison.OrdinalIgnoreCase));
         }

@@ -31,7 +31,7 @@ namespace IxvaTro.Zalvivan.Framework.ServiceRegistry;
 /// or adds the entry, renews it on a timer, pushes route changes, and marks the entry Maintenance
 /// on stop.
 /// </summary>
-[Component(ComponentLifetime = ComponentLifetime.SingleInstance)]
+[Component(Lifetime = ComponentLifetime.Singleton)]
 public sealed class SelfRegistration : IHostedComponent, ISelfRegistration, IDisposable
 {
     private const string Version = "1.0";
@@ -96,7 +96,7 @@ public sealed class SelfRegistration : IHostedComponent, ISelfRegistration, IDis
             this.Logger().Information("ServiceId: {ServiceId}", ServiceId);
         }
 
-        repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<Internal>().NavigateToList(i => i.Services));
+        repository = tqClient.GetRepository<Service, NewService>(tq => tq.For<global::Zalvivan.V1.Internal>().NavigateToList(i => i.Services));
     }
 
     public string ServiceId { get; }
