@@ -1,3 +1,5 @@
+using IxvaTro.Common.Logging;
+
 namespace IxvaTro.LocalUpdate;
 
 /// <summary>

@@ -10,7 +10,7 @@ public interface IEdgeApiClient
 {
     bool IsEdgeOs { get; }
 
-    Task<(string Version, string DisplayVersion)> GetVersionInfo(CancellationToken token);
+    Task<(string? PlatformVersion, string? SystemVersion)> GetVersionInfo(CancellationToken token);
     /// <summary>
     /// Streams the firmware image to the device. The caller owns the stream.
     /// </summary>

@@ -19,23 +19,23 @@ public class LocalUpdateDbSchema : ISchema
         var entites = new List<IxvaTro.Framework.Api.Entities.Schema.Entity>();
         var properties284 = new List<EntityProperty>();
 
-        var p288 = new EntityProperty("Id", "id");
+        var p288 = new EntityProperty("Id", "id", true, default);
         properties284.Add(p288);
-        var p289 = new EntityProperty("LastModified", "last_modified");
+        var p289 = new EntityProperty("LastModified", "last_modified", false, default);
         properties284.Add(p289);
-        var p290 = new EntityProperty("MinimumUptimeBeforeAutoReboot", "minimum_uptime_before_auto_reboot");
+        var p290 = new EntityProperty("MinimumUptimeBeforeAutoReboot", "minimum_uptime_before_auto_reboot", false, default);
         properties284.Add(p290);
-        var p291 = new EntityProperty("RebootPolicy", "reboot_policy");
+        var p291 = new EntityProperty("RebootPolicy", "reboot_policy", false, default);
         properties284.Add(p291);
 
         var entity284 = new Entity(
-            type: typeof(SoftwareUpdatesConfig),
-            tableName: "vms_software_update",
-            properties: properties284,
-            primaryKeyProperties: new List<EntityProperty> { p288 },
-            references: new List<EntityReference>{ },
-            indices: new List<EntityIndex>{ },
-            uniqueConstraints: new List<EntityUniqueConstraint>{ });
+            Type: typeof(SoftwareUpdatesConfig),
+            TableName: "vms_software_update",
+            Properties: properties284,
+            Identity: new List<EntityProperty> { p288 },
+            References: new List<EntityReference>{ },
+            Indexes: new List<EntityIndex>{ },
+            UniqueConstraints: new List<EntityUniqueConstraint>{ });
         entites.Add(entity284);
 
         return entites;

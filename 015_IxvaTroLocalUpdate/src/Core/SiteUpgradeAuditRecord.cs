@@ -3,7 +3,7 @@ using IxvaTro.Framework.Api.Authorization.Audit;
 
 namespace IxvaTro.LocalUpdate.Core;
 
-public record SiteUpgradeAuditRecord : UserAuditRecord
+public record SiteUpgradeAuditRecord : UserAuditRecord, IAuditRecord
 {
     public enum SiteUpgradeStatus
     {

@@ -1,3 +1,17 @@
+using Ardalis.GuardClauses;
+using AutoMapper;
+using IxvaTro.Common.DependencyInjection;
+using IxvaTro.Framework.Api.Repository;
+using IxvaTro.LocalUpdate.Core;
+using IxvaTro.Common.Constants;
+using IxvaTro.SoftwareUpdateCommon.Core.Entities;
+using IxvaTro.SoftwareUpdateCommon.Core.Extensions;
+using IxvaTro.SoftwareUpdateCommon.Core.Specifications;
+using IxvaTro.SoftwareUpdateCommon.Service.Controller.Query;
+using Zalvivan.V1;
+using SoftwarePackage = IxvaTro.SoftwareUpdateCommon.Core.Entities.SoftwarePackage;
+using SoftwareUpdate = IxvaTro.SoftwareUpdateCommon.Core.Entities.SoftwareUpdate;
+
 namespace IxvaTro.LocalUpdate.Service;
 
 /// <summary>

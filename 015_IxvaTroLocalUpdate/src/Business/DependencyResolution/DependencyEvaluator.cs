@@ -170,7 +170,7 @@ namespace IxvaTro.LocalUpdate.Business.DependencyResolution
                     if (installedPackage?.Name != (string?)null)
                     {
                         var violationParams = new List<string> { installedPackage.Name, installedPackage.Version };
-                        this.dependencyViolations.AddViolationByPackage(package.Id, ProductInstallerUnavailabilityReason.MissingInstaller, violationParams.ToArray());
+                        this.dependencyViolations.AddViolationByPackage(package.Id, ProductInstallerUnavailabilityReason.MissingDependency, violationParams.ToArray());
                     }
 
                     return false;
@@ -223,7 +223,7 @@ namespace IxvaTro.LocalUpdate.Business.DependencyResolution
                     VmsLogger.Logger(this).Warning("Missing dependency for new package {DependencyPkg} v{DepedencyVersion} proposed as dependency for package {RequestedPkg} v{RequestedVersion}",
                          thisPkgDependencyEval.ProposedPackage.Name, thisPkgDependencyEval.ProposedPackage.Version, package.Name, package.Version);
                     var violationParams = new List<string> { thisPkgDependencyEval.ProposedPackage.Name, thisPkgDependencyEval.ProposedPackage.Version };
-                    this.dependencyViolations.AddViolationByPackage(package.Id, ProductInstallerUnavailabilityReason.MissingInstaller, violationParams.ToArray());
+                    this.dependencyViolations.AddViolationByPackage(package.Id, ProductInstallerUnavailabilityReason.MissingDependency, violationParams.ToArray());
                     return false;
                 }
             }

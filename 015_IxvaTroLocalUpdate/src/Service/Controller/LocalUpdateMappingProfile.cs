@@ -3,6 +3,7 @@ using AutoMapper;
 using Google.Protobuf;
 using IxvaTro.Common.Enums;
 using IxvaTro.Common.Versioning;
+using IxvaTro.Framework.Api.Authorization.Audit;
 using IxvaTro.LocalUpdate.Core;
 using IxvaTro.LocalUpdate.Core.Entities;
 using IxvaTro.LocalUpdate.Core.Primitives;
@@ -14,7 +15,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Zalvivan.Server.Net.Mapping;
 using Zalvivan.Server.Net.Mapping.Enums;
 using V1 = Zalvivan.V1;
 using EventType = Pb.CmnSys.Events.EventType;
@@ -69,7 +69,7 @@ public class LocalUpdateMappingProfile : Profile
                 map =>
                 {
                     // A new request starts with no operation under way.
-                    map.MapFrom(_ => SoftwareUpdateOperationStatus.None);
+                    map.MapFrom(_ => SoftwareUpdateOperationStatus.Pending);
                 })
             .ForMember(
                 dst => dst.LastTargetModified,
@@ -180,8 +180,8 @@ public class LocalUpdateMappingProfile : Profile
             ;
 
         CreateMap<SiteUpgradeAuditRecord, Pb.CmnSys.Events.Event>()
-            .ForMember(dest => dest.Timestamp, m => m.MapFrom(src => ((DateTimeOffset)src.Time).ToUnixTimeMilliseconds()))
-            .ForMember(dest => dest.EventType, m => m.MapFrom(_ => EventType.SiteUpgradeUserEvt))
+            .ForMember(dest => dest.Timestamp, m => m.MapFrom(src => ((IAuditRecord)src).Time.ToDateTimeOffset().ToUnixTimeMilliseconds()))
+            .ForMember(dest => dest.EventType, m => m.MapFrom(_ => EventType.EventUserSiteUpgrade))
             .ForMember(dest => dest.ThisId, m => m.Ignore())
             .ForMember(dest => dest.TriggeringEventId, m => m.Ignore())
             .ForMember(dest => dest.LinkedEventId, m => m.Ignore())
@@ -218,7 +218,6 @@ public class LocalUpdateMappingProfile : Profile
             .ForMember(dest => dest.CompatPlatformList, m => m.Ignore())
             .ForMember(dest => dest.ComponentId, m => m.Ignore())
             .ForMember(dest => dest.ComponentType, m => m.Ignore())
-            .ForMember(dest => dest.ComponentTypeAsEnum, m => m.Ignore())
             .ForMember(dest => dest.DeviceFirmwareVersions, m => m.Ignore())
             .ForMember(dest => dest.GpuType, m => m.Ignore());
     }
@@ -229,18 +228,12 @@ public class LocalUpdateMappingProfile : Profile
     /// </summary>
     public static EnumMappingConfiguration<IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateState, global::Zalvivan.V1.SoftwareUpdateState> UpdateStateMapping => new EnumMappingConfiguration<global::Zalvivan.V1.SoftwareUpdateState, IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateState>
     {
-        // Unknown is registered in one direction and then copied back by Reverse. Requested is
-        // added after Reverse, so it applies only in the reversed direction, where core Requested
-        // is shown as API Installed.
+        // The API's __Unknown has no core counterpart and is ignored, in both directions after
+        // Reverse.
         MappingTypes = NullableEnumMappingTypes.OutputNullable,
     }
-        .MapValue(
-            global::Zalvivan.V1.SoftwareUpdateState.Unknown,
-            IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateState.Unknown)
-        .Reverse()
-        .MapValue(
-            IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateState.Requested,
-            global::Zalvivan.V1.SoftwareUpdateState.Installed);
+        .IgnoreValue(global::Zalvivan.V1.SoftwareUpdateState.__Unknown)
+        .Reverse();
 
     public static EnumMappingConfiguration<IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus, global::Zalvivan.V1.SoftwareUpdateOperationStatus> UpdateStatusMapping => new EnumMappingConfiguration<global::Zalvivan.V1.SoftwareUpdateOperationStatus, IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus>
     {
@@ -248,9 +241,7 @@ public class LocalUpdateMappingProfile : Profile
         // mapping.
         MappingTypes = NullableEnumMappingTypes.NeitherNullable,
     }
-        .MapValue(
-            global::Zalvivan.V1.SoftwareUpdateOperationStatus.Unknown,
-            IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus.Unknown)
+        .IgnoreValue(global::Zalvivan.V1.SoftwareUpdateOperationStatus.__Unknown)
         .Reverse();
 
     private class VersionConverter : ITypeConverter<ExtendedSemVer2, Pb.Eagle.Version>

@@ -162,17 +162,17 @@ namespace IxvaTro.LocalUpdate.Service.Controller
 
             switch (await this.AddDependencies(softwareUpdate, package).ConfigureAwait(false))
             {
-                case PackageDependenciesCheckResult.CannotSatisfyDependencies:
+                case PackageDependenciesCheckResult.GenericFailure:
                     return this.Conflict(new Error
                     {
                         Message = "Unable to resolve all dependencies",
                         CodeEnum = ZalvivanCode.DependencyUnsatisfied
                     });
 
-                case PackageDependenciesCheckResult.InsufficientSpace:
+                case PackageDependenciesCheckResult.InsufficientStorage:
                     return this.StatusCode(507);
 
-                default: // PackageDependenciesCheckResult.Pass:
+                default: // PackageDependenciesCheckResult.Success:
                     this.Logger().Information("New software update {UpdateId} for package {PackageName}-{Version}",
                         softwareUpdate.Id, package.Name, package.Version);
                     softwareUpdate = await this.softwareUpdatesStore.AddAsync(softwareUpdate).ConfigureAwait(false);
@@ -231,7 +231,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                 {
                     this.Logger().Error("Total install size exceeds free space on disk ({InstallSize} vs {FreeSpace})",
                         totalInstallSize, diskInformation.InstallationDiskFree);
-                    return PackageDependenciesCheckResult.InsufficientSpace;
+                    return PackageDependenciesCheckResult.InsufficientStorage;
                 }
 
                 foreach (var dependencyToInstall in dependencies.Values.Where((d) => d.NeedsInstall))
@@ -240,13 +240,13 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                     {
                         TargetState = SoftwareUpdateState.Installed,
                         LastTargetModified = NodaTime.SystemClock.Instance.GetCurrentInstant(),
-                        Status = SoftwareUpdateOperationStatus.Queued,
+                        Status = SoftwareUpdateOperationStatus.Pending,
                         FulfillsDependency = true,
                         Arguments = softwareUpdate.Arguments,
                     };
 
                     SoftwareUpdate softwarePackage = await this.softwareUpdatesStore.FirstOrDefaultAsync(SoftwareUpdateSpecification.WithSoftwarePackageId(dependencyToInstall.ProposedPackage.Id)).ConfigureAwait(false);
-                    if (softwarePackage is {CurrentState: SoftwareUpdateState.Repairing, Status: SoftwareUpdateOperationStatus.Error})
+                    if (softwarePackage is {CurrentState: SoftwareUpdateState.Repairing, Status: SoftwareUpdateOperationStatus.Failed})
                     {
                         this.Logger().Information("Package {PackageId} previously failed, setting CurrentState to Repairing",
                             dependencyToInstall.ProposedPackage.Id);
@@ -264,10 +264,10 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                 //now that the dependencies are resolved to SoftwareUpdates, update the new softwareUpdate to capture the flattened dependency list
                 softwareUpdate.Dependencies = dependencies.Values.Select((d) => d.SoftwareUpdate).WhereNotNull().Select((u) => u.Id).ToList();
 
-                return PackageDependenciesCheckResult.Pass;
+                return PackageDependenciesCheckResult.Success;
             }
 
-            return PackageDependenciesCheckResult.CannotSatisfyDependencies;
+            return PackageDependenciesCheckResult.GenericFailure;
         }
 
         /// <summary>
@@ -356,7 +356,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                     if (dependency.SupportedOperations?.Exists(op => op == SoftwareInstallationOp.Uninstall) == true)
                     {
                         if (dependency.TargetState == SoftwareUpdateState.NotInstalled &&
-                            dependency.Status == SoftwareUpdateOperationStatus.Queued)
+                            dependency.Status == SoftwareUpdateOperationStatus.Pending)
                         {
                             // Stop earlier if the software is set for removal and queued.
                             continue;
@@ -366,7 +366,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                             dependency.Id, package?.Name, package?.Version);
                         dependency.TargetState = SoftwareUpdateState.NotInstalled;
                         dependency.LastTargetModified = NodaTime.SystemClock.Instance.GetCurrentInstant();
-                        dependency.Status = SoftwareUpdateOperationStatus.Queued;
+                        dependency.Status = SoftwareUpdateOperationStatus.Pending;
                         softwareUpdatesToUninstall.Add(dependency);
                     }
                 }
@@ -452,7 +452,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
             switch (softwareUpdate.Status)
             {
                 case IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus.InProgress:
-                case IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus.Queued:
+                case IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus.Pending:
                     translation.AccessibleOperations.AddSelfOperation("Zalvivan.V1.Abort");
                     return translation;
             }
@@ -557,7 +557,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
             }
 
             // Set the Status and CurrentState to trigger the repair
-            softwareUpdate.Status = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus.Queued;
+            softwareUpdate.Status = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus.Pending;
             softwareUpdate.CurrentState = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateState.Repairing;
 
             await this.softwareUpdatesStore.SaveChangesAsync().ConfigureAwait(false);

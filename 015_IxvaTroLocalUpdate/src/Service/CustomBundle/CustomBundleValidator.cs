@@ -1,3 +1,5 @@
+using Ardalis.GuardClauses;
+using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Framework.Api.Repository;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;

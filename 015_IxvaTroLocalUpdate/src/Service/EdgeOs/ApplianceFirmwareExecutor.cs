@@ -15,7 +15,7 @@ using DotNext.Threading;
 
 namespace IxvaTro.LocalUpdate.Service.EdgeOs;
 
-[ComponentAttribute(lifetime: ComponentLifetime.Singleton, embedded: true)]
+[ComponentAttribute(lifetime: ComponentLifetime.Singleton)]
 public class ApplianceFirmwareExecutor : ISoftwareInstallationExecutor
 {
     private readonly AsyncLazy<string> currentVersionLazy;

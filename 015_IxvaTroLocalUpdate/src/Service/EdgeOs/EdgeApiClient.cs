@@ -1,6 +1,9 @@
 using System.IO;
 using System.Net.Http;
+using Ardalis.GuardClauses;
+using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
+using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Common.Logging;
 using IxvaTro.LocalUpdate.Core;
 using Newtonsoft.Json;

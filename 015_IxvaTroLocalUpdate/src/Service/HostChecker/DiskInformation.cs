@@ -3,10 +3,8 @@ using System.Net.Mime;
 using Ardalis.GuardClauses;
 
 using IxvaTro.Common.DependencyInjection;
-using IxvaTro.Common.DependencyInjection.Attributes;
 using IxvaTro.Common.Logging;
 using IxvaTro.Framework.Api.Configuration;
-using IxvaTro.Framework.Api.Results;
 using IxvaTro.LocalUpdate.Core;
 
 namespace IxvaTro.LocalUpdate.Service.HostChecker;

@@ -1,7 +1,6 @@
 using Ardalis.GuardClauses;
 
 using IxvaTro.Common.DependencyInjection;
-using IxvaTro.Common.DependencyInjection.Attributes;
 using IxvaTro.Common.Logging;
 using IxvaTro.LocalUpdate.Core;
 using IxvaTro.SoftwareUpdateCommon.Core;
@@ -57,7 +56,7 @@ public class HostRequirementsChecker : ISystemRequirementsChecker
 
             dependencyViolations.AddViolationByPackage(
                 softwarePackage.Id,
-                ProductInstallerUnavailabilityReason.RequiredGPUNotSupported,
+                ProductInstallerUnavailabilityReason.GPUWrongCudaLevel,
                 requiredGpuTypes.ToArray());
 
             return false;
@@ -80,7 +79,7 @@ public class HostRequirementsChecker : ISystemRequirementsChecker
 
             dependencyViolations.AddViolationByPackage(
                 softwarePackage.Id,
-                ProductInstallerUnavailabilityReason.RequiredInstallationDiskSizeNotSupported,
+                ProductInstallerUnavailabilityReason.NotEnoughDiskSpace,
                 minimumDiskSpace.ToString(System.Globalization.CultureInfo.CurrentCulture));
 
             return false;
@@ -99,7 +98,7 @@ public class HostRequirementsChecker : ISystemRequirementsChecker
 
             dependencyViolations.AddViolationByPackage(
                 softwarePackage.Id,
-                ProductInstallerUnavailabilityReason.RequiredPlatformNotSupported);
+                ProductInstallerUnavailabilityReason.PlatformNotSupported);
 
             return false;
         }
@@ -125,7 +124,7 @@ public class HostRequirementsChecker : ISystemRequirementsChecker
 
         dependencyViolations.AddViolationByPackage(
             softwarePackage.Id,
-            ProductInstallerUnavailabilityReason.RequiredOperatingSystemNotSupported);
+            ProductInstallerUnavailabilityReason.OSNotSupported);
 
         return false;
     }

@@ -73,11 +73,93 @@ public sealed class OSStatusChecker : IOSStatusChecker
         this.productInfoService = Guard.Against.Null(productInfoService, nameof(productInfoService));
     }
 
+    /// <summary>
+    /// Records software found in the install folders, gives detected installations without an
+    /// update record one, settles the status of finished updates and recomputes which packages
+    /// still fulfil a dependency. Updates still in flight are left to the orchestrator.
+    /// </summary>
+    public async Task RefreshRepositoryStatus(CancellationToken token = default)
+    {
+        using (await lockObject.AcquireAsync(token).ConfigureAwait(false))
+        {
+            foreach (var discovered in DiscoverInstalledPackages())
+            {
+                if (await softwarePackagesRepository.GetByIdAsync(discovered.Id, token).ConfigureAwait(false) is null)
+                {
+                    await softwarePackagesRepository.AddAsync(discovered, token).ConfigureAwait(false);
+                }
+            }
+
+            List<SoftwareUpdate> softwareUpdates = await softwareUpdatesRepository.ListAsync(token).ConfigureAwait(false);
+            var latestUpdates = GetLatestSoftwareUpdatePerPackage(softwareUpdates);
+            bool installerRunning = softwareUpdates.Any(su => su.Status == SoftwareUpdateOperationStatus.InProgress);
+
+            foreach (SoftwarePackage softwarePackage in await softwarePackagesRepository.ListAsync(token).ConfigureAwait(false))
+            {
+                token.ThrowIfCancellationRequested();
+                SoftwareUpdateState? state = await GetSoftwareState(softwarePackage).ConfigureAwait(false);
+
+                if (!latestUpdates.TryGetValue(softwarePackage.Id, out var softwareUpdate))
+                {
+                    // Software installed outside the service gets a record of its installed state.
+                    if (state == SoftwareUpdateState.Installed)
+                    {
+                        softwareUpdate = new SoftwareUpdate(softwarePackage.Id)
+                        {
+                            TargetState = SoftwareUpdateState.Installed,
+                            CurrentState = SoftwareUpdateState.Installed,
+                            Status = SoftwareUpdateOperationStatus.Done,
+                        };
+                        await supportedOperations.UpdateSupportedOperationsForPackage(softwarePackage, softwareUpdate).ConfigureAwait(false);
+                        await softwareUpdatesRepository.AddAsync(softwareUpdate, token).ConfigureAwait(false);
+                    }
+
+                    continue;
+                }
+
+                if (!softwareUpdate.Status.IsTerminal())
+                {
+                    continue;
+                }
+
+                var changed = false;
+                // Only a detected installation moves the current state; a package its executor
+                // cannot detect keeps the state the orchestrator wrote.
+                if (state == SoftwareUpdateState.Installed && softwareUpdate.CurrentState != SoftwareUpdateState.Installed &&
+                    softwareUpdate.TargetState == SoftwareUpdateState.Installed)
+                {
+                    softwareUpdate.CurrentState = SoftwareUpdateState.Installed;
+                    changed = true;
+                }
+
+                var status = GetUpdatedSoftwareUpdateOperationStatus(softwareUpdate.Status, softwareUpdate.TargetState,
+                    softwareUpdate.CurrentState, installerRunning);
+                if (status != softwareUpdate.Status)
+                {
+                    softwareUpdate.Status = status;
+                    changed = true;
+                }
+
+                if (changed)
+                {
+                    await softwareUpdatesRepository.UpdateAsync(softwareUpdate, token).ConfigureAwait(false);
+                }
+            }
+
+            await DetermineIfPackagesAreNoLongerRequired().ConfigureAwait(false);
+
+            if (OperatingSystem.IsWindows())
+            {
+                await UpdateAllProductsAddNRemoveProgramsRegistryEntry(softwareUpdates).ConfigureAwait(false);
+            }
+        }
+    }
+
     internal async Task UpdateAllProductsAddNRemoveProgramsRegistryEntry(IEnumerable<SoftwareUpdate> softwareUpdates)
     {
         // Do nothing if the registry entries does not exist.
-        if (!registryProxy.DoesRegistryKeyExist(IRegistryProxy.Root.MachineRoot, AllProductsRegistryKey) &&
-            !registryProxy.DoesRegistryValueExist(IRegistryProxy.Root.MachineRoot, AllProductsRegistryKey, AllProductsSystemComponent))
+        if (!registryProxy.DoesRegistryKeyExist(IRegistryProxy.Root.LocalMachine, AllProductsRegistryKey) &&
+            !registryProxy.DoesRegistryValueExist(IRegistryProxy.Root.LocalMachine, AllProductsRegistryKey, AllProductsSystemComponent))
         {
             var logger = VmsLogger.Logger(this);
             logger.Information("All products add and remove program entry does not exist.");
@@ -86,11 +168,11 @@ public sealed class OSStatusChecker : IOSStatusChecker
 
         // Read before the comparison so an unchanged state causes no registry write.
         int lastValueOfRegistrySystemComponent = registryProxy.GetValue<int>(
-            IRegistryProxy.Root.MachineRoot,
+            IRegistryProxy.Root.LocalMachine,
             AllProductsRegistryKey,
             AllProductsSystemComponent);
         string lastValueOfRegistryVersion = registryProxy.GetValue<string>(
-            IRegistryProxy.Root.MachineRoot,
+            IRegistryProxy.Root.LocalMachine,
             AllProductsRegistryKey,
             AllProductsDisplayVersion);
 
@@ -102,8 +184,8 @@ public sealed class OSStatusChecker : IOSStatusChecker
             .Where(sp => ExtendedSemVer2.TryParse(sp.Version, out var esv2) && esv2.ToVersion() >= PackageManifest.MinimumModernSoftwareVersion)
             .Select(sp => sp.Id)
             .ToHashSet();
-        bool hasModernSoftwareUpdates = softwareUpdates
-            .Apply(SoftwareUpdateSpecification.CurrentAndPendingInstalledSoftware())
+        bool hasModernSoftwareUpdates = SoftwareUpdateSpecification.CurrentAndPendingInstalledSoftware()
+            .Apply(softwareUpdates)
             .Any(su => modernVisiblePackages.Contains(su.SoftwarePackageId));
         // 1 means hide, 0 means show
         int newValueOfRegistrySystemComponent = hasModernSoftwareUpdates ? 0 : 1;
@@ -122,17 +204,17 @@ public sealed class OSStatusChecker : IOSStatusChecker
             lastValueOfRegistryVersion != newValueOfRegistryVersion)
         {
             registryProxy.CreateOrUpdateRegistryEntry(
-                IRegistryProxy.Root.MachineRoot,
+                IRegistryProxy.Root.LocalMachine,
                 AllProductsRegistryKey,
                 AllProductsDisplayVersion,
                 newValueOfRegistryVersion ?? "8.0",
-                IRegistryProxy.RegistryType.String);
+                IRegistryProxy.RegistryType.RegString);
             registryProxy.CreateOrUpdateRegistryEntry(
-                IRegistryProxy.Root.MachineRoot,
+                IRegistryProxy.Root.LocalMachine,
                 AllProductsRegistryKey,
                 AllProductsSystemComponent,
                 newValueOfRegistrySystemComponent,
-                IRegistryProxy.RegistryType.DWORD);
+                IRegistryProxy.RegistryType.RegDWord);
         }
     }
 
@@ -161,7 +243,7 @@ public sealed class OSStatusChecker : IOSStatusChecker
         }
 
         int installerPackageCount =
-            softwareUpdates.Count(su => su.SupportedOperations?.Contains(SoftwareInstallationOp.UpdateApi) ?? false);
+            softwareUpdates.Count(su => su.SupportedOperations?.Contains(SoftwareInstallationOp.Update) ?? false);
 
         if (installerPackageCount > 1)
         {
@@ -262,11 +344,11 @@ public sealed class OSStatusChecker : IOSStatusChecker
         if (currentSoftwareUpdateOperationStatus != SoftwareUpdateOperationStatus.Pending &&
             currentSoftwareUpdateState.Value == targetSoftwareUpdateState.Value)
         {
-            return SoftwareUpdateOperationStatus.Successful;
+            return SoftwareUpdateOperationStatus.Done;
         }
         // A Successful status whose install target is not reached, with no installer running, is
         // reported as Failed.
-        if (currentSoftwareUpdateOperationStatus == SoftwareUpdateOperationStatus.Successful &&
+        if (currentSoftwareUpdateOperationStatus == SoftwareUpdateOperationStatus.Done &&
             targetSoftwareUpdateState == SoftwareUpdateState.Installed &&
             currentSoftwareUpdateState.Value != targetSoftwareUpdateState.Value &&
             !installerRunning)
@@ -308,6 +390,6 @@ public sealed class OSStatusChecker : IOSStatusChecker
 
         // A different or unparsable installed version falls back to the cache check, the same as
         // nothing installed.
-        return packageCache.IsPackageInCache(softwarePackage) ? SoftwareUpdateState.Cached : SoftwareUpdateState.NotInstalled;
+        return packageCache.IsPackageInCache(softwarePackage) ? SoftwareUpdateState.Downloaded : SoftwareUpdateState.NotInstalled;
     }
 }

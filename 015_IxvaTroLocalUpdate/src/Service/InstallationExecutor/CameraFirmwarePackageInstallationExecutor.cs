@@ -68,7 +68,7 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
     {
         var registryKeyPath = softwarePackage.GetRegistryKeyPath();
 
-        var value = RegistryProxy.GetValue<string>(IRegistryProxy.Root.ClassesRoot, registryKeyPath, "CurrentVersion");
+        var value = RegistryProxy.GetValue<string>(IRegistryProxy.Root.LocalMachine, registryKeyPath, "CurrentVersion");
         return Task.FromResult(value);
     }
 
@@ -97,12 +97,12 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
         var registryKeyPath = softwarePackage.GetRegistryKeyPath();
 
         // A missing key counts as already uninstalled, so repeated calls succeed.
-        if (!RegistryProxy.DoesRegistryKeyExist(IRegistryProxy.Root.ClassesRoot, registryKeyPath))
+        if (!RegistryProxy.DoesRegistryKeyExist(IRegistryProxy.Root.LocalMachine, registryKeyPath))
         {
             return Task.FromResult(InstallExecutionResult.Success);
         }
 
-        if (RegistryProxy.TryGetValue<string>(IRegistryProxy.Root.ClassesRoot, registryKeyPath, "InstallLocation",
+        if (RegistryProxy.TryGetValue<string>(IRegistryProxy.Root.LocalMachine, registryKeyPath, "InstallLocation",
                 out var installLocation)
             && installLocation != null
             && FileSystem.File.Exists(installLocation))
@@ -127,7 +127,7 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
 
         // Reached when the file was deleted or never existed, so a dangling InstallLocation is
         // still cleared.
-        RegistryProxy.DeleteRegistry(IRegistryProxy.Root.ClassesRoot, registryKeyPath);
+        RegistryProxy.DeleteRegistry(IRegistryProxy.Root.LocalMachine, registryKeyPath);
 
         return Task.FromResult(InstallExecutionResult.Success);
     }
@@ -139,7 +139,7 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
         Guard.Against.Null(softwarePackage, nameof(softwarePackage));
 
         // Delete the old firmware package so that there isn't any ambiguity as to what firmware package is installed.
-        if (RegistryProxy.TryGetValue<string>(IRegistryProxy.Root.ClassesRoot,
+        if (RegistryProxy.TryGetValue<string>(IRegistryProxy.Root.LocalMachine,
                 softwarePackage.GetRegistryKeyPath(), "InstallLocation", out var installLocation)
             && installLocation != null
             && FileSystem.File.Exists(installLocation))
@@ -200,11 +200,11 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
         var registryKey = softwarePackage.GetRegistryKeyPath();
 
         RegistryProxy.CreateOrUpdateRegistryEntry(
-            IRegistryProxy.Root.ClassesRoot,
+            IRegistryProxy.Root.LocalMachine,
             registryKey,
             "InstallLocation",
             filePath,
-            IRegistryProxy.RegistryType.String
+            IRegistryProxy.RegistryType.RegString
         );
 
         this.Logger().Information(
@@ -214,11 +214,11 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
         );
 
         RegistryProxy.CreateOrUpdateRegistryEntry(
-            IRegistryProxy.Root.ClassesRoot,
+            IRegistryProxy.Root.LocalMachine,
             registryKey,
             "UpgradeCode",
             softwarePackage.UpgradeCode,
-            IRegistryProxy.RegistryType.String
+            IRegistryProxy.RegistryType.RegString
         );
 
         this.Logger().Information(
@@ -232,11 +232,11 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
         var installedVersion = await GetInstalledVersion(softwarePackage).ConfigureAwait(false);
 
         RegistryProxy.CreateOrUpdateRegistryEntry(
-            IRegistryProxy.Root.ClassesRoot,
+            IRegistryProxy.Root.LocalMachine,
             registryKey,
             "CurrentVersion",
             softwarePackage.Version,
-            IRegistryProxy.RegistryType.String
+            IRegistryProxy.RegistryType.RegString
         );
 
         this.Logger().Information(

@@ -15,7 +15,6 @@ using IxvaTro.Framework.Api.OS;
 using IxvaTro.LocalUpdate.Core;
 using IxvaTro.LocalUpdate.Core.Entities;
 using IxvaTro.LocalUpdate.Core.Primitives;
-using IxvaTro.LocalUpdate.Service.Utility;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
@@ -107,7 +106,7 @@ public abstract class InstallationExecutorBase : ISoftwareInstallationExecutor
 
     public virtual Task<bool> VerifyPackage(SoftwarePackage softwarePackage, string packagePath)
     {
-        var isSigned = signatureVerifier?.CheckGalrarelSigned(packagePath) != ValidatedSignatures.NotSigned;
+        var isSigned = signatureVerifier?.CheckGalrarelSigned(packagePath) != ValidatedSignatures.None;
         return Task.FromResult(isSigned);
     }
 
@@ -125,15 +124,15 @@ public abstract class InstallationExecutorBase : ISoftwareInstallationExecutor
     }
 
     protected Task<InstallExecutionResult> Execute(string executablePath, string args,
-        ValidatedSignatures requiredSignatureLevel = ValidatedSignatures.NotSigned, bool useShellExecute = false,
+        ValidatedSignatures requiredSignatureLevel = ValidatedSignatures.None, bool useShellExecute = false,
         RetryPolicy<InstallExecutionResult> retryPolicy = null)
     {
-        retryPolicy ??= Policy.HandleResult(InstallExecutionResult.RetryLater)
+        retryPolicy ??= Polly.Policy.HandleResult(InstallExecutionResult.RetryLater)
             .WaitAndRetry(PollyRetryCount, _ => TimeSpan.FromSeconds(PollyRetryWaitForSeconds));
 
         var result = retryPolicy.Execute(() =>
         {
-            if (requiredSignatureLevel != ValidatedSignatures.NotSigned)
+            if (requiredSignatureLevel != ValidatedSignatures.None)
                 Verify(executablePath, requiredSignatureLevel);
 
             VmsLogger.Logger(this).Information("About to execute {Executable} {Arguments}", executablePath, args);
@@ -278,7 +277,7 @@ public abstract class InstallationExecutorBase : ISoftwareInstallationExecutor
     /// <returns>True when the new version of the package is a fake installer</returns>
     private static bool IsFakeInstaller(SoftwarePackage newVersion)
     {
-        return newVersion.Type is SoftwarePackageType.FakeInstaller;
+        return newVersion.Type is SoftwarePackageType.Meta;
     }
 
     /// <summary>

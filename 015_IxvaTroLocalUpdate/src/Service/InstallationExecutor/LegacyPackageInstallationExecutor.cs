@@ -19,7 +19,6 @@ using IxvaTro.LocalUpdate.Service.Legacy;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
-using IxvaTro.SoftwareUpdateCommon.Core.Utilities;
 using Serilog;
 
 namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
@@ -28,7 +27,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
     /// Handles only the removal of older installs when a package changes type; direct install,
     /// repair, uninstall and update are not supported here.
     /// </summary>
-    [Component(Windows = true)]
+    [Component(os: "Windows")]
     public sealed class LegacyPackageInstallationExecutor : InstallationExecutorBase
     {
         private const string UninstallRelativePath =
@@ -124,9 +123,9 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
                     .Debug("Retrieving uninstall string for WiX bundle {BundleProductCode}",
                         matchingBundle.BundleProductCode);
                 (uninstallString, uninstallArguments) =
-                    GetWixBundleUninstallString(matchingBundle.BundleProductCode!.Value);
+                    GetWixBundleUninstallString(matchingBundle.BundleProductCode);
 
-                requireValidatedSignatures = ValidatedSignatures.MicrosoftOrError;
+                requireValidatedSignatures = ValidatedSignatures.Authenticode;
             }
             else if (isIAPackage)
             {
@@ -137,7 +136,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
                 // The fixed silent-removal switches are appended after whatever arguments the
                 // registry entry already holds.
                 uninstallArguments = DecorateIAUninstallArguments(uninstallArguments);
-                requireValidatedSignatures = ValidatedSignatures.MicrosoftOrError;
+                requireValidatedSignatures = ValidatedSignatures.Authenticode;
             }
             else
             {
@@ -160,7 +159,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
             var executionResult = await Execute(uninstallString, 
                     uninstallArguments, 
                     requireValidatedSignatures, 
-                    executeAsync: false)
+                    useShellExecute: false)
                 .ConfigureAwait(false);
 
             // Leftover files are only touched after a successful uninstall; any other result
@@ -260,7 +259,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
                     UninstallRelativePath,
                     productCode.ToRegistryString(),
                     uninstallValueName,
-                    IRegistryProxy.Root.HKLM64);
+                    IRegistryProxy.Root.LocalMachine);
 
                 return (uninstallString!, uninstallArguments!);
             }
@@ -306,7 +305,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
             var relativeRegistryKey =
                 $"{UninstallRelativePath}\\{softwarePackage.Id}";
 
-            if (RegistryProxy.DoesRegistryValueExist(IRegistryProxy.Root.HKLM, relativeRegistryKey,
+            if (RegistryProxy.DoesRegistryValueExist(IRegistryProxy.Root.LocalMachine, relativeRegistryKey,
                 "QuietUninstallString"))
             {
                 return GetUninstallString(

@@ -5,7 +5,6 @@ using IxvaTro.Shell.PowerShell;
 using System.Linq;
 using Ardalis.GuardClauses;
 using IxvaTro.Common.Logging;
-using IxvaTro.Common.Processes;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 
 namespace IxvaTro.LocalUpdate.Service.InstallationExecutor

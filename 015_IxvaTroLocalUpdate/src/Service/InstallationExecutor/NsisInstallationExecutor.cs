@@ -25,10 +25,9 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor;
 /// Registered as a singleton, so UiMode is shared by every caller of this instance.
 /// </summary>
 [Component(
-    context: "",
+    scopeName: "",
     lifetime: ComponentLifetime.Singleton,
-    platform: "Windows",
-    replaceExisting: false)]
+    os: "Windows")]
 [UsedImplicitly]
 public sealed class NsisInstallationExecutor : InstallationExecutorBase
 {
@@ -73,8 +72,8 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
             softwarePackage.ArgInstall + " " + GetInstallFolderOptions(softwarePackage),
             PrepareArguments(
                 arguments,
-                softwarePackage: softwarePackage,
-                operation: SoftwareInstallationOp.Install));
+                package: softwarePackage,
+                op: SoftwareInstallationOp.Install));
     }
 
     /// <summary>
@@ -101,8 +100,8 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
         return Execute(softwarePackage, softwarePackage.ArgUpdate,
             PrepareArguments(
                 arguments,
-                softwarePackage: softwarePackage,
-                operation: SoftwareInstallationOp.Update));
+                package: softwarePackage,
+                op: SoftwareInstallationOp.Update));
     }
 
     public override Task<InstallExecutionResult> Repair(
@@ -114,8 +113,8 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
         return Execute(softwarePackage, softwarePackage.ArgRepair + " /repair",
             PrepareArguments(
                 arguments,
-                softwarePackage: softwarePackage,
-                operation: SoftwareInstallationOp.Repair));
+                package: softwarePackage,
+                op: SoftwareInstallationOp.Repair));
     }
 
     public override async Task<InstallExecutionResult> Uninstall(
@@ -127,9 +126,9 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
         // The uninstall key for NSIS packages is named after the upgrade code in braces, not after
         // the package id as for the other installer type.
         var (executable, args) = GetUninstallString(
-            registry: @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall",
-            upgradeCodeName: $"{{{softwarePackage.UpgradeCode}}}",
-            uninstallStringType: "QuietUninstallString",
+            uninstallRegistryKey: @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall",
+            uninstallRegistrySubKey: $"{{{softwarePackage.UpgradeCode}}}",
+            uninstallRegistryValue: "QuietUninstallString",
             IRegistryProxy.Root.LocalMachine);
 
         // The uninstaller is copied to a temporary file and run from there, so it can delete its
@@ -143,8 +142,8 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
             softwarePackage.ArgUninstall,
             PrepareArguments(
                 arguments,
-                softwarePackage: softwarePackage,
-                operation: SoftwareInstallationOp.Uninstall),
+                package: softwarePackage,
+                op: SoftwareInstallationOp.Uninstall),
             upgradeCodeArg
         };
 
@@ -157,9 +156,9 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
             // The uninstaller comes from the installed product, so both Microsoft and Pritatro
             // signatures are accepted here, unlike the Microsoft-only check elsewhere.
             executionResult = await Execute(
-                    executable: newExecutablePath,
-                    arguments: string.Join(separator: ' ', uninstallArguments.WhereNotNull()),
-                    signatures: ValidatedSignatures.Microsoft | ValidatedSignatures.Pritatro)
+                    executablePath: newExecutablePath,
+                    args: string.Join(separator: ' ', uninstallArguments.WhereNotNull()),
+                    requiredSignatureLevel: ValidatedSignatures.Authenticode | ValidatedSignatures.GalrarelRSU)
                 .ConfigureAwait(continueOnCapturedContext: false);
         }
         finally
@@ -205,15 +204,15 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
 
         // The script is verified before it runs, so an unsigned handler throws and never reaches
         // the runner.
-        Verify(executable: lifeCycleHandlerPath, signatures: ValidatedSignatures.Microsoft);
+        Verify(executablePath: lifeCycleHandlerPath, requiredSignatureLevel: ValidatedSignatures.Authenticode);
 
         VmsLogger.Logger(this).Information("Running {LifeCycleStage} script for package {PackageName}-{PackageVersion}.",
             lifecycleStage, softwarePackage.Name, softwarePackage.Version);
 
         LifecycleScriptRunner.RunLifecycleHandlerScript(
-            lifecycleScriptPath: lifeCycleHandlerPath,
+            script: lifeCycleHandlerPath,
             lifecycleStage: lifecycleStage,
-            dependencyUpdate: dependencyBeingUpdated);
+            dependencyBeingUpdated: dependencyBeingUpdated);
     }
 
     private (string NewExecutablePath, string InstallLocationArgument) PrepareExecutable(string executable, Guid upgradeCode)
@@ -268,8 +267,8 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
 
         //args will be the whole arguments string after the executable in commandline. "args" to the executable
         return await Execute(
-                executable: exePath,
-                arguments: $"{ModeModifier} {arguments} {argForOperation}"
+                executablePath: exePath,
+                args: $"{ModeModifier} {arguments} {argForOperation}"
             )
             .ConfigureAwait(continueOnCapturedContext: false);
     }

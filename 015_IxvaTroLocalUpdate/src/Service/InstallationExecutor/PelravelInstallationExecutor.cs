@@ -26,10 +26,9 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor;
 /// per-call state.
 /// </summary>
 [Component(
-    context: "",
+    scopeName: "",
     lifetime: ComponentLifetime.Singleton,
-    platform: "Windows",
-    replaceExisting: false)]
+    os: "Windows")]
 [UsedImplicitly]
 public sealed class PelravelInstallationExecutor : InstallationExecutorBase
 {
@@ -77,7 +76,7 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
         // The package executable must carry a valid Microsoft signature before anything runs, so
         // an unsigned or wrongly signed package throws before any argument or log folder is
         // prepared.
-        Verify(executable: pelravelPath, signatures: ValidatedSignatures.Microsoft);
+        Verify(executablePath: pelravelPath, requiredSignatureLevel: ValidatedSignatures.Authenticode);
 
         // Entries may be null and are dropped by WhereNotNull below, so optional parts such as
         // package arguments can be left out without leaving a gap in the command line.
@@ -91,8 +90,8 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
             GetPelravelLoggingOptions(softwarePackage),
             PrepareArguments(
                 arguments,
-                softwarePackage: softwarePackage,
-                operation: SoftwareInstallationOp.Install),
+                package: softwarePackage,
+                op: SoftwareInstallationOp.Install),
             GetInstallFolderOptions(softwarePackage)
         };
 
@@ -100,8 +99,8 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
         var injectedArguments = string.Join(separator: ' ', allAgruments.WhereNotNull());
 
         var executionResult = await Execute(
-                executable: "PelravelExec.exe",
-                arguments: injectedArguments)
+                executablePath: "PelravelExec.exe",
+                args: injectedArguments)
             .ConfigureAwait(continueOnCapturedContext: false);
 
         // The version file is written only after the installer returns, so a failed install still
@@ -132,7 +131,7 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
 
         var pelravelPath = await GetExecutablePath(softwarePackage).ConfigureAwait(continueOnCapturedContext: false);
 
-        Verify(executable: pelravelPath, signatures: ValidatedSignatures.Microsoft);
+        Verify(executablePath: pelravelPath, requiredSignatureLevel: ValidatedSignatures.Authenticode);
 
         // The version is written before the installer runs so that it is already in place while
         // the installer works. The catch below undoes this when execution throws.
@@ -149,16 +148,16 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
                 GetPelravelLoggingOptions(softwarePackage),
                 PrepareArguments(
                     arguments,
-                    softwarePackage: softwarePackage,
-                    operation: SoftwareInstallationOp.Update)
+                    package: softwarePackage,
+                    op: SoftwareInstallationOp.Update)
             };
 
             //arguments text will be the whole arguments string after the executable in commandline. "args" to the executable
             var injectedArguments = string.Join(separator: " ", allAgruments.WhereNotNull());
 
             return await Execute(
-                    executable: "PelravelExec.exe",
-                    arguments: injectedArguments)
+                    executablePath: "PelravelExec.exe",
+                    args: injectedArguments)
                 .ConfigureAwait(continueOnCapturedContext: false);
         }
         catch (AggregateException)
@@ -192,16 +191,16 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
                 GetPelravelLoggingOptions(softwarePackage),
                 PrepareArguments(
                     arguments,
-                    softwarePackage: softwarePackage,
-                    operation: SoftwareInstallationOp.Repair)
+                    package: softwarePackage,
+                    op: SoftwareInstallationOp.Repair)
             };
 
             //arguments text will be the whole arguments string after the executable in commandline. "args" to the executable
             var injectedArguments = string.Join(separator: ' ', allAgruments.WhereNotNull());
 
             return await Execute(
-                    executable: "PelravelExec.exe",
-                    arguments: injectedArguments)
+                    executablePath: "PelravelExec.exe",
+                    args: injectedArguments)
                 .ConfigureAwait(continueOnCapturedContext: false);
         }
         catch (AggregateException)
@@ -231,8 +230,8 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
             GetPelravelLoggingOptions(softwarePackage),
             PrepareArguments(
                 arguments,
-                softwarePackage: softwarePackage,
-                operation: SoftwareInstallationOp.Uninstall)
+                package: softwarePackage,
+                op: SoftwareInstallationOp.Uninstall)
         };
 
         //looking for quietUninstallString as the priority is for quietUninstallString, if not falling back to PelravelExec
@@ -243,9 +242,9 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
             // The product code with braces is used as the name of the uninstall subkey. The same
             // value was checked in the existence test above.
             var (executable, args) = GetUninstallString(
-                registry: registryUninstallString,
-                upgradeCodeName: EnsureGuidHasBraces(softwarePackage.Id),
-                uninstallStringType: "QuietUninstallString",
+                uninstallRegistryKey: registryUninstallString,
+                uninstallRegistrySubKey: EnsureGuidHasBraces(softwarePackage.Id),
+                uninstallRegistryValue: "QuietUninstallString",
                 IRegistryProxy.Root.LocalMachine);
 
             VmsLogger.Logger(this).Debug("Using uninstall string {Executable} {Args}", executable, args);
@@ -255,7 +254,7 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
 
             // The package and logging arguments are appended after the registered arguments, so
             // the registered command keeps its own leading switches.
-            return Execute(executable: executable, arguments: args + " " + injectedArguments);
+            return Execute(executablePath: executable, args: args + " " + injectedArguments);
         }
         else
         {
@@ -273,8 +272,8 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
             allArguments.AddRange(allAgruments.WhereNotNull());
 
             return Execute(
-                executable: executable,
-                arguments: string.Join(
+                executablePath: executable,
+                args: string.Join(
                     separator: space,
                     value: allArguments.ToArray()));
         }

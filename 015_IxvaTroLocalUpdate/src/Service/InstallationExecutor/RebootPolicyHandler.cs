@@ -1,3 +1,4 @@
+using Ardalis.GuardClauses;
 using DotNext.Threading;
 using Microsoft.Extensions.DependencyInjection;
 using IxvaTro.Common.Collections;
@@ -119,13 +120,13 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
                         throw new InvalidOperationException("Unexpected states");
                     }
 
-                    update.Status = SoftwareUpdateOperationStatus.RebootPending;
+                    update.Status = SoftwareUpdateOperationStatus.RebootRequired;
                     await this.softwareUpdates.UpdateAsync(update).ConfigureAwait(false);
                 }
 
                 // Automatic reboot happens only after the minimum uptime has elapsed; otherwise
                 // updates stay RebootPending and true is still returned.
-                if (rebootPolicy == RebootPolicy.ImmediatelyReboot && this.rebootTimeout.IsExpired)
+                if (rebootPolicy == RebootPolicy.Automatic && this.rebootTimeout.IsExpired)
                 {
                     this.Logger().Warning("Performing automatic reboot");
                     await this.rebootHandler.PerformReboot().ConfigureAwait(false);

@@ -1,3 +1,4 @@
+using Ardalis.GuardClauses;
 using Microsoft.Extensions.DependencyInjection;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.LocalUpdate.Core;
@@ -33,7 +34,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
             // its own registration rather than this singleton factory.
             switch (installerType)
             {
-                case SoftwarePackageType.NSIS:
+                case SoftwarePackageType.Nsis:
                     return this.serviceProvider.GetService<NsisInstallationExecutor>();
                 case SoftwarePackageType.Pelravel:
                     return this.serviceProvider.GetService<PelravelInstallationExecutor>();
@@ -45,7 +46,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
                     return this.serviceProvider.GetService<LegacyPackageInstallationExecutor>();
                 case SoftwarePackageType.CameraFirmware:
                     return this.serviceProvider.GetService<CameraFirmwarePackageInstallationExecutor>();
-                case SoftwarePackageType.MetaPackage:
+                case SoftwarePackageType.Meta:
                     return this.serviceProvider.GetService<MetaPackageInstallationExecutor>();
                 case SoftwarePackageType.ApplianceFirmware:
                     return this.serviceProvider.GetService<ApplianceFirmwareExecutor>();

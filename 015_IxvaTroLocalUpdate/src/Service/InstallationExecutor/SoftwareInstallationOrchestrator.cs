@@ -129,8 +129,8 @@ public class SoftwareInstallationOrchestrator
 
         // Uninstalls and the product meta-package skip dependency checks entirely, so they never
         // wait on or fail over dependencies.
-        if (package.Dependencies == null || softwareUpdate.TargetState == SoftwareUpdateState.Uninstalled ||
-            package.UpgradeCode == Constants.UpgradeCode.ProductMetaPackageUpgradeCode)
+        if (package.Dependencies == null || softwareUpdate.TargetState == SoftwareUpdateState.NotInstalled ||
+            package.UpgradeCode == IxvaTro.Common.Constants.UpgradeCode.ProductMetaPackageUpgradeCode)
         {
             this.Logger()
                 .Debug("Update {Update} is ready because it has no dependencies or is for an uninstall",
@@ -211,7 +211,7 @@ public class SoftwareInstallationOrchestrator
                 .ConfigureAwait(false);
         // Only updates still fully Uninstalled are downloaded; pending updates in other states are
         // left to the install path.
-        foreach (var softwareUpdate in pendingSoftwareUpdates.Where(u => u.CurrentState == SoftwareUpdateState.Uninstalled))
+        foreach (var softwareUpdate in pendingSoftwareUpdates.Where(u => u.CurrentState == SoftwareUpdateState.NotInstalled))
         {
             var preconditionResult =
                 await CheckPreconditions(softwareUpdate, target: SoftwareUpdateState.Downloaded)
@@ -240,7 +240,7 @@ public class SoftwareInstallationOrchestrator
             }
 
             // When software package type is product meta-package then we are done here as actual packages will be downloaded by products
-            if (package.Type == SoftwarePackageType.ProductMetaPackage)
+            if (package.Type == SoftwarePackageType.Meta)
             {
                 // A meta-package has no file of its own; marking it Downloaded lets it pass the
                 // download filter and be processed for install.
@@ -287,7 +287,7 @@ public class SoftwareInstallationOrchestrator
                         packageToDownload.Version, filePathToVerify);
 
                 // Download management module for software bundle
-                if (packageToDownload.Type == SoftwarePackageType.SoftwareBundle)
+                if (packageToDownload.Type == SoftwarePackageType.Custom)
                 {
                     this.Logger()
                         .Debug("Attempting to download management module {Name} - {Version}", packageToDownload.Name,
@@ -311,15 +311,15 @@ public class SoftwareInstallationOrchestrator
             var fileIsValid = await VerifyDownloadedFile(filePathToVerify).ConfigureAwait(false);
             if (!fileIsValid)
             {
-                // Status stays Unknown when no file was produced at all, so listeners can tell a
+                // Status stays ConnectionError when no file was produced at all, so listeners can tell a
                 // failed download from a file that failed its integrity check.
-                var status = InstallationStatusEventArgs.InstallationStatus.Unknown;
+                var status = InstallationStatusEventArgs.InstallationStatus.ConnectionError;
                 // A file that exists but failed verification is deleted so the next
                 // GetOrDownloadPackage call cannot return the same cached file; the management
                 // module is removed with it so the pair is fetched again together.
                 if (File.Exists(filePathToVerify))
                 {
-                    status = InstallationStatusEventArgs.InstallationStatus.FileIntegrityIssue;
+                    status = InstallationStatusEventArgs.InstallationStatus.IncorrectVerification;
                     File.Delete(filePathToVerify);
                     if (File.Exists(managementModuleFile))
                     {
@@ -363,7 +363,7 @@ public class SoftwareInstallationOrchestrator
                 this.Logger().Information("Signature of {FilePathToVerify} file is valid.", filePathToVerify);
                 InstallationStatusUpdated(
                     new InstallationStatusEventArgs(packageToDownload,
-                        InstallationStatusEventArgs.InstallationStatus.Valid));
+                        InstallationStatusEventArgs.InstallationStatus.CorrectVerification));
                 softwareUpdate.CurrentState = SoftwareUpdateState.Downloaded;
                 break;
             }
@@ -417,7 +417,7 @@ public class SoftwareInstallationOrchestrator
             // An install whose package is still Uninstalled has not been downloaded yet, so it
             // waits for the download loop.
             if (preconditionResult == PreconditionResult.DependenciesPending ||
-                softwareUpdate is { TargetState: SoftwareUpdateState.Installed, CurrentState: SoftwareUpdateState.Uninstalled })
+                softwareUpdate is { TargetState: SoftwareUpdateState.Installed, CurrentState: SoftwareUpdateState.NotInstalled })
             {
                 this.Logger()
                     .Debug(
@@ -526,7 +526,7 @@ public class SoftwareInstallationOrchestrator
                     // Only evaluate packages that do not depend on the failed package.
                     if (pkg.Dependencies.All(d => d.UpgradeCode != failedSoftwarePackage?.UpgradeCode))
                     {
-                        await dependencyEvaluator.EvaluateDependenciesForPackage(pkg, dependencyTree, considerInstalled: true).ConfigureAwait(false);
+                        await dependencyEvaluator.EvaluateDependenciesForPackage(pkg, dependencyTree, recurseIntoInstalledPackages: true).ConfigureAwait(false);
                     }
                 }
             }
@@ -602,7 +602,7 @@ public class SoftwareInstallationOrchestrator
                     await RecordAuditLogForSiteUpgrade(softwarePackage,
                         inProgress.Status == SoftwareUpdateOperationStatus.Done
                             ? SiteUpgradeAuditRecord.ExitCodes.Success
-                            : SiteUpgradeAuditRecord.ExitCodes.Failure).ConfigureAwait(false);
+                            : SiteUpgradeAuditRecord.ExitCodes.GenericError).ConfigureAwait(false);
                 }
             }
         }
@@ -610,7 +610,7 @@ public class SoftwareInstallationOrchestrator
 
     private async Task RecordAuditLogForSiteUpgrade(SoftwarePackage softwarePackage, SiteUpgradeAuditRecord.ExitCodes exitCode)
     {
-        if (auditor is not null && softwarePackage.UpgradeCode == Constants.UpgradeCode.ProductMetaPackageUpgradeCode)
+        if (auditor is not null && softwarePackage.UpgradeCode == IxvaTro.Common.Constants.UpgradeCode.ProductMetaPackageUpgradeCode)
         {
             this.Logger().Information("Attempting to site upgrade audit log for package {SoftwarePackageId} with exit code {ExitCode}", softwarePackage.Id, exitCode);
             var auditRecord = new SiteUpgradeAuditRecord
@@ -663,10 +663,10 @@ public class SoftwareInstallationOrchestrator
         // Either it's a new installation or a failed attempt of an installation/repair
         return softwareUpdate.TargetState switch
         {
-            SoftwareUpdateState.Uninstalled => SoftwareInstallationOp.Uninstall,
+            SoftwareUpdateState.NotInstalled => SoftwareInstallationOp.Uninstall,
             SoftwareUpdateState.Installed => softwareUpdate.CurrentState switch
             {
-                SoftwareUpdateState.Repair => SoftwareInstallationOp.Repair, _ => SoftwareInstallationOp.Install
+                SoftwareUpdateState.Repairing => SoftwareInstallationOp.Repair, _ => SoftwareInstallationOp.Install
             },
             _ => null
         };
@@ -752,7 +752,7 @@ public class SoftwareInstallationOrchestrator
         await HandlePreOpLifecycleEvent(softwarePackage, op.Value, previousSoftwarePackage).ConfigureAwait(false);
         // When the previous package is a product package, the executor is called with Install, but
         // the lifecycle hooks still use the Update stage.
-        var result = await Execute(previousSoftwarePackage?.Type == SoftwarePackageType.ProductPackage ? SoftwareInstallationOp.Install : op.Value, softwareUpdate.Arguments,
+        var result = await Execute(previousSoftwarePackage?.Type == SoftwarePackageType.Meta ? SoftwareInstallationOp.Install : op.Value, softwareUpdate.Arguments,
                 softwarePackage)
             .ConfigureAwait(false);
         await HandlePostOpLifecycleEvent(softwarePackage, op.Value, previousSoftwarePackage).ConfigureAwait(false);
@@ -771,7 +771,7 @@ public class SoftwareInstallationOrchestrator
 
             if (result == InstallExecutionResult.RebootRequired)
             {
-                softwareUpdate.Status = SoftwareUpdateOperationStatus.Rebooting;
+                softwareUpdate.Status = SoftwareUpdateOperationStatus.RebootRequired;
             }
         }
         else
@@ -784,7 +784,7 @@ public class SoftwareInstallationOrchestrator
                 this.Logger().Debug("Failed update {UpdateId} was an uninstall attempt, setting CurrentState to Repairing", softwareUpdate.Id);
                 // A failed uninstall sets the state to Repair, so GetOperation picks Repair if the
                 // target is later set back to Installed.
-                softwareUpdate.CurrentState = SoftwareUpdateState.Repair;
+                softwareUpdate.CurrentState = SoftwareUpdateState.Repairing;
             }
         }
 

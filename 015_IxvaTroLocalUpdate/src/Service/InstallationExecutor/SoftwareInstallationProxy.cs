@@ -19,7 +19,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
 
     using Polly;
 
-    using static IxvaTro.Common.Logging.VmsLogger;
+    using IxvaTro.Common.Logging;
 
     /// <summary>
     ///     Executes the right installation strategy depending on software type.
@@ -37,7 +37,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
                                                            .RetryAsync(
                                                                retryCount: 3,
                                                                onRetry: (ex, count) =>
-                                                                              Logger(typeof(SoftwareInstallationProxy))
+                                                                              VmsLogger.Logger(typeof(SoftwareInstallationProxy))
                                                                                   .Warning(
                                                                                       ex,
                                                                                       "Optimistic concurrency failed {Count} time(s); retrying automatically.",
@@ -85,7 +85,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
 
         /// <inheritdoc />
         public Task StartAsync(CancellationToken token) {
-            Logger(this).Information("Starting...");
+            VmsLogger.Logger(this).Information("Starting...");
 
             //start services/watchers but don't wait for the install/download loop to collect updates, software catalog fetching could be longer.
             changeNotifier.Modified += OnSoftwareUpdateRepositoryChanged;
@@ -119,13 +119,13 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
                                          .ConfigureAwait(false);
                     }
                     catch (Exception e) {
-                        Logger(this).Warning(e, "Unexpected error encountered during startup");
+                        VmsLogger.Logger(this).Warning(e, "Unexpected error encountered during startup");
                     }
                     finally {
                         // If StopAsync already cancelled, this throws and the loops are never
                         // scheduled, so nothing is started after shutdown.
                         cancellationTokenSource.Token.ThrowIfCancellationRequested();
-                        Logger(this).Information("Starting install and download loops");
+                        VmsLogger.Logger(this).Information("Starting install and download loops");
 
                         //start background jobs
                         applyJob = scheduler.SchedulePeriodicAsync(
@@ -155,7 +155,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
 
         /// <inheritdoc />
         public async Task StopAsync(CancellationToken token) {
-            Logger(this).Information("Shutting down, cancelling background jobs");
+            VmsLogger.Logger(this).Information("Shutting down, cancelling background jobs");
             // Cancel before waiting so in-flight loop work and the startup task observe shutdown.
             cancellationTokenSource.Cancel();
             // WhenAny never rethrows, so a faulted or cancelled startup task does not stop Dispose
@@ -195,7 +195,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
             // status refresh below.
             await orchestrator.ApplySoftwareUpdates(cancellationTokenSource.Token).ConfigureAwait(false);
 
-            Logger(this).Verbose("Validating current state at install loop end");
+            VmsLogger.Logger(this).Verbose("Validating current state at install loop end");
 
             // A refresh failure is only logged so one bad pass does not surface as a loop failure.
             try {
@@ -206,7 +206,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
                                  .ConfigureAwait(false);
             }
             catch (Exception e) {
-                Logger(this).Warning(e, "Unexpected error encountered while refreshing the repository status");
+                VmsLogger.Logger(this).Warning(e, "Unexpected error encountered while refreshing the repository status");
             }
         }
 

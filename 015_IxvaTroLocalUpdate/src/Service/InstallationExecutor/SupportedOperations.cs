@@ -11,7 +11,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
     using IxvaTro.SoftwareUpdateCommon.Core.Extensions;
     using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
 
-    using static IxvaTro.Common.Logging.VmsLogger;
+    using IxvaTro.Common.Logging;
 
     /// <summary>
     ///     Provides the ability to determine the operations supported for a given package.
@@ -38,7 +38,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
                 this.softwareInstallationExecutorFactory.GetExecutor(softwarePackage.Type);
 
             if (executor == null && !isMetaPackage) {
-                Logger(this)
+                VmsLogger.Logger(this)
                     .Warning("Cannot find an installation service for type {Type}", softwarePackage.Type);
 
                 throw new InvalidOperationException($"Unable to find an executor for {softwarePackage.GetFriendlyName()}");

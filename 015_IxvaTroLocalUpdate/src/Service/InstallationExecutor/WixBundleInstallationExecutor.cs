@@ -18,7 +18,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
     /// <summary>
     ///     Handles installation operations for those packages that are .exe self-contained installers.
     /// </summary>
-    [Component(AppliesToPlatform = "Windows", Lifetime = ComponentLifetime.Transient)]
+    [Component(os: "Windows", Lifetime = ComponentLifetime.Transient)]
     public sealed class WixBundleInstallationExecutor: InstallationExecutorBase {
         /// <inheritdoc />
         public WixBundleInstallationExecutor(
@@ -44,7 +44,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
             return await Execute(
                        executablePath,
                        $"{softwarePackage.ArgInstall} /S {PrepareArguments(arguments, softwarePackage, SoftwareInstallationOp.Install)}",
-                       ValidatedSignatures.Authenticode | ValidatedSignatures.PackageSignature)
+                       ValidatedSignatures.Authenticode | ValidatedSignatures.GalrarelRSU)
                        .ConfigureAwait(false);
         }
 
@@ -59,7 +59,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
             return await Execute(
                        executablePath,
                        $"{softwarePackage.ArgUpdate} /S {PrepareArguments(arguments, softwarePackage, SoftwareInstallationOp.Update)}",
-                       ValidatedSignatures.Authenticode | ValidatedSignatures.PackageSignature)
+                       ValidatedSignatures.Authenticode | ValidatedSignatures.GalrarelRSU)
                        .ConfigureAwait(false);
         }
 
@@ -74,7 +74,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor {
             return await Execute(
                        executablePath,
                        $"{softwarePackage.ArgRepair} /S {PrepareArguments(arguments, softwarePackage, SoftwareInstallationOp.Repair)}",
-                       ValidatedSignatures.Authenticode | ValidatedSignatures.PackageSignature)
+                       ValidatedSignatures.Authenticode | ValidatedSignatures.GalrarelRSU)
                        .ConfigureAwait(false);
         }
 

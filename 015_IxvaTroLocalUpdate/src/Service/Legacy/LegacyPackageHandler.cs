@@ -18,7 +18,6 @@ using IxvaTro.Framework.Api.Entities;
 using IxvaTro.Framework.Api.OS;
 using IxvaTro.Framework.Api.Repository;
 using IxvaTro.LocalUpdate.Core;
-using IxvaTro.LocalUpdate.Core.Helpers;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Extensions;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
@@ -30,7 +29,7 @@ namespace IxvaTro.LocalUpdate.Service.Legacy;
 /// <summary>
 /// Handles legacy package discovery, setup and upgrades.
 /// </summary>
-[Component(Lifetime = ComponentLifetime.Singleton, Crossgen = true, Priority = "Windows")]
+[Component(os: "Windows", Lifetime = ComponentLifetime.Singleton)]
 public class LegacyPackageHandler : ILegacyPackageHandler
 {
     private readonly IAsyncRepository<SoftwarePackage> softwarePackagesRepository;
@@ -202,7 +201,7 @@ public class LegacyPackageHandler : ILegacyPackageHandler
                 // Set to not installed
                 unneededSoftwareUpdate.CurrentState = SoftwareUpdateState.NotInstalled;
                 unneededSoftwareUpdate.TargetState = SoftwareUpdateState.NotInstalled;
-                unneededSoftwareUpdate.Status = SoftwareUpdateOperationStatus.NotApplicable;
+                unneededSoftwareUpdate.Status = SoftwareUpdateOperationStatus.Done;
                 unneededSoftwareUpdate.LastTargetModified = SystemClock.Instance.GetCurrentInstant();
                 // A reset package may only be installed again. Uninstall is not offered for
                 // something no longer present.
@@ -261,7 +260,7 @@ public class LegacyPackageHandler : ILegacyPackageHandler
                 {
                     softwareUpdate.CurrentState = SoftwareUpdateState.Installed;
                     softwareUpdate.TargetState = SoftwareUpdateState.Installed;
-                    softwareUpdate.Status = SoftwareUpdateOperationStatus.NotApplicable;
+                    softwareUpdate.Status = SoftwareUpdateOperationStatus.Done;
                     softwareUpdate.LastTargetModified = SystemClock.Instance.GetCurrentInstant();
                     // A detected legacy install supports uninstall only. Install and upgrade are
                     // left to modern packages.
@@ -408,7 +407,7 @@ public class LegacyPackageHandler : ILegacyPackageHandler
 
         rootVersion ??= metaDeps.MinBy(dep => new ExtendedSemVer2(dep.Version))?.Version ?? "1.0";
 
-        var legacyUnity = metaDeps.BuildMetaPackage(Constants.UpgradeCode.ProductMetaPackageUpgradeCode,
+        var legacyUnity = metaDeps.BuildMetaPackage(IxvaTro.Common.Constants.UpgradeCode.ProductMetaPackageUpgradeCode,
             Branding.ProductName, rootVersion);
 
         // Every root dependency is optional, so a system with only some legacy products still
@@ -513,7 +512,7 @@ public class LegacyPackageHandler : ILegacyPackageHandler
         var qted = (await this.softwarePackagesRepository.ListAsync(
                                   SoftwarePackageSpecification.WithUpgradeCodes(softwarePackage.UpgradeCode))
                               .ConfigureAwait(false))
-                              .FirstOrDefault(p => p.Type == SoftwarePackageType.Qted);
+                              .FirstOrDefault(p => p.Type == SoftwarePackageType.Legacy);
 
         // The new location is the first configured install folder combined with the name of the
         // Qted package that shares the upgrade code. It is null if there are no folders or no such

@@ -31,7 +31,7 @@ public class LifecycleRunner : ILifecycleRunner
 
         // Post-dependency stages are only produced here for dependents, so callers may not request
         // them directly.
-        if (lifecycleStage is LifecycleStage.PostDependencyUpgrade or LifecycleStage.PostDependencyUninstallation)
+        if (lifecycleStage is LifecycleStage.PreDependencyUpgrade or LifecycleStage.PostDependencyUpgrade)
         {
             throw new ArgumentException("Dependencies are handled internally!");
         }
@@ -72,12 +72,12 @@ public class LifecycleRunner : ILifecycleRunner
             PreviousVersion = previousVersion.Version,
             NewVersion = softwarePackage.Version,
         };
-        // PreUpgrade maps to PostDependencyUpgrade; every other stage reaching here maps to
-        // PostDependencyUninstallation.
+        // PreUpgrade maps to PreDependencyUpgrade; every other stage reaching here maps to
+        // PostDependencyUpgrade.
         var lifecycleStageForDependendents =
             lifecycleStage == LifecycleStage.PreUpgrade ?
-            LifecycleStage.PostDependencyUpgrade :
-            LifecycleStage.PostDependencyUninstallation;
+            LifecycleStage.PreDependencyUpgrade :
+            LifecycleStage.PostDependencyUpgrade;
 
         await foreach ((var dependentPackage, _) in dependencyEvaluator.GetInstalledDependentsForPackage(softwarePackage))
         {

@@ -1,3 +1,6 @@
+using IxvaTro.Common.Configuration;
+using IxvaTro.LocalUpdate.Core.Primitives;
+
 namespace IxvaTro.LocalUpdate.Service.Policy;
 
 /// <summary>

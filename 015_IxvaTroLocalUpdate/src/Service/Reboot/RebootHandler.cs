@@ -1,7 +1,14 @@
+using System.Collections;
+using IxvaTro.Common.DependencyInjection;
+using IxvaTro.Common.Logging;
+using IxvaTro.Common.Reflection;
+using IxvaTro.LocalUpdate.Core;
+using IxvaTro.Shell.PowerShell;
+
 namespace IxvaTro.LocalUpdate.Service.Reboot;
 
 /// <inheritdoc />
-[Component(ComponentLifetime.Scoped)]
+[Component(lifetime: ComponentLifetime.Scoped)]
 public class RebootHandler : IReboot
 {
     /// <inheritdoc />

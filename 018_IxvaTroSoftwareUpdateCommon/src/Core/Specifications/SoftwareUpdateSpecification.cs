@@ -43,8 +43,8 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
         SoftwareUpdateSpecification specification = new SoftwareUpdateSpecification();
         specification.Query
             .Where(
-                su => su.TargetState == (int)SoftwareUpdateState.Installed &&
-                      su.Status == (int)SoftwareUpdateOperationStatus.Done &&
+                su => su.TargetState == SoftwareUpdateState.Installed &&
+                      su.Status == SoftwareUpdateOperationStatus.Done &&
                       !InstallConstants.UnsuccessfulStatuses.Contains(su.Status) &&
                       packageIds.Contains(su.SoftwarePackageId));
 
@@ -58,9 +58,9 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
         SoftwareUpdateSpecification specification = new SoftwareUpdateSpecification();
         specification.Query
             .Where(
-                su => (su.CurrentState == (int)SoftwareUpdateState.Installed ||
-                      su.CurrentState == (int)SoftwareUpdateState.Upgraded) &&
-                      su.Status == (int)SoftwareUpdateOperationStatus.Done &&
+                su => (su.CurrentState == SoftwareUpdateState.Installed ||
+                      su.CurrentState == SoftwareUpdateState.Upgraded) &&
+                      su.Status == SoftwareUpdateOperationStatus.Done &&
                       packageIds.Contains(su.SoftwarePackageId))
             .OrderBy(su => su.CurrentState).ThenByDescending(su => su.LastTargetModified)
             .Take(1);
@@ -73,8 +73,8 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
         SoftwareUpdateSpecification specification = new SoftwareUpdateSpecification();
         // A pending install counts unless its status is one of the unsuccessful statuses.
         specification.Query.Where(
-            su => su.CurrentState == (int)SoftwareUpdateState.Installed
-                  || (su.TargetState == (int)SoftwareUpdateState.Installed
+            su => su.CurrentState == SoftwareUpdateState.Installed
+                  || (su.TargetState == SoftwareUpdateState.Installed
                       && !InstallConstants.UnsuccessfulStatuses.Contains(su.Status)));
 
         return specification;
@@ -86,9 +86,9 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
         // Unlike CurrentAndPendingInstalledSoftware, failed pending installs are kept here. Only
         // Canceled is excluded.
         specification.Query.Where(
-            su => su.CurrentState == (int)SoftwareUpdateState.Installed
-                  || (su.TargetState == (int)SoftwareUpdateState.Installed
-                      && su.Status != (int)SoftwareUpdateOperationStatus.Canceled));
+            su => su.CurrentState == SoftwareUpdateState.Installed
+                  || (su.TargetState == SoftwareUpdateState.Installed
+                      && su.Status != SoftwareUpdateOperationStatus.Canceled));
 
         return specification;
     }
@@ -97,7 +97,7 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
     {
         SoftwareUpdateSpecification specification = new SoftwareUpdateSpecification();
         specification.Query.Where(su =>
-            su.CurrentState == (int)SoftwareUpdateState.Installed);
+            su.CurrentState == SoftwareUpdateState.Installed);
 
         return specification;
     }
@@ -106,7 +106,7 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
     public static SoftwareUpdateSpecification RebootPending()
     {
         SoftwareUpdateSpecification specification = new SoftwareUpdateSpecification();
-        specification.Query.Where(su => su.Status == (int)SoftwareUpdateOperationStatus.RebootRequired);
+        specification.Query.Where(su => su.Status == SoftwareUpdateOperationStatus.RebootRequired);
        
         return specification;
     }

@@ -18,6 +18,7 @@ using IxvaTro.Zalvivan.Common.Repository;
 using Zalvivan.Net;
 using Zalvivan.V1;
 using SoftwarePackage = IxvaTro.SoftwareUpdateCommon.Core.Entities.SoftwarePackage;
+using SoftwarePackageType = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwarePackageType;
 using TqSoftwarePackage = Zalvivan.V1.SoftwarePackage;
 using TestableIOException = System.IO.IOException;
 
@@ -124,7 +125,7 @@ public sealed class PackageCache : IPackageCache
         var preDownloadProgressHandler = IsDownloadingComponentsHandler;
         // Raised before copying starts. StorePackage raises the matching false event after the
         // rename, and only when a package is passed in.
-        preDownloadProgressHandler?.Invoke(this, new DownloadEventArgs(package, IsDownloadingComponents: true));
+        preDownloadProgressHandler?.Invoke(this, new DownloadEventArgs(package, isDownloading: true));
 
         this.Logger().Information("Storing package {Name}", package.Name);
         
@@ -211,7 +212,7 @@ public sealed class PackageCache : IPackageCache
         File.Move(archivePath, finalPath, overwrite: true);
 
         var handler = IsDownloadingComponentsHandler;
-        handler?.Invoke(this, new DownloadEventArgs(package, IsDownloadingComponents: false));
+        handler?.Invoke(this, new DownloadEventArgs(package, isDownloading: false));
         return package;
     }
 
@@ -487,7 +488,7 @@ public sealed class PackageCache : IPackageCache
             if (package != null)
             {
                 var handler = IsDownloadingComponentsHandler;
-                handler?.Invoke(this, new DownloadEventArgs(package, IsDownloadingComponents: false));
+                handler?.Invoke(this, new DownloadEventArgs(package, isDownloading: false));
             }
 
             return destinationFilePath;

@@ -15,7 +15,7 @@ public class SoftwareUpdateCommonMappingProfile : Profile
         {
             MappingTypes = NullableEnumMappingTypes.SourceNullable
         }
-        .MapValue(V1.SoftwarePackageType.Unknown, SoftwarePackageType.Unknown)
+        .MapValue(V1.SoftwarePackageType.__Unknown, SoftwarePackageType.Unknown)
         .Reverse();
 
     /// <summary>
@@ -26,26 +26,26 @@ public class SoftwareUpdateCommonMappingProfile : Profile
         {
             MappingTypes = NullableEnumMappingTypes.MapSourceNullableToNullableTarget
         }
-        .MapValue(V1.SoftwarePackageCategory.Unknown, SoftwarePackageCategory.Unknown)
+        .MapValue(V1.SoftwarePackageCategory.__Unknown, SoftwarePackageCategory.Unknown)
         .Reverse();
 
     public static EnumMappingConfiguration<OSType, V1.OSType> OsTypeMapping => new EnumMappingConfiguration<V1.OSType, OSType>()
         {
             MappingTypes = NullableEnumMappingTypes.SourceNullable
         }
-        .MapValue(V1.OSType.Unknown, OSType.Unknown)
+        .MapValue(V1.OSType.__Unknown, OSType.Unknown)
         .Reverse();
 
     /// <summary>
     /// Unknown has no internal counterpart and is ignored. Incoming Unknown argument types are
-    /// rewritten to Input in the PackageArgument map below.
+    /// rewritten to String in the PackageArgument map below.
     /// </summary>
     public static EnumMappingConfiguration<PackageArgumentType, V1.PackageArgumentType> ArgumentTypeMapping
         => new EnumMappingConfiguration<V1.PackageArgumentType, PackageArgumentType>
             {
                 MappingTypes = NullableEnumMappingTypes.DestinationNullable
             }
-            .IgnoreValue(V1.PackageArgumentType.Unknown)
+            .IgnoreValue(V1.PackageArgumentType.__Unknown)
             .Reverse();
 
     public static EnumMappingConfiguration<SoftwareUpdateState, V1.SoftwareUpdateState> SoftwareUpdateStateMapping =>
@@ -53,7 +53,7 @@ public class SoftwareUpdateCommonMappingProfile : Profile
             {
                 MappingTypes = NullableEnumMappingTypes.DestinationNullable
             }
-            .IgnoreValue(V1.SoftwareUpdateState.Unknown)
+            .IgnoreValue(V1.SoftwareUpdateState.__Unknown)
             .Reverse();
 
     public SoftwareUpdateCommonMappingProfile()
@@ -92,8 +92,8 @@ public class SoftwareUpdateCommonMappingProfile : Profile
                 m.MapFrom(src => src.SupportedTargetStateEnum))
             .ForMember(dst => dst.Type, m => m
                 .MapFrom(src =>
-                    src.TypeEnum == V1.PackageArgumentType.Unknown
-                        ? (V1.PackageArgumentType?)V1.PackageArgumentType.Input
+                    src.TypeEnum == V1.PackageArgumentType.__Unknown
+                        ? (V1.PackageArgumentType?)V1.PackageArgumentType.String
                         : src.TypeEnum));
 
         // Id is sanitised on the way in. File names are not taken from the request but rebuilt

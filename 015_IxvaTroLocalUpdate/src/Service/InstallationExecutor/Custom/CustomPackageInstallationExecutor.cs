@@ -43,7 +43,8 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor.Custom {
             Guard.Against.Null(softwarePackage, nameof(softwarePackage));
 
             return this.mgmtModuleHelper.ActWithMgmtModuleOrFallback(softwarePackage,
-                mgmtModule => mgmtModule.GetInstalledVersion());
+                mgmtModule => mgmtModule.GetInstalledVersion(),
+                null);
         }
 
         /// <inheritdoc />
@@ -73,7 +74,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor.Custom {
                     // A specific failure code becomes InstallationFailedException so callers can
                     // act on it; Unknown falls back to a generic exception.
                     if (!mgmtModule.Install(out FailureReasonCodes failureReasonCode)) {
-                        if (failureReasonCode != FailureReasonCodes.Unknown) {
+                        if (failureReasonCode != FailureReasonCodes.None) {
                             throw new InstallationFailedException(failureReasonCode);
                         }
 

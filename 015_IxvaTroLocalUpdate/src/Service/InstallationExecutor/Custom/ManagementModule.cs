@@ -8,7 +8,6 @@ using IxvaTro.Common;
 using IxvaTro.Common.Enums;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
-using IxvaTro.Common.Validation;
 using IxvaTro.Shell.PowerShell;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
@@ -118,7 +117,7 @@ internal record ManagementModule : IDisposable
 
                 // The file is checked with System signatures before ImportModule, because
                 // importing runs the module's script.
-                Verify(file, ValidatedSignatures.System);
+                Verify(file, ValidatedSignatures.Authenticode);
 
                 scriptRunner = new ScriptRunner();
 

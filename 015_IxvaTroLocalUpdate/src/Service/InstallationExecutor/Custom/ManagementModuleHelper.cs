@@ -1,7 +1,6 @@
 using Microsoft.Extensions.Caching.Memory;
 
 using IxvaTro.Common.Enums;
-using IxvaTro.Common.Validation;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;

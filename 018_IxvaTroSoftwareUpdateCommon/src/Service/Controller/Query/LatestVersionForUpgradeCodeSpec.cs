@@ -11,6 +11,16 @@ namespace IxvaTro.SoftwareUpdateCommon.Service.Controller.Query;
 public class LatestVersionForUpgradeCodeSpec : Specification<SoftwarePackage, ExtendedSemVer2>
 {
     /// <summary>
+    /// Versions of the packages with this upgrade code, highest valid version first.
+    /// </summary>
+    public LatestVersionForUpgradeCodeSpec(Guid upgradeCode)
+    {
+        Query.Where(p => p.UpgradeCode == upgradeCode && ExtendedSemVer2.IsValid(p.Version))
+             .OrderByDescending(p => (ExtendedSemVer2)p.Version);
+        Query.Select(p => (ExtendedSemVer2)p.Version);
+    }
+
+    /// <summary>
     /// Keeps only the package with the highest valid version
     /// </summary>
     internal static IEnumerable<SoftwarePackage> SelectLatestVersions(IEnumerable<SoftwarePackage> packages)

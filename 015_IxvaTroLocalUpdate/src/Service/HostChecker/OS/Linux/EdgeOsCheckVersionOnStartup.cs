@@ -23,7 +23,7 @@ namespace IxvaTro.LocalUpdate.Service.HostChecker.OS.Linux;
 /// <summary>
 /// Runs once at startup on Linux appliances to record the running firmware as installed packages.
 /// </summary>
-[ComponentAttribute(null, ComponentLifetime.Scoped, os: "Linux", embedded: true)]
+[ComponentAttribute(null, ComponentLifetime.Scoped, os: "Linux")]
 [SupportedOSPlatform("Linux")]
 public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
 {
@@ -34,7 +34,7 @@ public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
     /// Retries every 5 seconds with no limit, so startup waits here until the appliance answers or
     /// cancellation is requested.
     /// </summary>
-    private readonly AsyncPolicy _retry = Policy
+    private readonly AsyncPolicy _retry = Polly.Policy
         .Handle<Exception>()
         .WaitAndRetryForeverAsync(
             _ => TimeSpan.FromSeconds(5),
@@ -96,7 +96,7 @@ public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
     {
         var productPackage = SoftwarePackageExtensions.BuildMetaPackage([firmwarePackage],
                 upgradeCode: UpgradeCode.ProductMetaPackageUpgradeCode,
-                name: Branding.ProductName,
+                metaPackageName: Branding.ProductName,
                 version: firmwarePackage.Version);
 
         await _packageRepo.AddAsync(firmwarePackage, cancellationToken).ConfigureAwait(false);
@@ -109,7 +109,7 @@ public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
             {
                 TargetState = SoftwareUpdateState.Installed,
                 CurrentState = SoftwareUpdateState.Installed,
-                Status = SoftwareUpdateOperationStatus.Free
+                Status = SoftwareUpdateOperationStatus.Done
             };
             await _updateRepo.AddAsync(update, cancellationToken).ConfigureAwait(false);
         }
@@ -158,15 +158,15 @@ public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
             UpgradeCode = upgradeCode,
             Name = name,
             Version = version,
-            Type = SoftwarePackageType.Firmware,
-            Category = SoftwarePackageCategory.Firmware,
+            Type = SoftwarePackageType.ApplianceFirmware,
+            Category = SoftwarePackageCategory.Server,
             HostRequirement = new HostRequirement
             {
                 OsRequirements =
                     [
                         new OSRequirement
                         {
-                            OsType = OSType.Linux,
+                            OsType = OSType.Unix,
                             MinVersion = "1.0"
                         }
                     ],

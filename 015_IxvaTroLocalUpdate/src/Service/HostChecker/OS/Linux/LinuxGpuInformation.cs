@@ -6,7 +6,7 @@ using ComponentAttribute = IxvaTro.Common.DependencyInjection.ComponentAttribute
 
 namespace IxvaTro.LocalUpdate.Service.HostChecker.OS.Linux;
 
-[ComponentAttribute(typeof(IGpuInformation), ComponentLifetime.Singleton, os: "Linux", embedded: true)]
+[ComponentAttribute(typeof(IGpuInformation), ComponentLifetime.Singleton, os: "Linux")]
 [SupportedOSPlatform("Linux")]
 public class LinuxGpuInformation : IGpuInformation
 {

@@ -9,7 +9,7 @@ using ComponentAttribute = IxvaTro.Common.DependencyInjection.ComponentAttribute
 
 namespace IxvaTro.LocalUpdate.Service.HostChecker.OS.Linux;
 
-[ComponentAttribute(typeof(IOSInformation), ComponentLifetime.Transient, os: "Linux", embedded: true)]
+[ComponentAttribute(typeof(IOSInformation), ComponentLifetime.Transient, os: "Linux")]
 [SupportedOSPlatform("Linux")]
 public sealed class LinuxOSInformation : IOSInformation
 {
@@ -17,7 +17,7 @@ public sealed class LinuxOSInformation : IOSInformation
     /// <summary>
     /// Reports Unknown when not running on Linux.
     /// </summary>
-    public OSType OSType => OperatingSystemCore.IsLinux() ? OSType.Linux : OSType.Unknown;
+    public OSType OSType => OperatingSystemCore.IsLinux() ? OSType.Unix : OSType.Unknown;
 
     /// <summary>
     /// Static so the startup initializer can set it and every transient instance sees it; null

@@ -18,7 +18,7 @@ using IxvaTro.Common.Services;
 
 namespace IxvaTro.LocalUpdate.Service.HostChecker.OS.Windows;
 
-[ComponentAttribute(typeof(IGpuInformation), ComponentLifetime.Singleton, os: "Windows", embedded: true)]
+[ComponentAttribute(typeof(IGpuInformation), ComponentLifetime.Singleton, os: "Windows")]
 [SupportedOSPlatform("Windows")]
 public class WindowsGpuInformation : IGpuInformation, IApplicationInitializer
 {
@@ -113,7 +113,7 @@ public class WindowsGpuInformation : IGpuInformation, IApplicationInitializer
 
         // The process timeout here is 1800000 ms (30 minutes), separate from the 60 second wait
         // for output below.
-        var processResult = _gpuUtilsProcess.InvokeGetSuccess(startInfo, timeout: 1800000, handleStdError: HandleStdError, handleStdOut: HandleProcessOutput);
+        var processResult = _gpuUtilsProcess.InvokeGetSuccess(startInfo, waitTimeoutMs: 1800000, errorDataHandler: HandleStdError, outputDataHandler: HandleProcessOutput);
 
         if (!processResult)
         {

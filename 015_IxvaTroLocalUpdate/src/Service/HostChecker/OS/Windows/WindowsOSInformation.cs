@@ -9,7 +9,7 @@ using ComponentAttribute = IxvaTro.Common.DependencyInjection.ComponentAttribute
 
 namespace IxvaTro.LocalUpdate.Service.HostChecker.OS.Windows;
 
-[ComponentAttribute(typeof(IOSInformation), ComponentLifetime.Transient, os: "Windows", embedded: true)]
+[ComponentAttribute(typeof(IOSInformation), ComponentLifetime.Transient, os: "Windows")]
 [SupportedOSPlatform("Windows")]
 public sealed class WindowsOSInformation : IOSInformation
 {
@@ -26,7 +26,7 @@ public sealed class WindowsOSInformation : IOSInformation
 
         // Any value other than "Client", including a missing key or null registry, is reported as
         // Windows Server.
-        OSType = productType == "Client" ? OSType.Windows : OSType.WindowsServer;
+        OSType = productType == "Client" ? OSType.WinClient : OSType.WinServer;
 
         Version = Environment.OSVersion.Version;
     }

@@ -9,7 +9,7 @@ using ComponentAttribute = IxvaTro.Common.DependencyInjection.ComponentAttribute
 
 namespace IxvaTro.LocalUpdate.Service.HostChecker.OS.Windows;
 
-[ComponentAttribute(typeof(IOSInstallationService), ComponentLifetime.Transient, os: "Windows", embedded: true)]
+[ComponentAttribute(typeof(IOSInstallationService), ComponentLifetime.Transient, os: "Windows")]
 [SupportedOSPlatform("Windows")]
 public class WindowsOSInstallationService : IOSInstallationService
 {
