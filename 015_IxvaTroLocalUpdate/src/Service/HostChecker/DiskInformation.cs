@@ -48,10 +48,12 @@ public class DiskInformation : IDiskInformation
     public static DriveInfo GetDisk(string path)
     {
         // Only ready drives with a non-zero size are candidates. They are keyed by Name, so a path
-        // root must match that string exactly.
+        // root must match that string exactly; a mount point mounted twice (e.g. /dev/shm in a
+        // container) keeps its last, visible mount.
         var drives = DriveInfo.GetDrives()
             .Where(d => d.IsReady && d.TotalSize > 0)
-            .ToDictionary(d => d.Name);
+            .GroupBy(d => d.Name)
+            .ToDictionary(g => g.Key, g => g.Last());
 
         var dir = ResolveLinksIfAny(new DirectoryInfo(path));
 

@@ -22,4 +22,9 @@ public record PolicyConfiguration : IComponentConfig
     /// This serves as a guard against infinite reboot loops that the user has no chance of breaking.
     /// </summary>
     public TimeSpan MinimumUptimeBeforeAutoReboot { get; internal set; } = TimeSpan.FromMinutes(5);
+
+    /// <summary>
+    /// The PowerShell command that reboots the machine.
+    /// </summary>
+    public string RebootCommand { get; set; } = "Restart-Computer localhost -Force";
 }

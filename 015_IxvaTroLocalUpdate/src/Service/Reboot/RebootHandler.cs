@@ -2,6 +2,8 @@ using System.Collections;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Reflection;
+using IxvaTro.Framework.Api.Configuration;
+using IxvaTro.LocalUpdate.Service.Policy;
 using IxvaTro.LocalUpdate.Core;
 using IxvaTro.Shell.PowerShell;
 
@@ -9,7 +11,7 @@ namespace IxvaTro.LocalUpdate.Service.Reboot;
 
 /// <inheritdoc />
 [Component(lifetime: ComponentLifetime.Scoped)]
-public class RebootHandler : IReboot
+public class RebootHandler(IConfigurationMonitor<PolicyConfiguration> policyConfiguration) : IReboot
 {
     /// <inheritdoc />
     public bool IsRebootRequired()
@@ -39,7 +41,7 @@ public class RebootHandler : IReboot
     {
         using var scriptRunner = new ScriptRunner();
 
-        scriptRunner.Invoke("Restart-Computer localhost -Force");
+        scriptRunner.Invoke(policyConfiguration.Config.RebootCommand);
 
         // Keeps the returned task pending for a day so callers do not continue while the machine
         // shuts down.
