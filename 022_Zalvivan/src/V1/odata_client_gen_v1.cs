@@ -846,6 +846,9 @@ namespace Zalvivan.V1
 		[System.Runtime.Serialization.DataMember(Name = "PrivilegeVmsConfigOtherSystemOperators")]
 		[System.Runtime.Serialization.EnumMemberAttribute(Value = "PrivilegeVmsConfigOtherSystemOperators")]
 		PrivilegeVmsConfigOtherSystemOperators = 160,
+		[System.Runtime.Serialization.DataMember(Name = "ImportSettings")]
+		[System.Runtime.Serialization.EnumMemberAttribute(Value = "ImportSettings")]
+		ImportSettings = 161,
 	}
 
 	[System.Runtime.Serialization.DataContract]
