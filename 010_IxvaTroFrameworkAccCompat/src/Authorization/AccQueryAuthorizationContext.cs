@@ -48,9 +48,9 @@ public class AccQueryAuthorizationContext : IQueryAuthorizationContext
         }
 
 
-        // If every required privilege is PRIVILEGE_NONE, or none is given, the full set is used,
+        // If every required privilege is None, or none is given, the full set is used,
         // so any policy with at least one privilege matches.
-        var requiredPrivilegeBits = requiredPrivileges.Any(p => p != PrivilegeType.PRIVILEGE_NONE) ? new VmsPrivilegeSet(requiredPrivileges).Bits : VmsPrivilegeSet.Full.Bits;
+        var requiredPrivilegeBits = requiredPrivileges.Any(p => p != PrivilegeType.None) ? new VmsPrivilegeSet(requiredPrivileges).Bits : VmsPrivilegeSet.Full.Bits;
 
         // Policies carried on the context take precedence. The user lookup runs only when there
         // are none.

@@ -193,7 +193,7 @@ public sealed class CertificateManager : ISiteCertificateAuthority
         }
     }
 
-    private static X509Certificate2 ToX509(Zalvivan.V1.SiteCertificate c)
+    private static X509Certificate2 ToX509(global::Zalvivan.V1.SiteCertificate c)
     {
         return new X509Certificate2(Convert.FromBase64String(c.PublicKey));
     }

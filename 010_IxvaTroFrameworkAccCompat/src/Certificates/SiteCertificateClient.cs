@@ -58,23 +58,23 @@ public sealed class SiteCertificateClient : ISiteCertificateClient, IDisposable
         defaultTqClient = new BasicTqClient(
             configMonitor.Config.Endpoint,
             certificateStore,
-            headers: null,
-            permissiveSsl: false,
+            extraHeaders: null,
+            permissive: false,
             serverInfoService: serverInfoService,
             clusterInfoService);
 
         permissiveTqClient = new BasicTqClient(
             configMonitor.Config.Endpoint,
             certificateStore,
-            headers: null,
-            permissiveSsl: true,
+            extraHeaders: null,
+            permissive: true,
             serverInfoService: null,
             clusterInfoService: null);
     }
 
     public async Task<SiteCertificate?> FindEntryAsync(CancellationToken token)
     {
-        return await permissiveTqClient.Client.For<Internal>()
+        return await permissiveTqClient.Client.For<global::Zalvivan.V1.Internal>()
                                        .NavigateTo(i => i.SiteCertificate)
                                        .WithTimeout(5)
                                        .FindEntryAsync(token).ConfigureAwait(false);
@@ -82,7 +82,7 @@ public sealed class SiteCertificateClient : ISiteCertificateClient, IDisposable
 
     public async Task<CertificateSigningResponse?> SignAsync(CertificateSigningRequest certificateSigningRequest, CancellationToken token)
     {
-        return await defaultTqClient.Client.For<Internal>()
+        return await defaultTqClient.Client.For<global::Zalvivan.V1.Internal>()
                                     .NavigateTo(i => i.SiteCertificate)
                                     .SignAsync( certificateSigningRequest, token).ConfigureAwait(false);
     }
