@@ -2,7 +2,7 @@ namespace IxvaTro.Framework.Api.Authorization;
 
 /// <summary>
 /// Members carry explicit numbers, so adding one never shifts existing values; the next free number
-/// is 165.
+/// is 169.
 /// </summary>
 public enum PrivilegeType
 {
@@ -178,4 +178,8 @@ public enum PrivilegeType
     Privilege_VmsOperation2RecorderManualDiscoveryAcceptRecordingDevices = 162,
     Privilege_VmsOperation2RecorderConfigurationCreateBlueprint = 163,
     Privilege_VmsOperation2RecorderConfigurationApplyBlueprint = 164,
+    ServerManagement = 165,
+    SoftwareUpdateRead = 166,
+    FileTransferControl = 167,
+    ImportSettings = 168,
 }

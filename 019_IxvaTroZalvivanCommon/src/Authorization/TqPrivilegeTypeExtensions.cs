@@ -104,6 +104,10 @@ public static class TqPrivilegeTypeExtensions
             PrivilegeType.Privilege_VmsOperation2RecorderConfigurationCreateBlueprint => V1.PrivilegeType.PrivilegeVmsOperation2RecorderConfigurationCreateBlueprint,
             PrivilegeType.Privilege_VmsOperation2RecorderConfigurationApplyBlueprint => V1.PrivilegeType.PrivilegeVmsOperation2RecorderConfigurationApplyBlueprint,
             PrivilegeType.Privilege_VmsConfigOtherSystemOperators => V1.PrivilegeType.PrivilegeVmsConfigOtherSystemOperators,
+            PrivilegeType.ServerManagement => V1.PrivilegeType.ServerManagement,
+            PrivilegeType.SoftwareUpdateRead => V1.PrivilegeType.SoftwareUpdateRead,
+            PrivilegeType.FileTransferControl => V1.PrivilegeType.FileTransferControl,
+            PrivilegeType.ImportSettings => V1.PrivilegeType.ImportSettings,
             _ => throw new ArgumentOutOfRangeException(nameof(privilegeType)),
         };
 
@@ -202,6 +206,10 @@ public static class TqPrivilegeTypeExtensions
             V1.PrivilegeType.PrivilegeVmsOperation2RecorderConfigurationCreateBlueprint => PrivilegeType.Privilege_VmsOperation2RecorderConfigurationCreateBlueprint,
             V1.PrivilegeType.PrivilegeVmsOperation2RecorderConfigurationApplyBlueprint => PrivilegeType.Privilege_VmsOperation2RecorderConfigurationApplyBlueprint,
             V1.PrivilegeType.PrivilegeVmsConfigOtherSystemOperators => PrivilegeType.Privilege_VmsConfigOtherSystemOperators,
+            V1.PrivilegeType.ServerManagement => PrivilegeType.ServerManagement,
+            V1.PrivilegeType.SoftwareUpdateRead => PrivilegeType.SoftwareUpdateRead,
+            V1.PrivilegeType.FileTransferControl => PrivilegeType.FileTransferControl,
+            V1.PrivilegeType.ImportSettings => PrivilegeType.ImportSettings,
             _ => throw new ArgumentOutOfRangeException(nameof(tqPrivType)),
         };
 }
