@@ -331,6 +331,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
             return this.NoContent();
         }
 
+        [NonAction]
         public async Task<IEnumerable<SoftwareUpdate>> MarkUnnecessaryDependenciesForRemoval()
         {
             var softwareUpdates = await this.softwareUpdatesStore.ListAsync(SoftwareUpdateSpecification.CurrentAndPendingInstalledSoftware()).ConfigureAwait(false);
@@ -399,6 +400,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
         /// Set the product meta package on the controller's dependency tree
         /// This is used by the controller to correctly evaluate software updates
         /// </summary>
+        [NonAction]
         public void SetProductMetaPackage(SoftwarePackage productMetaPackage)
         {
             this.dependencyEvaluator.ProcessRootMetaPackageDependencies(productMetaPackage);

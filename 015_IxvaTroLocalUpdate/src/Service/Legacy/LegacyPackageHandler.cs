@@ -30,7 +30,7 @@ namespace IxvaTro.LocalUpdate.Service.Legacy;
 /// Handles legacy package discovery, setup and upgrades.
 /// </summary>
 [Component(os: "Windows", Lifetime = ComponentLifetime.Singleton)]
-public class LegacyPackageHandler : ILegacyPackageHandler
+public class LegacyPackageHandler : ILegacyPackageHandler, IApplicationInitializer
 {
     private readonly IAsyncRepository<SoftwarePackage> softwarePackagesRepository;
     private readonly IAsyncRepository<SoftwareUpdate> softwareUpdatesRepository;

@@ -16,7 +16,8 @@ using IxvaTro.SoftwareUpdateCommon.Core.Specifications;
 
 namespace IxvaTro.SoftwareUpdateCommon.Service.Cache;
 
-[Component]
+// An eager singleton, so it is created at start and listens to the cache's download events.
+[Component(Lifetime = ComponentLifetime.Singleton)]
 public sealed class PackageCacheCleaner : IDisposable
 {
     private readonly IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider;
