@@ -279,12 +279,11 @@ public class DetectBundledProductsViaLus : IDetectBundledProductsService
 
     internal static InstallerWorkflow MapValidAction(SoftwareUpdateState? supportedCurrentState, SoftwareUpdateState supportedTargetState)
     {
-        // A target of Error cancels. Install over Install is an upgrade. Everything else,
+        // Install over Install is an upgrade. Everything else,
         // including a null current state, installs.
         return supportedTargetState switch
         {
-            SoftwareUpdateState.Error => InstallerWorkflow.Cancel,
-            SoftwareUpdateState.Install when supportedCurrentState == SoftwareUpdateState.Install => InstallerWorkflow.Upgrade,
+            SoftwareUpdateState.Installed when supportedCurrentState == SoftwareUpdateState.Installed => InstallerWorkflow.Upgrade,
             _ => InstallerWorkflow.Install,
         };
     }

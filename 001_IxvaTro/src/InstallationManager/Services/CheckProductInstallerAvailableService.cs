@@ -56,8 +56,8 @@ namespace InstallationManager.Services
 
             // This treats VMS client as installed
             Func<SoftwarePackage, bool> isPackageInCache =
-                p => p.Type.GetValueOrDefault() == SoftwarePackageType.AppClient || packageCache.IsPackageInCache(p);
-            // AppClient packages pass without a cache lookup, both here and for dependencies
+                p => p.Type.GetValueOrDefault() == SoftwarePackageType.Legacy || packageCache.IsPackageInCache(p);
+            // Legacy packages pass without a cache lookup, both here and for dependencies
             // below.
             if (!isPackageInCache(package))
             {
@@ -68,13 +68,10 @@ namespace InstallationManager.Services
             // The evaluator fills this map. It is new for each call, so no evaluations carry over
             // between packages.
             var dependencyEvaluationCache = new System.Collections.Generic.Dictionary<System.Guid, DependencyEvaluation>();
-            // Non-existent dependencies make this false, as do ones that are not individually
-            // installable.
+            // Non-existent dependencies make this false.
             var allSoftwarePackagesForDepsPresent =
                 await dependencyEvaluator.EvaluateDependenciesForPackage(package,
-                                                                         dependencyEvaluationCache,
-                                                                         acceptNonExistentDependencies: false,
-                                                                         checkForNotIndividuallyInstallable: true).ConfigureAwait(false);
+                                                                         dependencyEvaluationCache).ConfigureAwait(false);
             // Only dependencies with no existing software update need a cached installer. Entries
             // without a proposed package are skipped, and an empty set counts as all present.
             var allInstallersForDepsPresent = dependencyEvaluationCache.Values

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using Ardalis.GuardClauses;
 using Microsoft.Extensions.Logging;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
@@ -70,16 +71,16 @@ public class LaunchAdminToolService : ILaunchAdminTool
     /// </summary>
     private string GetAdminPanelPath()
     {
-        const string rootKey = @"SOFTWARE\Pritatro Solutions\{8eecc2f8-67a7-4853-bae3-66b15544d059}";
+        const string rootKey = @"SOFTWARE\WOW6432Node\Pritatro Solutions\{8eecc2f8-67a7-4853-bae3-66b15544d059}";
 
-        if (!registryProxy.DoesRegistryKeyExist(IRegistryProxy.Root.LocalMachine32, rootKey))
+        if (!registryProxy.DoesRegistryKeyExist(IRegistryProxy.Root.LocalMachine, rootKey))
         {
             logger.LogError("ACC server registry does not exist: {Key}", rootKey);
             return null;
         }
 
         string installLocation =
-            registryProxy.GetValue<string>(IRegistryProxy.Root.LocalMachine32, rootKey, "InstallLocation");
+            registryProxy.GetValue<string>(IRegistryProxy.Root.LocalMachine, rootKey, "InstallLocation");
 
         if (installLocation == null)
         {
@@ -88,7 +89,7 @@ public class LaunchAdminToolService : ILaunchAdminTool
         }
 
         string adminPanelExe =
-            registryProxy.GetValue<string>(IRegistryProxy.Root.LocalMachine32, rootKey, "AdminPanelExe");
+            registryProxy.GetValue<string>(IRegistryProxy.Root.LocalMachine, rootKey, "AdminPanelExe");
         
         if (adminPanelExe == null)
         {

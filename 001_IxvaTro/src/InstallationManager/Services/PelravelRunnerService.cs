@@ -24,6 +24,8 @@ using Polly;
 using Zalvivan.V1;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using SoftwarePackage = IxvaTro.SoftwareUpdateCommon.Core.Entities.SoftwarePackage;
+using SoftwareUpdateState = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateState;
+using Policy = Polly.Policy;
 using SoftwareUpdate = IxvaTro.SoftwareUpdateCommon.Core.Entities.SoftwareUpdate;
 using SoftwareUpdateOperationStatus = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwareUpdateOperationStatus;
 
@@ -363,7 +365,7 @@ public sealed partial class PelravelRunnerService : IPelravelRunnerService, IDis
         // Each retry repeats the same NewSoftwareUpdate against the same controller and unit of
         // work.
         var actionResult = await ApiActionRetryPolicy.ExecuteAsync(() =>
-                updatesController.AddSoftwareUpdate(newUpdate))
+                updatesController.AddSoftwareUpdate(newUpdate, Guid.Empty))
             .ConfigureAwait(false);
         var updates = unitOfWork.GetRepository<SoftwareUpdate>();
         // Created means a new update and Ok means an existing one. Both are reread from this unit

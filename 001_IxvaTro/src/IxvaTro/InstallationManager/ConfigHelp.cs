@@ -13,62 +13,62 @@ public class ConfigHelp : IConfigHelp
          {   Properties = new System.Collections.Generic.List<IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation>
             {
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "DownloadSizeIncrement",
-                    dataType: "int",
-                    summary: @"/// The chunked size to download for installer files     ///",
-                    defaultValue: @"512 * 1024"),
+                    Name: "DownloadSizeIncrement",
+                    Type: "int",
+                    Summary: @"/// The chunked size to download for installer files     ///",
+                    DefaultValue: @"512 * 1024"),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "IsCustomBundleInstallMode",
-                    dataType: "bool",
-                    summary: @"/// Flag indicating whether this instance is operating in custom bundle install mode,     /// or online install mode.     ///",
-                    defaultValue: @""),
+                    Name: "IsCustomBundleInstallMode",
+                    Type: "bool",
+                    Summary: @"/// Flag indicating whether this instance is operating in custom bundle install mode,     /// or online install mode.     ///",
+                    DefaultValue: @""),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "UseWebView2",
-                    dataType: "bool",
-                    summary: @"/// Flag indicating whether to attempt to use WebView2 to load EULA     ///",
-                    defaultValue: @"true"),
+                    Name: "UseWebView2",
+                    Type: "bool",
+                    Summary: @"/// Flag indicating whether to attempt to use WebView2 to load EULA     ///",
+                    DefaultValue: @"true"),
             },},
 
          new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigDocumentation("MutexConfig", "UpdateMutex", "")
          {   Properties = new System.Collections.Generic.List<IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation>
             {
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "AutoUnlockUpdateService",
-                    dataType: "bool",
-                    summary: @"/// Whether to automatically 'unlock' the update service when installation manager starts;         /// generally this should be true so that after a reboot the update service is re-enabled.         ///",
-                    defaultValue: @"true"),
+                    Name: "AutoUnlockUpdateService",
+                    Type: "bool",
+                    Summary: @"/// Whether to automatically 'unlock' the update service when installation manager starts;         /// generally this should be true so that after a reboot the update service is re-enabled.         ///",
+                    DefaultValue: @"true"),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "LegacyServerServiceName",
-                    dataType: "string",
-                    summary: @"/// Name of the service upon which the local update service depends.         ///",
-                    defaultValue: @"'GalrarelUnityServerService'"),
+                    Name: "LegacyServerServiceName",
+                    Type: "string",
+                    Summary: @"/// Name of the service upon which the local update service depends.         ///",
+                    DefaultValue: @"'GalrarelUnityServerService'"),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "LocalUpdateServiceName",
-                    dataType: "string",
-                    summary: @"/// Name of the local update service which can be stopped to free the mutex,         /// and should be restarted afterwards.         ///",
-                    defaultValue: @"'VmsLocalUpdaterService'"),
+                    Name: "LocalUpdateServiceName",
+                    Type: "string",
+                    Summary: @"/// Name of the local update service which can be stopped to free the mutex,         /// and should be restarted afterwards.         ///",
+                    DefaultValue: @"'VmsLocalUpdaterService'"),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "LoopDelay",
-                    dataType: "TimeSpan",
-                    summary: @"/// Delay between attempts to acquire the mutex, to avoid burning too much CPU in edge cases.         ///",
-                    defaultValue: @"TimeSpan.FromMilliseconds(100)"),
+                    Name: "LoopDelay",
+                    Type: "TimeSpan",
+                    Summary: @"/// Delay between attempts to acquire the mutex, to avoid burning too much CPU in edge cases.         ///",
+                    DefaultValue: @"TimeSpan.FromMilliseconds(100)"),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "ServiceShutdownTimeout",
-                    dataType: "TimeSpan",
-                    summary: @"/// Maximum amount of time to wait for the local update service to shutdown gracefully.         /// After this timeout expires, the service will be forcefully stopped.         ///",
-                    defaultValue: @"TimeSpan.FromSeconds(15)"),
+                    Name: "ServiceShutdownTimeout",
+                    Type: "TimeSpan",
+                    Summary: @"/// Maximum amount of time to wait for the local update service to shutdown gracefully.         /// After this timeout expires, the service will be forcefully stopped.         ///",
+                    DefaultValue: @"TimeSpan.FromSeconds(15)"),
 
                 new IxvaTro.Common.Configuration.AutoDoc.ComponentConfigPropertyDocumentation(
-                    name: "Timeout",
-                    dataType: "TimeSpan",
-                    summary: @"/// Maximum amount of time to spend trying to acquire the mutex;         /// after this timeout the application will exit with an error.         ///",
-                    defaultValue: @"TimeSpan.FromMinutes(1)"),
+                    Name: "Timeout",
+                    Type: "TimeSpan",
+                    Summary: @"/// Maximum amount of time to spend trying to acquire the mutex;         /// after this timeout the application will exit with an error.         ///",
+                    DefaultValue: @"TimeSpan.FromMinutes(1)"),
             },},
 	};
 }

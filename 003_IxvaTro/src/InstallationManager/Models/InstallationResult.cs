@@ -64,7 +64,7 @@ public record InstallationResult(ProductToExecute Request)
             // The Nvidia message replaces the generic one only for failed installs.
             string status = (this.ExecutionStatus, this.ActionType) switch
             {
-                (Status.Failed, InstallerWorkflow.Install) => this.FailureReasonCodes.HasFlag(FailureReasonCodes.NvidiaDisconnection) ? string.Format(CultureInfo.CurrentCulture, Resources.NvidiaDriverInstallationFailed) 
+                (Status.Failed, InstallerWorkflow.Install) => this.FailureReasonCodes.HasFlag(FailureReasonCodes.NvidiaDriverFailed) ? string.Format(CultureInfo.CurrentCulture, Resources.NvidiaDriverInstallationFailed) 
                                                                                         : string.Format(CultureInfo.CurrentCulture, Resources.InstallationFailedFormat, Resources.CommonErrorMessage),
                 (Status.Failed, InstallerWorkflow.Uninstall) => string.Format(CultureInfo.CurrentCulture, Resources.UninstallFailedFormat, Resources.CommonErrorMessage),
                 (Status.Failed, InstallerWorkflow.Upgrade) => string.Format(CultureInfo.CurrentCulture, Resources.UpgradeFailedFormat, Resources.CommonErrorMessage),

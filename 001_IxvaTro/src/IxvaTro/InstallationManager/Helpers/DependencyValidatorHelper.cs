@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
 using global::InstallationManager.Models;
-using Microsoft.IdentityModel.Tokens;
+using IxvaTro.Zalvivan.Common;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
 
@@ -32,11 +32,11 @@ public static class DependencyValidatorHelper
 
                 // An OS mismatch puts all parameters into one placeholder as a comma-separated
                 // list.
-                if (violation.ViolationMessageType == ProductInstallerUnavailabilityReason.OSMismatch)
+                if (violation.ViolationMessageType == ProductInstallerUnavailabilityReason.OSNotSupported)
                 {
                     failedSystemRequirementAndDependecies.Add(string.Format(CultureInfo.InvariantCulture, UnavailabilityReasonToResourceKeyMapper.MapUnavailabilityReason(violation.ViolationMessageType), string.Join(", ", violation.ViolationParameters.ToArray())));
                 }
-                else if (violation.ViolationMessageType == ProductInstallerUnavailabilityReason.SntpNotAvailable)
+                else if (violation.ViolationMessageType == ProductInstallerUnavailabilityReason.NotEnoughDiskSpace)
                 {
                     // Only the first parameter is used. If it parses as a long it is shown as a
                     // size, so 2048 becomes 2.0 with the kilobyte suffix; otherwise the raw text

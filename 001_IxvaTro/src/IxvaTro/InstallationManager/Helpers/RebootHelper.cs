@@ -106,7 +106,7 @@ public class RebootHelper: IRebootHelper
 					@"Software\Microsoft\Windows\CurrentVersion\RunOnce",
 					$"{Branding.Publisher} Installer",
 					$"{Environment.ProcessPath} client -v {packageCacheConfig.Config.ClientOnlyVersion} -u {packageCacheConfig.Config.FeedUrl} -t {packageCacheConfig.Config.AuthToken}",
-					IRegistryProxy.RegistryType.REG_SZ
+					IRegistryProxy.RegistryType.RegString
 				);
 			else
 				registry.CreateOrUpdateRegistryEntry(
@@ -114,7 +114,7 @@ public class RebootHelper: IRebootHelper
 					@"Software\Microsoft\Windows\CurrentVersion\RunOnce",
 					$"{Branding.Publisher} Installer",
 					$"{Environment.ProcessPath} {resumeArgument} {silentArgument}",
-					IRegistryProxy.RegistryType.REG_SZ
+					IRegistryProxy.RegistryType.RegString
 				);
 		}
 

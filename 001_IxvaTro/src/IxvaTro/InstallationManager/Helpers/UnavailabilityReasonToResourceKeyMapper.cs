@@ -16,7 +16,7 @@ public static class UnavailabilityReasonToResourceKeyMapper
 		// string. Callers must treat that as "no text to show".
 		return reason switch
 		{
-			ProductInstallerUnavailabilityReason.WrongCudaLevel => Resources.GPUWrongCudaLevel,
+			ProductInstallerUnavailabilityReason.GPUWrongCudaLevel => Resources.GPUWrongCudaLevel,
 			ProductInstallerUnavailabilityReason.NotEnoughDiskSpace => Resources.NotEnoughDiskSpace,
 			ProductInstallerUnavailabilityReason.OSNotSupported => Resources.OSNotSupported,
 			ProductInstallerUnavailabilityReason.MissingDependency => Resources.MissingDependency,

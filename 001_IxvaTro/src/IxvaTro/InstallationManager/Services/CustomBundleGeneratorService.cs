@@ -19,6 +19,9 @@ using IxvaTro.UniversalInstaller.Common;
 using IxvaTro.UniversalInstaller.Common.Dialog;
 using IxvaTro.UniversalInstaller.Common.Interfaces;
 using Zalvivan.V1;
+using SoftwarePackage = Zalvivan.V1.SoftwarePackage;
+using SoftwarePackageType = IxvaTro.SoftwareUpdateCommon.Core.Primitives.SoftwarePackageType;
+using Policy = Polly.Policy;
 using UniversalInstaller.Common;
 using System;
 using System.Collections.Generic;
@@ -140,9 +143,9 @@ namespace IxvaTro.InstallationManager.Services
 
                     SoftwarePackage tqPackage;
 
-                    // Mongo patch scripts are mapped straight into the manifest, with no file
+                    // Meta packages are mapped straight into the manifest, with no file
                     // downloaded or copied.
-                    if (package.Type == SoftwarePackageType.MongoPatchScript)
+                    if (package.Type == SoftwarePackageType.Meta)
                     {
                         tqPackage = manifestWriter.MapTqPackage(package, bundleRoot);
                     }
@@ -202,7 +205,7 @@ namespace IxvaTro.InstallationManager.Services
         /// Processes the download or copy action for a  <paramref name="package"/>, placing it in a bundle or custom bundle under the bundle root.<br/>
         /// It should be called multiple times from <see cref="DoWithRetry"/> until the action is successful after verification or the user cancels.
         /// </summary>
-        private async Task<SoftwarePackage> DoDownloadOrCopy(ProductToExecute pte, SoftwarePackage package, CancellationToken cancellationToken)
+        private async Task<SoftwarePackage> DoDownloadOrCopy(ProductToExecute pte, IxvaTro.SoftwareUpdateCommon.Core.Entities.SoftwarePackage package, CancellationToken cancellationToken)
         {
             string? mgmtModulePath = null;
 
@@ -211,7 +214,7 @@ namespace IxvaTro.InstallationManager.Services
             string targetDirectory = package.IsLocalUpdateService() ? bundleRoot : packagesPath;
 
             // Management module for the os upgrade utility is copied into the packages folder next to its parent os download
-            if (package.Type == SoftwarePackageType.OsUpgradeUtilityModule)
+            if (package.Type == SoftwarePackageType.Custom)
             {
                 mgmtModulePath = await CopyFile(() => packageCache.GetOrDownloadManagementModule(package), packagesPath).ConfigureAwait(false);
             }
@@ -253,7 +256,7 @@ namespace IxvaTro.InstallationManager.Services
             // Our file failed verification so there's nothing we can do. Just purge the cache, delete invalid paths, and throw.
             Remove(binPath);
             Remove(mgmtModulePath);
-            packageCache.Remove(package, purgeFromDisk: true);
+            packageCache.Remove(package);
             // This is handled by DownloadPolicy like a download error, so a verification failure
             // gets one automatic retry before the user is asked.
             throw new TerminalException(){ExitCode = ExitCode.FileVerifyFailure};

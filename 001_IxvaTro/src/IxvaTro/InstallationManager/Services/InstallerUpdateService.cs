@@ -92,7 +92,7 @@ public class InstallerUpdateService : IInstallerUpdateService
 
         // True when no update record exists, because null is not Deployed. Also true when the
         // target state isn't Deployed, or when the last operation failed.
-        return update?.TargetState != SoftwareUpdateState.Deployed || update.Status == SoftwareUpdateOperationStatus.Failed;
+        return update?.TargetState != SoftwareUpdateState.Installed || update.Status == SoftwareUpdateOperationStatus.Failed;
     }
 
     public async Task<SoftwareUpdate?> UpdateInstaller()
@@ -109,12 +109,12 @@ public class InstallerUpdateService : IInstallerUpdateService
         // The installer UI is shown only outside silent mode. It is reset to false when the
         // request is rejected.
         nsisInstallationExecutor.UiMode = !applicationSettings.SilentMode;
-        var newUpdateParams = new Zalvivan.V1.NewSoftwareUpdate { SoftwarePackageId = installerPackage.Id };
+        var newUpdateParams = new global::Zalvivan.V1.NewSoftwareUpdate { SoftwarePackageId = installerPackage.Id };
         var result = await softwareUpdatesController.AddSoftwareUpdate(newUpdateParams, Guid.Empty).ConfigureAwait(false);
 
         // Only a created result carrying an entity counts as accepted. Anything else is logged
         // with its status code, if it has one.
-        if (result is CreatedODataResult<Zalvivan.V1.SoftwareUpdate> { Entity: not null } entity)
+        if (result is CreatedODataResult<global::Zalvivan.V1.SoftwareUpdate> { Entity: not null } entity)
         {
             splashScreenHelper.UpdateProgress(false, installerPackage);
             VmsLogger.Logger(this).Information("Install for {Bundle} successful!", installerPackage.Name);

@@ -47,7 +47,7 @@ public class InstallationPathViewModel : ObservableRecipient, IWizardPageViewMod
             OnPropertyChanged();
             // The validation is started and not awaited, so the setter returns before
             // PathValidationError, WarningText and IsNextButtonEnabled reflect the new value.
-            _ = ValidatePath(value).RunAsync();
+            ValidatePath(value).RunAsync();
         }
     }
 
@@ -205,7 +205,7 @@ public class InstallationPathViewModel : ObservableRecipient, IWizardPageViewMod
             path = System.IO.Path.GetFullPath(selectedByUserPath);
         }
 
-        _ = ValidatePath(Path).RunAsync();
+        ValidatePath(Path).RunAsync();
     }
 
     public void OnExit()

@@ -23,6 +23,7 @@ using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Extensions;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
 using IxvaTro.UniversalInstaller.Common.Interfaces;
+using Ardalis.GuardClauses;
 using static Ardalis.GuardClauses.Guard;
 using ApplicationSettings = UniversalInstaller.Common.ApplicationSettings;
 using Component = IxvaTro.Common.DependencyInjection.ComponentAttribute;
@@ -320,7 +321,7 @@ namespace IxvaTro.InstallationManager.ViewModels
                 if (
                     ProductsToExecute.Any(p =>
                         p.Product.Package?.HostRequirement?.OsRequirements?.Any(os =>
-                            os.OsType is not OSType.Windows
+                            os.OsType is not (OSType.WinClient or OSType.WinServer)
                         ) is true
                     )
                 )
@@ -353,7 +354,7 @@ namespace IxvaTro.InstallationManager.ViewModels
                             using var unitOfWork = unitOfWorkProvider.BeginUnitOfWork();
                             await unitOfWork
                                 .ServiceProvider.GetRequiredService<IRebootPolicyHandler>()
-                                .ApplyStartupPolicies()
+                                .ApplyStartupPolicies(cancellationTokenSource.Token)
                                 .ConfigureAwait(false);
                         }
 
@@ -378,12 +379,12 @@ namespace IxvaTro.InstallationManager.ViewModels
 
             switch (e.Status)
             {
-                case InstallationStatusEventArgs.InstallationStatus.Success:
+                case InstallationStatusEventArgs.InstallationStatus.CorrectVerification:
                     {
                         errorProduct.Product.SignatureVerificationStatus = Product.SignatureStatus.Success;
                         break;
                     }
-                case InstallationStatusEventArgs.InstallationStatus.ValidationFailed:
+                case InstallationStatusEventArgs.InstallationStatus.IncorrectVerification:
                     {
                         ViewModelExitCode = ExitCode.PartialProductsDownloaded;
                         if (!applicationSettings.SilentMode)
@@ -398,7 +399,7 @@ namespace IxvaTro.InstallationManager.ViewModels
 
                         break;
                     }
-                case InstallationStatusEventArgs.InstallationStatus.Failed:
+                case InstallationStatusEventArgs.InstallationStatus.ConnectionError:
                     {
                         ViewModelExitCode = ExitCode.DownloadConnectionTimeout;
                         // After an abort, further connection failures are declined at once without
@@ -489,10 +490,10 @@ namespace IxvaTro.InstallationManager.ViewModels
 
         private async Task MonitorProgressAsync()
         {
-            // Ssu packages are left out of progress tracking. When nothing else remains, the bar
+            // Meta packages are left out of progress tracking. When nothing else remains, the bar
             // loop is skipped and the result is awaited directly.
             var productsToExecuteWithPackages = ProductsToExecute
-                .Where(p => p.Product.Package?.Type != SoftwarePackageType.Ssu)
+                .Where(p => p.Product.Package?.Type != SoftwarePackageType.Meta)
                 .ToList();
             if (productsToExecuteWithPackages.Count > 0)
             {

@@ -72,7 +72,7 @@ namespace IxvaTro.InstallationManager.ViewModels
         public void OnEnter()
         {
             //This should only be reached if a restart is required so lets store the state now as we do the not restart now later option
-            rebootHelper.StoreApplicationState(skipStatusMessage: true, showMessage: true);
+            rebootHelper.StoreApplicationState(true, true);
         }
 
         public async Task HandleRebootNow()

@@ -13,7 +13,7 @@ using CommunityToolkit.Mvvm.Input;
 using DotNext.Collections.Generic;
 using InstallationManager.Interfaces;
 using InstallationManager.Models;
-using Microsoft.IdentityModel.Tokens;
+using IxvaTro.Zalvivan.Common;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;

@@ -46,7 +46,7 @@ namespace IxvaTro.InstallationManager.ViewModels
             get => wizardPageViewModel!;
             [MemberNotNull(nameof(wizardPageViewModel))]
             private set {
-                value.Null(nameof(value));
+                Guard.Against.Null(value, nameof(value));
 
                 // This is true for any page deriving from ObservableRecipient, whatever its
                 // IsActive value, so the handler is detached from every such page before the
@@ -96,7 +96,7 @@ namespace IxvaTro.InstallationManager.ViewModels
                 }
 
                 // Satisfies MemberNotNull. SetProperty has already stored the non-null value.
-                wizardPageViewModel.Null(nameof(wizardPageViewModel));
+                Guard.Against.Null(wizardPageViewModel, nameof(wizardPageViewModel));
             }
         }
 
@@ -238,7 +238,7 @@ namespace IxvaTro.InstallationManager.ViewModels
                 vm = wizardPages.Find(w => w.GetType() == ntp.PageViewModelType);
             }
 
-            vm.Null(nameof(vm));
+            Guard.Against.Null(vm, nameof(vm));
 
             if (ntp.CheckShouldSkip && vm.ShouldSkip())
             {

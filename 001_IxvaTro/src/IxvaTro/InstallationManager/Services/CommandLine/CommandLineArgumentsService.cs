@@ -14,6 +14,7 @@ using IxvaTro.InstallationManager.Helpers;
 using IxvaTro.InstallationManager.Interfaces;
 using IxvaTro.UniversalInstaller.Common.Interfaces;
 using UniversalInstaller.Common;
+using ErrorType = CommandLine.ErrorType;
 using ExitVerb = IxvaTro.InstallationManager.Core.CommandLine.ExitVerb;
 
 namespace IxvaTro.InstallationManager.Services.CommandLine;
