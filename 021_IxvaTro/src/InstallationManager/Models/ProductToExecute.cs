@@ -65,9 +65,9 @@ public class ProductToExecute
 
 		Exit,
 
-		Failed,
-
 		// Names the installer code reads for the stages above.
+		Failed = Exit,
+
 		Executing = Process,
 
 		Installing = Process,

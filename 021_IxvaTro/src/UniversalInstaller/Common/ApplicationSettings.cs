@@ -2,7 +2,7 @@ using IxvaTro.Common.DependencyInjection;
 
 namespace UniversalInstaller.Common;
 
-[Component]
+[Component(lifetime: ComponentLifetime.Singleton)]
 public class ApplicationSettings
 {
     /// <summary>

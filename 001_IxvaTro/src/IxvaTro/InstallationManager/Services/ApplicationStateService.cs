@@ -20,7 +20,7 @@ namespace IxvaTro.InstallationManager.Services
     /// Shared installer state that wizard pages write and later pages read. Properties are plain
     /// settable values with no change notification.
     /// </summary>
-    [Component]
+    [Component(lifetime: ComponentLifetime.Singleton)]
     public class ApplicationStateService : IApplicationState
     {
         private readonly IUnitOfWorkProvider<IDataAccessUnitOfWork> unitOfWorkProvider;

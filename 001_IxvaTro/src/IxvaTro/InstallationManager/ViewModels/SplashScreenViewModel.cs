@@ -12,7 +12,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace IxvaTro.InstallationManager.ViewModels;
 
-[Component, SuppressMessage("Maintainability", "CA1508:Avoid dead conditional code", Justification = "CommunityToolkit.Mvvm code gen")]
+[Component(lifetime: ComponentLifetime.Singleton), SuppressMessage("Maintainability", "CA1508:Avoid dead conditional code", Justification = "CommunityToolkit.Mvvm code gen")]
 public class SplashScreenViewModel : ObservableRecipient, ISplashScreenHelper
 {
     public SplashScreenViewModel(IPackageCache packageCache)

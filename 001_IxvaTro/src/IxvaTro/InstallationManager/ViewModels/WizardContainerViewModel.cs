@@ -25,7 +25,7 @@ namespace IxvaTro.InstallationManager.ViewModels
     /// flow and each page's ShouldSkip. defaultButtons holds Cancel, Back and Next at indexes 0, 1
     /// and 2.
     /// </summary>
-    [Component]
+    [Component(lifetime: ComponentLifetime.Singleton)]
     public class WizardContainerViewModel : ObservableRecipient, IWizardContainerViewModel
     {
         private readonly List<IWizardPageViewModel> wizardPages;

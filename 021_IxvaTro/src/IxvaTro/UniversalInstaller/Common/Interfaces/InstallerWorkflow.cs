@@ -14,7 +14,6 @@ public enum InstallerWorkflow
     All = Install | Update | Uninstall | Download,
     Silent = 1 << 4,
     UpdateManager = 1 << 5,
-    Cancel = 1 << 6,
 
     // Names the installer code reads for the flows above.
     Installation = Install,
