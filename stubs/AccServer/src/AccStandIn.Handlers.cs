@@ -220,7 +220,7 @@ public sealed partial class AccStandIn
     private IMessage ViewOpen(RpcCall call)
     {
         var session = RequireSession(call);
-        var req = call.Parse(Pb.Rpc.Server.SvcDirectory.ViewOpenReq.Parser);
+        var req = call.Parse(Pb.Rpc.SvcDirectory.ViewOpenReq.Parser);
         var parameters = req.Params ?? throw new RpcError((int)ErrorCodes.InvalidArgument, "No view parameters");
         var missing = parameters.Required.FirstOrDefault(p => !Matching(p).Any());
         if (missing is not null)
@@ -231,19 +231,19 @@ public sealed partial class AccStandIn
         var viewId = req.ViewId.FromSwapped();
         views[viewId] = new OpenView(viewId, session.Id, parameters.Required.Concat(parameters.Optional).ToList(),
             parameters.ViewType == Pb.CmnSys.Directory.ViewType.Write);
-        return new Pb.Rpc.Server.SvcDirectory.ViewOpenRsp();
+        return new Pb.Rpc.SvcDirectory.ViewOpenRsp();
     }
 
     private IMessage QueryEntries(RpcCall call)
     {
         var session = RequireSession(call);
-        var req = call.Parse(Pb.Rpc.Server.SvcDirectory.QueryEntriesReq.Parser);
+        var req = call.Parse(Pb.Rpc.SvcDirectory.QueryEntriesReq.Parser);
         if (!views.TryGetValue(req.ViewId.FromSwapped(), out var view) || view.SessionId != session.Id)
         {
             throw new RpcError((int)ErrorCodes.NotFound, "View is not open");
         }
 
-        var rsp = new Pb.Rpc.Server.SvcDirectory.QueryEntriesRsp();
+        var rsp = new Pb.Rpc.SvcDirectory.QueryEntriesRsp();
         // Only paths inside the view are answered.
         foreach (var path in req.Paths.Where(p => view.Paths.Any(v => Covers(v, p))))
         {
@@ -256,14 +256,14 @@ public sealed partial class AccStandIn
     private IMessage ViewClose(RpcCall call)
     {
         var session = RequireSession(call);
-        var req = call.Parse(Pb.Rpc.Server.SvcDirectory.ViewCloseReq.Parser);
+        var req = call.Parse(Pb.Rpc.SvcDirectory.ViewCloseReq.Parser);
         if (!views.TryGetValue(req.ViewId.FromSwapped(), out var view) || view.SessionId != session.Id)
         {
             throw new RpcError((int)ErrorCodes.NotFound, "View is not open");
         }
 
         views.TryRemove(view.Id, out _);
-        return new Pb.Rpc.Server.SvcDirectory.ViewCloseRsp();
+        return new Pb.Rpc.SvcDirectory.ViewCloseRsp();
     }
 
     private IEnumerable<Pb.CmnSys.Directory.Entry> Matching(string pattern) =>
@@ -290,23 +290,23 @@ public sealed partial class AccStandIn
     private IMessage Join(RpcCall call)
     {
         var session = RequireSession(call);
-        call.Parse(Pb.Rpc.SvcClusterMgmt.JoinReq.Parser);
+        call.Parse(Pb.Rpc.SvcCluster.JoinReq.Parser);
         var member = call.Header.HasSource ? call.Header.Source.FromSwapped() : session.ClientId;
         clusterMembers[member] = session.ClientName ?? session.Username;
-        return new Pb.Rpc.SvcClusterMgmt.JoinRsp();
+        return new Pb.Rpc.SvcCluster.JoinRsp();
     }
 
     private IMessage Leave(RpcCall call)
     {
         var session = RequireSession(call);
-        call.Parse(Pb.Rpc.SvcClusterMgmt.LeaveReq.Parser);
+        call.Parse(Pb.Rpc.SvcCluster.LeaveReq.Parser);
         var member = call.Header.HasSource ? call.Header.Source.FromSwapped() : session.ClientId;
         if (!clusterMembers.TryRemove(member, out _))
         {
             throw new RpcError((int)ErrorCodes.NotFound, "Not a cluster member");
         }
 
-        return new Pb.Rpc.SvcClusterMgmt.LeaveRsp();
+        return new Pb.Rpc.SvcCluster.LeaveRsp();
     }
 
     private IMessage Remove(RpcCall call)

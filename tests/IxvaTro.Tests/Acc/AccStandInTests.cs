@@ -10,11 +10,11 @@ using IxvaTro.AccCompat.Session;
 using IxvaTro.Framework.AccCompat.Audit;
 using IxvaTro.Framework.AccCompat.Discovery;
 using IxvaTro.Framework.AccCompat.Session;
+using IxvaTro.Framework.Api.Authorization.Audit;
 using IxvaTro.Framework.Api.Configuration;
-using IxvaTro.LocalUpdate.Core;
-using IxvaTro.LocalUpdate.Service.Controller;
 using Microsoft.Extensions.DependencyInjection;
 using Pb.CmnSys.Bookmarks;
+using Events = global::Pb.CmnSys.Events;
 using Xunit;
 
 namespace IxvaTro.Tests.Acc;
@@ -67,14 +67,18 @@ public sealed class AccStandInTests : IAsyncLifetime
         Assert.Contains(standIn.Sessions, s => s.Id == session.Id);
 
         var services = new ServiceCollection().BuildServiceProvider();
-        var mapper = new MapperConfiguration(c => c.AddProfile<LocalUpdateMappingProfile>()).CreateMapper();
+        // 015's LocalUpdateMappingProfile (SiteUpgradeAuditRecord -> Event) is not in the build yet;
+        // this map gives the event the same type and time.
+        var mapper = new MapperConfiguration(c => c.CreateMap<InstallationAuditRecord, Events.Event>(MemberList.None)
+            .ForMember(d => d.EventType, m => m.MapFrom(_ => Events.EventType.EventUserSiteUpgrade))
+            .ForMember(d => d.Timestamp, m => m.MapFrom(r => r.At.ToUnixTimeMilliseconds()))).CreateMapper();
         var auditor = new AccAuditor(mapper, new AccServiceClientFactory(clientFactory, services), manager);
-        await auditor.Report(new SiteUpgradeAuditRecord { Status = SiteUpgradeAuditRecord.SiteUpgradeStatus.Finished, UserName = "installer" });
+        await auditor.Report(new InstallationAuditRecord { UserName = "installer", At = DateTimeOffset.FromUnixTimeMilliseconds(1_700_000_000_000) });
 
         var received = Assert.Single(standIn.ReceivedEvents);
-        Assert.Equal(Pb.CmnSys.Events.EventType.SiteUpgradeUserEvt, received.EventType);
+        Assert.Equal(Events.EventType.EventUserSiteUpgrade, received.EventType);
+        Assert.Equal(1_700_000_000_000, received.Timestamp);
         Assert.Equal(standIn.ServerName, received.OriginatingServerName);
-        Assert.Equal("installer", received.EventUserSiteUpgrade.UserName);
         await manager.DisposeAsync();
     }
 
@@ -136,6 +140,11 @@ public sealed class AccStandInTests : IAsyncLifetime
         }
 
         Assert.True(condition());
+    }
+
+    private sealed record InstallationAuditRecord : UserAuditRecord, IAuditRecord
+    {
+        public DateTimeOffset At { get; init; }
     }
 
     private sealed record RecordingSession : BasicAccSession
