@@ -290,9 +290,10 @@ public class AccSystemSessionManager : IAccSystemSessionManager, IAsyncDisposabl
 		// to finish.
 		if (internalSession != null)
 		{
-			await Logout().ConfigureAwait(continueOnCapturedContext: false);
+			// Handlers go first: the stream the logout ends must not count as a session failure.
 			internalSession.OnException -= Session_OnException;
 			internalSession.OnMessage -= Session_OnMessage;
+			await Logout().ConfigureAwait(continueOnCapturedContext: false);
 			(internalSession as IDisposable)?.Dispose();
 		}
 	}
