@@ -2,7 +2,7 @@ namespace IxvaTro.Framework.Api.Authorization;
 
 /// <summary>
 /// Members carry explicit numbers, so adding one never shifts existing values; the next free number
-/// is 169.
+/// is 170.
 /// </summary>
 public enum PrivilegeType
 {
@@ -182,4 +182,5 @@ public enum PrivilegeType
     SoftwareUpdateRead = 166,
     FileTransferControl = 167,
     ImportSettings = 168,
+    TvsViewerAdminForceStreamProxy = 169,
 }
