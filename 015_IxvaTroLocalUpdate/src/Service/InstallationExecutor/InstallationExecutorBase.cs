@@ -327,17 +327,17 @@ public abstract class InstallationExecutorBase : ISoftwareInstallationExecutor
             }
         }
 
-        var filePath = installFolder + "\\" + VersionInfoFileName;
+        var filePath = FileSystem.Path.Combine(installFolder, VersionInfoFileName);
         if (softwarePackage.UpgradeCode.ToString() == AccUpgradeCode)
         {
-            filePath = installFolder + "\\ACC_VERSION";
+            filePath = FileSystem.Path.Combine(installFolder, "ACC_VERSION");
         }
         else if (softwarePackage.UpgradeCode.ToString() == LprUpgradeCode)
         {
             var plateFormInstallFolder = FileSystem.Path.GetFullPath(
                 FileSystem.Path.Combine(CommonConfigMonitor.Config.InstallFolders.First(),
                     PlateFormInstallFolderRelativePath));
-            filePath = plateFormInstallFolder + "\\" + VersionInfoFileName;
+            filePath = FileSystem.Path.Combine(plateFormInstallFolder, VersionInfoFileName);
         }
 
         return filePath;

@@ -1,0 +1,120 @@
+using System.Net;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
+using AccServer;
+using EdgeOs;
+using Gateway;
+using IxvaTro.Framework.Api.Cluster.Crypto;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
+using PackageFeed;
+using Xunit;
+
+namespace IxvaTro.Tests.LocalUpdateService;
+
+/// <summary>
+/// The local update service as 016 Program.BuildHost builds it (custom packages enabled, as the
+/// tests need), started on loopback with its stand-ins: the Acc server and the gateway (the system
+/// session and cluster token), the package feed, the EdgeOS web server and the reboot script.
+/// Requests carry a cluster session token made from the Acc stand-in's cluster token.
+/// </summary>
+public sealed class LocalUpdateHost : IAsyncLifetime
+{
+    private readonly AccStandIn acc = new();
+    private GatewayServer gateway = null!;
+    private IHost host = null!;
+
+    public string Root { get; } = Directory.CreateTempSubdirectory("lus-").FullName;
+    public string AppRoot => Path.Combine(Root, "app");
+    public string InstallFolder => Path.Combine(Root, "installed");
+    public string RebootLog => Path.Combine(Root, "reboots.log");
+    public PackageFeedServer Feed { get; private set; } = null!;
+    public EdgeOsServer EdgeOs { get; private set; } = null!;
+    public HttpClient Client { get; private set; } = null!;
+    public IServiceProvider Services => host.Services;
+    public Guid ServerId { get; private set; }
+
+    public async Task InitializeAsync()
+    {
+        int basePort = FreePortPair();
+        gateway = await GatewayServer.StartAsync($"https://127.0.0.1:{basePort}", Path.Combine(AccStandIn.CertificateDirectory, "server.pfx"), string.Empty);
+        await acc.StartAsync(basePort + 1);
+        Feed = await PackageFeedServer.StartAsync(Path.Combine(Root, "feed"));
+        EdgeOs = await EdgeOsServer.StartAsync(runningVersion: "1.0.0", supportedPlatforms: "VMA-AIA2-CG1A");
+        Directory.CreateDirectory(AppRoot);
+        Directory.CreateDirectory(InstallFolder);
+        int httpPort = FreePort();
+        string repo = FindRepositoryRoot();
+        await File.WriteAllTextAsync(Path.Combine(Root, "DeviceConfig.json"), $$"""{ "DeviceId": "{{Guid.NewGuid()}}", "IPAddress": "127.0.0.1" }""");
+        await File.WriteAllTextAsync(Path.Combine(AppRoot, "appsettings.json"), System.Text.Json.JsonSerializer.Serialize(new
+        {
+            Http = new { InsecurePort = httpPort },
+            AccEndpoint = new { Host = "127.0.0.1", BasePort = basePort },
+            ComponentDiscovery = new { Assemblies = new { Excludes = new[] { "^IxvaTro\\.Tests$" } } },
+            Packages = new { FeedUrl = Feed.BaseAddress, CachePath = Path.Combine(Root, "cache") },
+            Installation = new { InstallFolders = new[] { InstallFolder }, ServiceInterval = "00:00:01" },
+            EdgeOs = new { SystemWebserver = EdgeOs.BaseAddress.ToString() },
+            Policy = new { RebootCommand = $"& '{Path.Combine(repo, "stubs", "reboot", "reboot.sh")}' '{RebootLog}'" },
+            Checkup = new { BlockStartupUntilHealthy = false },
+        }));
+
+        host = IxvaTro.LocalUpdateProcess.Program.BuildHost(AppRoot, enableCustomPackagesForTest: true);
+        await host.StartAsync();
+        ServerId = host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IServerInfoService>().ServerId;
+
+        var clusterToken = await host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IClusterInfoService>().GetClusterToken();
+        Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{httpPort}/") };
+        Guid peer = Guid.NewGuid();
+        Client.DefaultRequestHeaders.Add("x-avg-src-node", peer.ToString());
+        Client.DefaultRequestHeaders.Add("X-Cluster-Session-Token", clusterToken.CreateClusterSessionToken(peer));
+    }
+
+    public async Task DisposeAsync()
+    {
+        Client?.Dispose();
+        if (host != null)
+        {
+            await host.StopAsync();
+            host.Dispose();
+        }
+
+        await Feed.DisposeAsync();
+        await EdgeOs.DisposeAsync();
+        await acc.DisposeAsync();
+        await gateway.DisposeAsync();
+        try { Directory.Delete(Root, true); } catch (IOException) { }
+    }
+
+    public string Server(string path) => $"tq/V1/Servers/{ServerId}/{path}";
+
+    private static string FindRepositoryRoot()
+    {
+        var dir = new DirectoryInfo(AppContext.BaseDirectory);
+        while (dir != null && !File.Exists(Path.Combine(dir.FullName, "IxvaTro.slnx"))) dir = dir.Parent;
+        return dir?.FullName ?? throw new InvalidOperationException("repository root not found");
+    }
+
+    private static int FreePort()
+    {
+        using var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        return ((IPEndPoint)listener.LocalEndpoint).Port;
+    }
+
+    private static int FreePortPair()
+    {
+        for (int i = 0; i < 50; i++)
+        {
+            int port = FreePort();
+            try
+            {
+                using var next = new TcpListener(IPAddress.Loopback, port + 1);
+                next.Start();
+                return port;
+            }
+            catch (SocketException) { }
+        }
+
+        throw new InvalidOperationException("no free port pair");
+    }
+}
