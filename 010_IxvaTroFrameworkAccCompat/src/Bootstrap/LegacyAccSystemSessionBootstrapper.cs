@@ -44,6 +44,7 @@ public class LegacyAccSystemSessionBootstrapper : AccEndpointBootstrapper
         services.AddSingleton(bootstrapContext.BootstrapServices.GetRequiredService<INodesService>());
         services.AddSingleton(bootstrapContext.BootstrapServices.GetRequiredService<IAccLoginServiceClient>());
         services.AddSingleton(bootstrapContext.BootstrapServices.GetRequiredService<IAccNodesServiceClient>());
+        services.AddSingleton(bootstrapContext.BootstrapServices.GetRequiredService<IClusterInfoService>());
     }
 
     public override IConfiguration Configure(BootstrapContext bootstrapContext)

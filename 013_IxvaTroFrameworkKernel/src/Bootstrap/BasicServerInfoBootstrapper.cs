@@ -14,7 +14,7 @@ namespace IxvaTro.Framework.Kernel.Bootstrap;
 /// Publishes server identity, built from the shared device config and the process type, as
 /// IServerInfoService.
 /// </summary>
-public class BasicServerInfoBootstrapper : IConfigBootstrapper
+public class BasicServerInfoBootstrapper : IConfigBootstrapper, IContainerBootstrapper
 {
     private readonly ProcessType processType;
 
