@@ -4,7 +4,8 @@
 //    GET by key, PATCH, Zalvivan.V1.Renew (If-Match checked), list with a simple $filter;
 //    entries expire after their ExpirationSeconds unless renewed; every write gives a new ETag;
 //  - /tq/v1/Internal/MessageBrokers: the registered services of type "MessageBroker";
-//  - the OpenID discovery document and the JWKS of a signing key made at start.
+//  - the OpenID discovery document and the JWKS of a signing key made at start;
+//  - password tokens and site privileges of the users it holds (GatewayServer.Tokens.cs).
 using System.Collections.Concurrent;
 using System.Net;
 using System.Security.Cryptography;
@@ -80,6 +81,7 @@ public sealed partial class GatewayServer : IAsyncDisposable
 
     private void Map(WebApplication web)
     {
+        MapTokens(web);
         web.MapGet("/.well-known/openid-configuration", (HttpRequest request) =>
         {
             var issuer = $"{request.Scheme}://{request.Host}{request.PathBase}";

@@ -1,5 +1,7 @@
 // Stand-in for the product's gateway: runs GatewayServer until stopped.
-// Usage: Gateway [url] [pfx] [pfxPassword]   (default url http://127.0.0.1:38880)
+// Usage: Gateway [url] [pfx] [pfxPassword] [user:password:Privilege,Privilege ...]
+//   (default url http://127.0.0.1:38880); each user can get a token at /connect/token
+//   (grant_type=password) and holds the listed tq privileges (V1 PrivilegeType names).
 namespace Gateway;
 
 public static class Program
@@ -10,6 +12,11 @@ public static class Program
             args.ElementAtOrDefault(0) ?? "http://127.0.0.1:38880",
             args.ElementAtOrDefault(1),
             args.ElementAtOrDefault(2)).ConfigureAwait(false);
+        foreach (var user in args.Skip(3).Select(a => a.Split(':', 3)))
+        {
+            server.AddUser(user[0], user.ElementAtOrDefault(1) ?? string.Empty, (user.ElementAtOrDefault(2) ?? string.Empty).Split(',', StringSplitOptions.RemoveEmptyEntries));
+        }
+
         Console.WriteLine($"Gateway stand-in listening on {server.BaseAddress}");
         var stop = new TaskCompletionSource();
         Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };

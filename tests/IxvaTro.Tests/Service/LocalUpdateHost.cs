@@ -16,7 +16,7 @@ namespace IxvaTro.Tests.LocalUpdateService;
 /// The local update service as 016 Program.BuildHost builds it (custom packages enabled, as the
 /// tests need), started on loopback with its stand-ins: the Acc server and the gateway (the system
 /// session and cluster token), the package feed, the EdgeOS web server and the reboot script.
-/// Requests carry a cluster session token made from the Acc stand-in's cluster token.
+/// Requests carry a bearer token the gateway stand-in issues for a user holding the tq privileges.
 /// </summary>
 public sealed class LocalUpdateHost : IAsyncLifetime
 {
@@ -62,11 +62,23 @@ public sealed class LocalUpdateHost : IAsyncLifetime
         await host.StartAsync();
         ServerId = host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IServerInfoService>().ServerId;
 
-        var clusterToken = await host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IClusterInfoService>().GetClusterToken();
+        // A user of the gateway stand-in holding the tq privileges the routes require; requests carry
+        // the bearer token the gateway issues for it (as a person gets one, README).
+        gateway.AddUser("operator", "secret", "ServerManagement", "SoftwareUpdateRead", "FileTransferControl", "ImportSettings");
         Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{httpPort}/") };
-        Guid peer = Guid.NewGuid();
-        Client.DefaultRequestHeaders.Add("x-avg-src-node", peer.ToString());
-        Client.DefaultRequestHeaders.Add("X-Cluster-Session-Token", clusterToken.CreateClusterSessionToken(peer));
+        Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await TokenAsync("operator", "secret"));
+    }
+
+    /// <summary>A token from the gateway stand-in's token endpoint (password grant).</summary>
+    public async Task<string> TokenAsync(string user, string password)
+    {
+        using var http = new HttpClient();
+        var response = await http.PostAsync(new Uri(gateway.BaseAddress, "connect/token"), new FormUrlEncodedContent(new Dictionary<string, string>
+        {
+            ["grant_type"] = "password", ["username"] = user, ["password"] = password, ["client_id"] = "legacy",
+        }));
+        response.EnsureSuccessStatusCode();
+        return System.Text.Json.Nodes.JsonNode.Parse(await response.Content.ReadAsStringAsync())!["access_token"]!.GetValue<string>();
     }
 
     public async Task DisposeAsync()

@@ -7,10 +7,6 @@ namespace IxvaTro.Tests.LocalUpdateService;
 /// <summary>The local update service's routes through the started host (one host for the class).</summary>
 public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture<LocalUpdateHost>
 {
-    // The host starts only once 010 LegacyAccSystemSessionBootstrapper registers IClusterInfoService
-    // and 013 BasicServerInfoBootstrapper is a container bootstrapper (IServerInfoService); see README.
-    private const string WaitsForHostStart = "waits for 010/013 registrations (README: local update service)";
-
     private static async Task<JsonNode> Json(HttpResponseMessage response)
     {
         string text = await response.Content.ReadAsStringAsync();
@@ -18,16 +14,14 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         return JsonNode.Parse(text)!;
     }
 
-    // Also waits for administrators to hold the tq privileges (011 VmsPrivilegeSet.Full / 010
-    // AdministratorsCanDoAnythingStrategy): today the cluster session token gets 403.
-    [Fact(Skip = WaitsForHostStart)]
+    [Fact]
     public async Task ServerInfo_answers_for_this_server()
     {
         var info = await Json(await lus.Client.GetAsync(lus.Server("ServerInfo")));
         Assert.NotNull(info);
     }
 
-    [Fact(Skip = WaitsForHostStart)]
+    [Fact]
     public async Task Request_without_token_is_refused()
     {
         using var anonymous = new HttpClient { BaseAddress = lus.Client.BaseAddress };
@@ -35,7 +29,7 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
     }
 
-    [Fact(Skip = WaitsForHostStart)]
+    [Fact]
     public void Shell_lists_the_registered_commands()
     {
         var results = new List<object>();
