@@ -24,6 +24,7 @@ public sealed class LocalUpdateHost : IAsyncLifetime
     private GatewayServer gateway = null!;
     private IHost host = null!;
 
+    public AccStandIn Acc => acc;
     public string Root { get; } = Directory.CreateTempSubdirectory("lus-").FullName;
     public string AppRoot => Path.Combine(Root, "app");
     public string InstallFolder => Path.Combine(Root, "installed");

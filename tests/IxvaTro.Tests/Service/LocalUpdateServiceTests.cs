@@ -1,4 +1,5 @@
 using System.Net;
+using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using Xunit;
 
@@ -18,7 +19,44 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
     public async Task ServerInfo_answers_for_this_server()
     {
         var info = await Json(await lus.Client.GetAsync(lus.Server("ServerInfo")));
-        Assert.NotNull(info);
+        Assert.Equal("Unix", (string?)info["OsType"]);
+
+        // The started service holds its system session with the Acc stand-in (issue 6).
+        Assert.True(lus.Acc.LoginCount > 0);
+    }
+
+    [Fact]
+    public async Task ProductInfo_answers_with_its_packages()
+    {
+        var info = await Json(await lus.Client.GetAsync(lus.Server("ProductInfo")));
+        Assert.False(string.IsNullOrEmpty((string?)info["Version"]));
+        foreach (var part in new[] { "InstalledSoftwarePackage", "LatestSoftwarePackage" })
+        {
+            var response = await lus.Client.GetAsync(lus.Server("ProductInfo/" + part));
+            // Nothing installed or cached yet: 204 (the controller answers Ok(null)).
+            Assert.True(response.IsSuccessStatusCode, $"{part}: {(int)response.StatusCode} {await response.Content.ReadAsStringAsync()}");
+        }
+    }
+
+    [Fact]
+    public async Task SoftwareUpdatesConfig_is_patched()
+    {
+        var before = await Json(await lus.Client.GetAsync(lus.Server("SoftwareUpdatesConfig")));
+        bool autoReboot = (bool)before["AutoReboot"]!;
+        var patch = await lus.Client.PatchAsync(lus.Server("SoftwareUpdatesConfig"), JsonContent.Create(new { AutoReboot = !autoReboot }));
+        Assert.True(patch.IsSuccessStatusCode, await patch.Content.ReadAsStringAsync());
+        var after = await Json(await lus.Client.GetAsync(lus.Server("SoftwareUpdatesConfig")));
+        Assert.Equal(!autoReboot, (bool)after["AutoReboot"]!);
+    }
+
+    [Fact]
+    public async Task Reboot_runs_the_reboot_command()
+    {
+        var response = await lus.Client.PostAsync(lus.Server("Zalvivan.V1.Reboot"), null);
+        Assert.Equal(HttpStatusCode.NoContent, response.StatusCode);
+        // The controller reboots after five seconds, through Policy:RebootCommand (the stand-in script).
+        for (int i = 0; i < 40 && !File.Exists(lus.RebootLog); i++) await Task.Delay(500);
+        Assert.Contains("reboot requested", await File.ReadAllTextAsync(lus.RebootLog));
     }
 
     [Fact]
