@@ -100,7 +100,7 @@ public sealed class LocalUpdateHost : IAsyncLifetime
 
     public string Server(string path) => $"tq/V1/Servers/{ServerId}/{path}";
 
-    private static string FindRepositoryRoot()
+    internal static string FindRepositoryRoot()
     {
         var dir = new DirectoryInfo(AppContext.BaseDirectory);
         while (dir != null && !File.Exists(Path.Combine(dir.FullName, "IxvaTro.slnx"))) dir = dir.Parent;

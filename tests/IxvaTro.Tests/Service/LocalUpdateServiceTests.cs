@@ -86,4 +86,26 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         Assert.Contains("Get-CommandList", names);
         Assert.Contains("Get-ConfigItem", names);
     }
+
+    [Fact]
+    public async Task Uploaded_camera_firmware_is_downloaded_again()
+    {
+        byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1A\nFirmware Version: 0x01020A03\n", new Dictionary<string, byte[]> { ["camera.bin"] = [1, 2, 3, 4, 5] });
+        var upload = await lus.Client.PostAsync("tq/V1/SoftwarePackages/UploadCameraFirmwarePackage", new ByteArrayContent(fp));
+        string id = (await upload.Content.ReadAsStringAsync()).Trim('"');
+        Assert.True(upload.IsSuccessStatusCode, $"{(int)upload.StatusCode}: {id}");
+
+        var download = await lus.Client.GetAsync($"tq/V1/SoftwarePackages/{id}/download");
+        Assert.True(download.IsSuccessStatusCode, $"{(int)download.StatusCode}");
+        Assert.Equal(fp, await download.Content.ReadAsByteArrayAsync());
+    }
+
+    [Fact]
+    public async Task Unsigned_firmware_is_refused()
+    {
+        byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1B\nFirmware Version: 0x01000000\n", new Dictionary<string, byte[]> { ["camera.bin"] = [9, 9] }, signed: false);
+        var upload = await lus.Client.PostAsync("tq/V1/SoftwarePackages/UploadCameraFirmwarePackage", new ByteArrayContent(fp));
+        Assert.Equal(HttpStatusCode.Forbidden, upload.StatusCode);
+        Assert.Equal("Unsigned", (string?)JsonNode.Parse(await upload.Content.ReadAsStringAsync())!["Code"]);
+    }
 }
