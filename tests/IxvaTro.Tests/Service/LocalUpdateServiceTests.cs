@@ -1,4 +1,5 @@
 using System.Net;
+using System.Net.Http.Json;
 using System.Text.Json.Nodes;
 using Xunit;
 
@@ -7,10 +8,6 @@ namespace IxvaTro.Tests.LocalUpdateService;
 /// <summary>The local update service's routes through the started host (one host for the class).</summary>
 public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture<LocalUpdateHost>
 {
-    // The host starts only once 010 LegacyAccSystemSessionBootstrapper registers IClusterInfoService
-    // and 013 BasicServerInfoBootstrapper is a container bootstrapper (IServerInfoService); see README.
-    private const string WaitsForHostStart = "waits for 010/013 registrations (README: local update service)";
-
     private static async Task<JsonNode> Json(HttpResponseMessage response)
     {
         string text = await response.Content.ReadAsStringAsync();
@@ -18,16 +15,51 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         return JsonNode.Parse(text)!;
     }
 
-    // Also waits for administrators to hold the tq privileges (011 VmsPrivilegeSet.Full / 010
-    // AdministratorsCanDoAnythingStrategy): today the cluster session token gets 403.
-    [Fact(Skip = WaitsForHostStart)]
+    [Fact]
     public async Task ServerInfo_answers_for_this_server()
     {
         var info = await Json(await lus.Client.GetAsync(lus.Server("ServerInfo")));
-        Assert.NotNull(info);
+        Assert.Equal("Unix", (string?)info["OsType"]);
+
+        // The started service holds its system session with the Acc stand-in (issue 6).
+        Assert.True(lus.Acc.LoginCount > 0);
     }
 
-    [Fact(Skip = WaitsForHostStart)]
+    [Fact]
+    public async Task ProductInfo_answers_with_its_packages()
+    {
+        var info = await Json(await lus.Client.GetAsync(lus.Server("ProductInfo")));
+        Assert.False(string.IsNullOrEmpty((string?)info["Version"]));
+        foreach (var part in new[] { "InstalledSoftwarePackage", "LatestSoftwarePackage" })
+        {
+            var response = await lus.Client.GetAsync(lus.Server("ProductInfo/" + part));
+            // Nothing installed or cached yet: 204 (the controller answers Ok(null)).
+            Assert.True(response.IsSuccessStatusCode, $"{part}: {(int)response.StatusCode} {await response.Content.ReadAsStringAsync()}");
+        }
+    }
+
+    [Fact]
+    public async Task SoftwareUpdatesConfig_is_patched()
+    {
+        var before = await Json(await lus.Client.GetAsync(lus.Server("SoftwareUpdatesConfig")));
+        bool autoReboot = (bool)before["AutoReboot"]!;
+        var patch = await lus.Client.PatchAsync(lus.Server("SoftwareUpdatesConfig"), JsonContent.Create(new { AutoReboot = !autoReboot }));
+        Assert.True(patch.IsSuccessStatusCode, await patch.Content.ReadAsStringAsync());
+        var after = await Json(await lus.Client.GetAsync(lus.Server("SoftwareUpdatesConfig")));
+        Assert.Equal(!autoReboot, (bool)after["AutoReboot"]!);
+    }
+
+    [Fact]
+    public async Task Reboot_runs_the_reboot_command()
+    {
+        var response = await lus.Client.PostAsync(lus.Server("Zalvivan.V1.Reboot"), null);
+        Assert.Equal(HttpStatusCode.NoContent, response.StatusCode);
+        // The controller reboots after five seconds, through Policy:RebootCommand (the stand-in script).
+        for (int i = 0; i < 40 && !File.Exists(lus.RebootLog); i++) await Task.Delay(500);
+        Assert.Contains("reboot requested", await File.ReadAllTextAsync(lus.RebootLog));
+    }
+
+    [Fact]
     public async Task Request_without_token_is_refused()
     {
         using var anonymous = new HttpClient { BaseAddress = lus.Client.BaseAddress };
@@ -35,7 +67,7 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
     }
 
-    [Fact(Skip = WaitsForHostStart)]
+    [Fact]
     public void Shell_lists_the_registered_commands()
     {
         var results = new List<object>();
@@ -53,5 +85,27 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
             .Select(r => r.GetType().GetProperty("Cmdlet")?.GetValue(r) as string).ToList();
         Assert.Contains("Get-CommandList", names);
         Assert.Contains("Get-ConfigItem", names);
+    }
+
+    [Fact]
+    public async Task Uploaded_camera_firmware_is_downloaded_again()
+    {
+        byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1A\nFirmware Version: 0x01020A03\n", new Dictionary<string, byte[]> { ["camera.bin"] = [1, 2, 3, 4, 5] });
+        var upload = await lus.Client.PostAsync("tq/V1/SoftwarePackages/UploadCameraFirmwarePackage", new ByteArrayContent(fp));
+        string id = (await upload.Content.ReadAsStringAsync()).Trim('"');
+        Assert.True(upload.IsSuccessStatusCode, $"{(int)upload.StatusCode}: {id}");
+
+        var download = await lus.Client.GetAsync($"tq/V1/SoftwarePackages/{id}/download");
+        Assert.True(download.IsSuccessStatusCode, $"{(int)download.StatusCode}");
+        Assert.Equal(fp, await download.Content.ReadAsByteArrayAsync());
+    }
+
+    [Fact]
+    public async Task Unsigned_firmware_is_refused()
+    {
+        byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1B\nFirmware Version: 0x01000000\n", new Dictionary<string, byte[]> { ["camera.bin"] = [9, 9] }, signed: false);
+        var upload = await lus.Client.PostAsync("tq/V1/SoftwarePackages/UploadCameraFirmwarePackage", new ByteArrayContent(fp));
+        Assert.Equal(HttpStatusCode.Forbidden, upload.StatusCode);
+        Assert.Equal("Unsigned", (string?)JsonNode.Parse(await upload.Content.ReadAsStringAsync())!["Code"]);
     }
 }
