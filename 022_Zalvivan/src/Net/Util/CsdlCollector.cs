@@ -11,7 +11,10 @@ namespace Zalvivan.Net.Util;
 /// <summary>
 /// Collects the CSDL (JSON) of every tq API version this library carries, keyed by version name
 /// ("V1"). The V1 schema is built from the V1 model classes: each resource with an "Id" is an
-/// entity type with an entity set of its type name, every other resource is a complex type.
+/// entity type, every other resource is a complex type. The entity sets are the collections of
+/// <see cref="Root"/> (SoftwarePackages, Servers, ...); an entity type no Root collection holds gets
+/// a set of its type name. The bound operations are those of the generated ActionNames that the
+/// served routes use, with the parameter types of the generated action extensions.
 /// </summary>
 public static class CsdlCollector
 {
@@ -33,6 +36,7 @@ public static class CsdlCollector
             .OrderBy(t => t.Name, StringComparer.Ordinal);
 
         builder.Ignore(typeof(Resource));
+        var entities = new List<EntityTypeConfiguration>();
         foreach (Type type in resourceTypes)
         {
             PropertyInfo? id = type.GetProperty("Id");
@@ -40,7 +44,7 @@ public static class CsdlCollector
             {
                 EntityTypeConfiguration entity = builder.AddEntityType(type);
                 entity.HasKey(id);
-                builder.AddEntitySet(type.Name, entity);
+                entities.Add(entity);
             }
             else
             {
@@ -48,12 +52,50 @@ public static class CsdlCollector
             }
         }
 
+        foreach (PropertyInfo collection in typeof(Root).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>)))
+        {
+            if (entities.Find(e => e.ClrType == collection.PropertyType.GetGenericArguments()[0]) is { } entity)
+            {
+                builder.AddEntitySet(collection.Name, entity);
+            }
+        }
+
+        foreach (EntityTypeConfiguration entity in entities.Where(e => !builder.EntitySets.Any(s => s.EntityType == e)))
+        {
+            builder.AddEntitySet(entity.ClrType.Name, entity);
+        }
+
+        AddOperations(builder);
+
         // Open types whose dynamic properties the server maps onto their "Entries" dictionaries.
         builder.AddComplexType(typeof(AccessibleOperations));
         builder.AddComplexType(typeof(StringMap));
         builder.AddComplexType(typeof(PropertyMetadataMap));
 
         return builder.GetEdmModel();
+    }
+
+    private static void AddOperations(ODataConventionModelBuilder builder)
+    {
+        static string Name(string qualified) => qualified[(qualified.LastIndexOf('.') + 1)..];
+
+        var packages = builder.EntityType<SoftwarePackage>();
+        packages.Collection.Action(Name(SoftwarePackage.ActionNames.Add)).Parameter<NewSoftwarePackages>("Input");
+        packages.Collection.Action(Name(SoftwarePackage.ActionNames.Refresh));
+        packages.Collection.Function(Name(SoftwarePackage.ActionNames.GetCameraFirmwareUploadUri)).Returns<string>();
+        var latest = packages.Collection.Function(Name(SoftwarePackage.ActionNames.GetLatestCachedVersion));
+        latest.Parameter<Guid>("UpgradeCode");
+        latest.ReturnsFromEntitySet<SoftwarePackage>("SoftwarePackages");
+        packages.Function(Name(SoftwarePackage.ActionNames.GetUploadUri)).Returns<string>();
+        packages.Function(Name(SoftwarePackage.ActionNames.GetManagementModuleUploadUri)).Returns<string>();
+
+        var updates = builder.EntityType<SoftwareUpdate>();
+        updates.Collection.Action(Name(SoftwareUpdate.ActionNames.Add)).Parameter<NewSoftwareUpdate>("Input");
+        updates.Action(Name(SoftwareUpdate.ActionNames.Uninstall)).Parameter<PackageArguments>("Input");
+        updates.Action(Name(SoftwareUpdate.ActionNames.Repair));
+        updates.Action(Name(SoftwareUpdate.ActionNames.Abort));
+
+        builder.EntityType<Server>().Action(Name(Server.ActionNames.Reboot));
     }
 
     private static string WriteCsdl(IEdmModel model)
