@@ -5,7 +5,9 @@
 //                         (absolute, this server's /files/<Id>.file) and, if it names none, its Size;
 //  - <folder>/<Id>.module the management module of a Custom package (optional) -> ManagementModuleUri.
 // Routes: GET .../SoftwarePackages (OData collection {"value":[...]}), GET .../SoftwarePackages('<Id>')
-// (or (<Id>)), GET /files/<name>. Any path prefix before SoftwarePackages (e.g. tq/V1/) is accepted.
+// (or (<Id>)), GET /files/<name>. Any path prefix before SoftwarePackages (e.g. tq/V1/) is accepted, and
+// the set is also answered under its type name SoftwarePackage, the name the Simple.OData.Client
+// stand-in requests for For<SoftwarePackage>() (it reads no $metadata to find the set's name).
 using System.Net;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
@@ -138,6 +140,6 @@ public sealed partial class PackageFeedServer : IAsyncDisposable
         return entry;
     }
 
-    [GeneratedRegex(@"/SoftwarePackages(\((?<key>[^)]*)\))?/?$")]
+    [GeneratedRegex(@"/SoftwarePackages?(\((?<key>[^)]*)\))?/?$")]
     private static partial Regex SoftwarePackagesPath();
 }

@@ -15,6 +15,9 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         return JsonNode.Parse(text)!;
     }
 
+    /// <summary>A JSON body with the tq (PascalCase) member names.</summary>
+    internal static JsonContent Body(object value) => JsonContent.Create(value, options: new System.Text.Json.JsonSerializerOptions());
+
     [Fact]
     public async Task ServerInfo_answers_for_this_server()
     {
@@ -107,5 +110,48 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         var upload = await lus.Client.PostAsync("tq/V1/SoftwarePackages/UploadCameraFirmwarePackage", new ByteArrayContent(fp));
         Assert.Equal(HttpStatusCode.Forbidden, upload.StatusCode);
         Assert.Equal("Unsigned", (string?)JsonNode.Parse(await upload.Content.ReadAsStringAsync())!["Code"]);
+    }
+
+    [Fact]
+    public async Task SoftwarePackages_are_refreshed_from_the_feed_listed_and_downloaded()
+    {
+        byte[] bytes = [7, 1, 2, 3, 4, 5, 6];
+        await File.WriteAllTextAsync(Path.Combine(lus.Feed.Folder, "feed-pkg.json"),
+            $$"""{ "Id": "feed-pkg", "Name": "Feed package", "Version": "1.0.0", "UpgradeCode": "{{Guid.NewGuid()}}", "Type": "Custom", "Arguments": [], "Dependencies": [] }""");
+        await File.WriteAllBytesAsync(Path.Combine(lus.Feed.Folder, "feed-pkg.file"), bytes);
+        try
+        {
+            var refresh = await lus.Client.PostAsync("tq/V1/SoftwarePackages/Zalvivan.V1.Refresh", null);
+            Assert.True(refresh.IsSuccessStatusCode, $"{(int)refresh.StatusCode}: {await refresh.Content.ReadAsStringAsync()}");
+
+            var list = await Json(await lus.Client.GetAsync("tq/V1/SoftwarePackages"));
+            Assert.Contains(list["value"]!.AsArray(), p => (string?)p!["Id"] == "feed-pkg");
+
+            var download = await lus.Client.GetAsync("tq/V1/SoftwarePackages/feed-pkg/download");
+            Assert.True(download.IsSuccessStatusCode, $"{(int)download.StatusCode}");
+            Assert.Equal(bytes, await download.Content.ReadAsByteArrayAsync());
+        }
+        finally
+        {
+            File.Delete(Path.Combine(lus.Feed.Folder, "feed-pkg.json"));
+        }
+    }
+
+    [Fact]
+    public async Task Added_package_is_uploaded_then_got_with_its_download_link()
+    {
+        byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1C\nFirmware Version: 0x01000001\n", new Dictionary<string, byte[]> { ["camera.bin"] = [4, 2] });
+        var add = await lus.Client.PostAsync("tq/V1/SoftwarePackages/Zalvivan.V1.Add", Body(new
+        {
+            Input = new { Included = new[] { new { Id = "upl-pkg", Name = "Uploaded", Version = "1.0.1", UpgradeCode = Guid.NewGuid(), Type = "CameraFirmware", Size = fp.Length, Arguments = Array.Empty<object>(), Dependencies = Array.Empty<object>() } } },
+        }));
+        Assert.True(add.IsSuccessStatusCode, $"{(int)add.StatusCode}: {await add.Content.ReadAsStringAsync()}");
+
+        var upload = await lus.Client.PostAsync("tq/V1/SoftwarePackages/Upload/upl-pkg", new ByteArrayContent(fp));
+        Assert.True(upload.IsSuccessStatusCode, $"{(int)upload.StatusCode}: {await upload.Content.ReadAsStringAsync()}");
+
+        var package = await Json(await lus.Client.GetAsync("tq/V1/SoftwarePackages('upl-pkg')"));
+        Assert.Equal("1.0.1", (string?)package["Version"]);
+        Assert.EndsWith("/SoftwarePackages/upl-pkg/download", (string?)package["DownloadUri"]);
     }
 }

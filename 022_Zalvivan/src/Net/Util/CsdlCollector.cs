@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Text.Json;
 using Microsoft.OData.Edm;
@@ -66,6 +67,23 @@ public static class CsdlCollector
         }
 
         AddOperations(builder);
+
+        // The generated models are compiled with nullable reference types on, which the builder
+        // would read as "required"; their own rule is DataMember(IsRequired), and keys are required.
+        builder.OnModelCreating = b =>
+        {
+            foreach (StructuralTypeConfiguration type in b.StructuralTypes)
+            {
+                var keys = (type as EntityTypeConfiguration)?.Keys.Select(k => k.PropertyInfo).ToHashSet() ?? [];
+                foreach (StructuralPropertyConfiguration property in type.Properties.OfType<StructuralPropertyConfiguration>())
+                {
+                    if (!keys.Contains(property.PropertyInfo) && property.PropertyInfo.GetCustomAttribute<DataMemberAttribute>() is not { IsRequired: true })
+                    {
+                        property.NullableProperty = true;
+                    }
+                }
+            }
+        };
 
         // Open types whose dynamic properties the server maps onto their "Entries" dictionaries.
         builder.AddComplexType(typeof(AccessibleOperations));
