@@ -108,7 +108,9 @@ public static class CsdlCollector
         packages.Function(Name(SoftwarePackage.ActionNames.GetManagementModuleUploadUri)).Returns<string>();
 
         var updates = builder.EntityType<SoftwareUpdate>();
-        updates.Collection.Action(Name(SoftwareUpdate.ActionNames.Add)).Parameter<NewSoftwareUpdate>("Input");
+        var addUpdate = updates.Collection.Action(Name(SoftwareUpdate.ActionNames.Add));
+        addUpdate.Parameter<NewSoftwareUpdate>("Input");
+        addUpdate.ReturnsEntityViaEntitySetPath<SoftwareUpdate>("bindingParameter");
         updates.Action(Name(SoftwareUpdate.ActionNames.Uninstall)).Parameter<PackageArguments>("Input");
         updates.Action(Name(SoftwareUpdate.ActionNames.Repair));
         updates.Action(Name(SoftwareUpdate.ActionNames.Abort));
