@@ -50,7 +50,7 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         return null!;
     }
 
-    [Fact(Skip = "the background loop leaves the added update Pending here (see report)")]
+    [Fact(Skip = "the loop now takes the update up but marks it Failed (cause not yet found, see report)")]
     public async Task Meta_package_is_installed_with_its_dependency_and_writes_its_version_info()
     {
         Guid depCode = Guid.NewGuid();
@@ -81,7 +81,7 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         Assert.Equal("DependencyUnsatisfied", (string?)JsonNode.Parse(await response.Content.ReadAsStringAsync())!["Code"]);
     }
 
-    [Fact(Skip = "the background loop leaves the added update Pending here (see report)")]
+    [Fact(Skip = "Add of the Custom package answers 400 (system requirements/arguments check, not yet found)")]
     public async Task Custom_package_is_installed_repaired_and_uninstalled()
     {
         byte[] payload = RandomNumberGenerator.GetBytes(64);
@@ -115,7 +115,7 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         Assert.False(File.Exists(state));
     }
 
-    [Fact(Skip = "the background loop leaves the added update Pending here (see report)")]
+    [Fact(Skip = "the appliance firmware update does not reach the EdgeOS stand-in yet (see report)")]
     public async Task Appliance_firmware_reaches_the_appliance()
     {
         byte[] fp = FirmwarePackage.Build("VMS_NEXT: 2.0.0\nSUPPORTED_PLATFORMS: VMA-AIA2-CG1A\n", new Dictionary<string, byte[]> { ["rootfs.img"] = [5, 4, 3] });

@@ -117,6 +117,14 @@ public sealed class OSStatusChecker : IOSStatusChecker
                     continue;
                 }
 
+                // A new update's current state is unknown until detected here; the orchestrator skips
+                // updates whose current state is unknown.
+                if (softwareUpdate.CurrentState == null)
+                {
+                    softwareUpdate.CurrentState = state ?? SoftwareUpdateState.NotInstalled;
+                    await softwareUpdatesRepository.UpdateAsync(softwareUpdate, token).ConfigureAwait(false);
+                }
+
                 if (!softwareUpdate.Status.IsTerminal())
                 {
                     continue;
