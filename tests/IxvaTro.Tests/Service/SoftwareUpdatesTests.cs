@@ -35,14 +35,16 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         return (string)JsonNode.Parse(text)!["Id"]!;
     }
 
-    private async Task<JsonNode> WaitForState(string uid, string state)
+    /// <summary>Polls the update until it settles in <paramref name="state"/> and offers <paramref name="operation"/>, if given.</summary>
+    private async Task<JsonNode> WaitForState(string uid, string state, string? operation = null)
     {
         JsonNode? update = null;
         for (int i = 0; i < 120; i++)
         {
             var response = await lus.Client.GetAsync(lus.Server($"SoftwareUpdates/{uid}"));
             update = JsonNode.Parse(await response.Content.ReadAsStringAsync());
-            if ((string?)update?["CurrentState"] == state && (string?)update?["Status"] is not ("Pending" or "Queued" or "InProgress")) return update!;
+            if ((string?)update?["CurrentState"] == state && (string?)update?["Status"] is not ("Pending" or "Queued" or "InProgress") &&
+                (operation == null || update!["AccessibleOperations"]?["Self"]?.AsArray().Any(o => (string?)o == operation) == true)) return update!;
             await Task.Delay(250);
         }
 
@@ -50,7 +52,7 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         return null!;
     }
 
-    [Fact(Skip = "the loop now takes the update up but marks it Failed (cause not yet found, see report)")]
+    [Fact]
     public async Task Meta_package_is_installed_with_its_dependency_and_writes_its_version_info()
     {
         Guid depCode = Guid.NewGuid();
@@ -81,7 +83,7 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         Assert.Equal("DependencyUnsatisfied", (string?)JsonNode.Parse(await response.Content.ReadAsStringAsync())!["Code"]);
     }
 
-    [Fact(Skip = "Add of the Custom package answers 400 (system requirements/arguments check, not yet found)")]
+    [Fact]
     public async Task Custom_package_is_installed_repaired_and_uninstalled()
     {
         byte[] payload = RandomNumberGenerator.GetBytes(64);
@@ -100,16 +102,16 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         await Publish("custom-pkg", Package("custom-pkg", "CustomPkg", "Custom", Guid.NewGuid()), payload, module);
 
         string uid = await AddUpdateId("custom-pkg");
-        await WaitForState(uid, "Installed");
+        await WaitForState(uid, "Installed", "Zalvivan.V1.Repair");
 
         var repair = await lus.Client.PostAsync(lus.Server($"SoftwareUpdates/{uid}/Zalvivan.V1.Repair"), null);
         Assert.True(repair.IsSuccessStatusCode, $"{(int)repair.StatusCode}: {await repair.Content.ReadAsStringAsync()}");
         for (int i = 0; i < 120 && !(await File.ReadAllTextAsync(log)).Contains("repair"); i++) await Task.Delay(250);
-        await WaitForState(uid, "Installed");
+        await WaitForState(uid, "Installed", "Zalvivan.V1.Uninstall");
 
         var uninstall = await lus.Client.PostAsync(lus.Server($"SoftwareUpdates/{uid}/Zalvivan.V1.Uninstall"), LocalUpdateServiceTests.Body(new { Input = new { } }));
         Assert.True(uninstall.IsSuccessStatusCode, $"{(int)uninstall.StatusCode}: {await uninstall.Content.ReadAsStringAsync()}");
-        await WaitForState(uid, "Uninstalled");
+        await WaitForState(uid, "NotInstalled");
 
         Assert.Equal(["install", "repair", "uninstall"], await File.ReadAllLinesAsync(log));
         Assert.False(File.Exists(state));

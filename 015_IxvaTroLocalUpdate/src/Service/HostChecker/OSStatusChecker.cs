@@ -140,6 +140,14 @@ public sealed class OSStatusChecker : IOSStatusChecker
                     changed = true;
                 }
 
+                // An installed package offers the operations its executor supports (Repair, Uninstall).
+                if (softwareUpdate.CurrentState == SoftwareUpdateState.Installed)
+                {
+                    var operations = softwareUpdate.SupportedOperations?.ToList();
+                    await supportedOperations.UpdateSupportedOperationsForPackage(softwarePackage, softwareUpdate).ConfigureAwait(false);
+                    changed |= operations == null || !operations.SequenceEqual(softwareUpdate.SupportedOperations!);
+                }
+
                 var status = GetUpdatedSoftwareUpdateOperationStatus(softwareUpdate.Status, softwareUpdate.TargetState,
                     softwareUpdate.CurrentState, installerRunning);
                 if (status != softwareUpdate.Status)

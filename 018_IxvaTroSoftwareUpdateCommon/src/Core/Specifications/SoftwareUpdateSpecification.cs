@@ -25,7 +25,7 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
     public static SoftwareUpdateSpecification InstalledPackageFromList(IEnumerable<SoftwarePackage>
         packagesWithSameUpgradeCode)
     {
-        // Reuses the installed-and-done filter, then keeps only the most recently targeted record.
+        // Reuses the installed-or-installing filter, then keeps only the most recently targeted record.
         SoftwareUpdateSpecification specification = InstalledPackagesFromList(packagesWithSameUpgradeCode);
         specification.Query
             .OrderByDescending(su => su.LastTargetModified)
@@ -44,7 +44,6 @@ public class SoftwareUpdateSpecification : Specification<SoftwareUpdate>, ISingl
         specification.Query
             .Where(
                 su => su.TargetState == SoftwareUpdateState.Installed &&
-                      su.Status == SoftwareUpdateOperationStatus.Done &&
                       !InstallConstants.UnsuccessfulStatuses.Contains(su.Status) &&
                       packageIds.Contains(su.SoftwarePackageId));
 
