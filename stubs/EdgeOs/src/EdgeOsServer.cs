@@ -2,7 +2,7 @@
 // answering what 015 EdgeApiClient calls:
 //  - GET /firmware/versions: {"packages":{"vms_next":<running version>,"supported_platforms":<platforms>}},
 //    the values given at start until an upgrade is received;
-//  - POST /firmware/upgrade (multipart/form-data): keeps every received file (Received, and a copy in
+//  - POST /firmware/upgrade (multipart/form-data): keeps every received part (Received, and a copy in
 //    the optional folder); a firmware package (.fp, a zip) whose package_notes.txt names VMS_NEXT and
 //    SUPPORTED_PLATFORMS becomes the running version. Anything that is no such package gets 400.
 using System.Collections.Concurrent;
@@ -13,6 +13,8 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.WebUtilities;
+using Microsoft.Net.Http.Headers;
 using Microsoft.Extensions.Logging;
 
 namespace EdgeOs;
@@ -81,22 +83,29 @@ public sealed class EdgeOsServer : IAsyncDisposable
 
     private async Task<IResult> UpgradeAsync(HttpRequest request)
     {
-        if (!request.HasFormContentType)
+        if (!request.HasFormContentType ||
+            HeaderUtilities.RemoveQuotes(MediaTypeHeaderValue.Parse(request.ContentType).Boundary).Value is not { Length: > 0 } boundary)
         {
             return Results.BadRequest("multipart/form-data expected");
         }
 
-        var form = await request.ReadFormAsync().ConfigureAwait(false);
-        if (form.Files.Count == 0)
+        // Every part is a file, named or not (015 EdgeApiClient sends one part without a name).
+        var files = new List<byte[]>();
+        var reader = new MultipartReader(boundary, request.Body);
+        while (await reader.ReadNextSectionAsync().ConfigureAwait(false) is { } section)
+        {
+            using var buffer = new MemoryStream();
+            await section.Body.CopyToAsync(buffer).ConfigureAwait(false);
+            files.Add(buffer.ToArray());
+        }
+
+        if (files.Count == 0)
         {
             return Results.BadRequest("no file");
         }
 
-        foreach (var file in form.Files)
+        foreach (var bytes in files)
         {
-            using var buffer = new MemoryStream();
-            await file.CopyToAsync(buffer).ConfigureAwait(false);
-            byte[] bytes = buffer.ToArray();
             Received.Enqueue(bytes);
             if (folder != null)
             {

@@ -117,10 +117,10 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         Assert.False(File.Exists(state));
     }
 
-    [Fact(Skip = "the appliance firmware update does not reach the EdgeOS stand-in yet (see report)")]
+    [Fact]
     public async Task Appliance_firmware_reaches_the_appliance()
     {
-        byte[] fp = FirmwarePackage.Build("VMS_NEXT: 2.0.0\nSUPPORTED_PLATFORMS: VMA-AIA2-CG1A\n", new Dictionary<string, byte[]> { ["rootfs.img"] = [5, 4, 3] });
+        byte[] fp = FirmwarePackage.Build("VMS_NEXT: 2.0.0\nSUPPORTED_PLATFORMS: VMA-AIA2-CG1A\n", new Dictionary<string, byte[]> { ["rootfs.fimage"] = [5, 4, 3], ["rootfs.enc"] = [7, 7] });
         await Publish("edge-fw", Package("edge-fw", "EdgeFirmware", "ApplianceFirmware", Guid.NewGuid(), "2.0.0"), fp);
 
         await AddUpdateId("edge-fw");
