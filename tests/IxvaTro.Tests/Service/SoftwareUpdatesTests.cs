@@ -127,5 +127,9 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
 
         for (int i = 0; i < 120 && lus.EdgeOs.Received.IsEmpty; i++) await Task.Delay(250);
         Assert.Equal(fp, Assert.Single(lus.EdgeOs.Received));
+
+        // At start (015 EdgeOsCheckVersionOnStartup) the service recorded the firmware the appliance reported.
+        var packages = JsonNode.Parse(await lus.Client.GetStringAsync("tq/V1/SoftwarePackages"))!["value"]!.AsArray();
+        Assert.Contains(packages, p => (string?)p!["Name"] == "t9" && (string?)p["Version"] == "1.0.0");
     }
 }
