@@ -1,6 +1,15 @@
 using System.Net;
 using System.Security.Cryptography;
 using System.Text.Json.Nodes;
+using IxvaTro.Common.Services;
+using IxvaTro.Framework.Api.Configuration;
+using IxvaTro.Framework.Api.OS;
+using IxvaTro.LocalUpdate.Core.Primitives;
+using IxvaTro.LocalUpdate.Service.InstallationExecutor;
+using IxvaTro.SoftwareUpdateCommon.Core;
+using IxvaTro.SoftwareUpdateCommon.Core.Entities;
+using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace IxvaTro.Tests.LocalUpdateService;
@@ -131,5 +140,30 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         // At start (015 EdgeOsCheckVersionOnStartup) the service recorded the firmware the appliance reported.
         var packages = JsonNode.Parse(await lus.Client.GetStringAsync("tq/V1/SoftwarePackages"))!["value"]!.AsArray();
         Assert.Contains(packages, p => (string?)p!["Name"] == "t9" && (string?)p["Version"] == "1.0.0");
+    }
+
+    /// <summary>
+    /// The NSIS executor's exit-code rules (0 ok, 11 reboot, others fail; 183, retry later, is left
+    /// out: the executor waits a fixed 15 s before each retry): it is
+    /// registered on Windows only, so it is built here with the service's own parts and runs the
+    /// package's installer from the package cache: a stand-in script exiting with the codes the test sets.
+    /// </summary>
+    [Theory]
+    [InlineData(0, InstallExecutionResult.Success)]
+    [InlineData(11, InstallExecutionResult.RebootRequired)]
+    [InlineData(1, InstallExecutionResult.Failure)]
+    public async Task Nsis_installer_exit_code_decides_the_result(int code, InstallExecutionResult expected)
+    {
+        string log = Path.Combine(lus.Root, Guid.NewGuid() + ".log");
+        byte[] script = System.Text.Encoding.UTF8.GetBytes($"#!/bin/sh\necho \"$*\" >> '{log}'\nexit {code}\n");
+        var package = new SoftwarePackage { Id = Guid.NewGuid().ToString(), Name = "Nsis" + Guid.NewGuid().ToString("N"), Version = "1.0.0", Type = SoftwarePackageType.Nsis, UpgradeCode = Guid.NewGuid(), Size = script.Length };
+        var cache = lus.Services.GetRequiredService<IPackageCache>();
+        File.SetUnixFileMode(await cache.AddPackage(package, new MemoryStream(script), default), UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var executor = new NsisInstallationExecutor(new System.IO.Abstractions.FileSystem(), lus.Services.GetRequiredService<IConfigurationMonitor<IxvaTro.LocalUpdate.InstallationConfig>>(),
+            lus.Services.GetRequiredService<IRegistryProxy>(), cache, new ProcessInvocation());
+
+        if (expected == InstallExecutionResult.Failure) await Assert.ThrowsAsync<AggregateException>(() => executor.Install(package));
+        else Assert.Equal(expected, await executor.Install(package));
+        Assert.StartsWith("/S", Assert.Single(await File.ReadAllLinesAsync(log)));
     }
 }
