@@ -62,6 +62,9 @@ public sealed partial class AccStandIn : IAsyncDisposable
         Port = new Uri(address).Port;
     }
 
+    /// <summary>Completes when the host's console lifetime is asked to stop (Ctrl+C, SIGTERM, SIGQUIT).</summary>
+    public Task WaitForShutdownAsync() => Microsoft.Extensions.Hosting.HostingAbstractionsHostExtensions.WaitForShutdownAsync(app!);
+
     public async ValueTask DisposeAsync()
     {
         foreach (var session in sessions.Values)

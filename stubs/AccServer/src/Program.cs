@@ -24,10 +24,9 @@ public static class Program
 
         await standIn.StartAsync(port).ConfigureAwait(false);
         Console.WriteLine($"Acc stand-in listening on https://127.0.0.1:{standIn.Port} (node {standIn.NodeId})");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-        await stop.Task.ConfigureAwait(false);
+        // The web host's console lifetime turns Ctrl+C and SIGTERM into a stop (it also keeps the
+        // runtime from raising ProcessExit for them, so only the host can tell).
+        await standIn.WaitForShutdownAsync().ConfigureAwait(false);
         await standIn.DisposeAsync().ConfigureAwait(false);
     }
 }

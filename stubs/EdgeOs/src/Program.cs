@@ -12,9 +12,8 @@ public static class Program
             args.ElementAtOrDefault(2),
             args.ElementAtOrDefault(3)).ConfigureAwait(false);
         Console.WriteLine($"EdgeOS stand-in listening on {server.BaseAddress}");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-        await stop.Task.ConfigureAwait(false);
+        // The web host's console lifetime turns Ctrl+C and SIGTERM into a stop (it also keeps the
+        // runtime from raising ProcessExit for them, so only the host can tell).
+        await server.WaitForShutdownAsync().ConfigureAwait(false);
     }
 }

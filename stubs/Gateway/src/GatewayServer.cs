@@ -72,6 +72,9 @@ public sealed partial class GatewayServer : IAsyncDisposable
     /// <summary>Current registry entry by id (expired entries are gone), for callers inspecting it.</summary>
     public JsonObject? FindService(string id) => TryGetLive(id, out var entry) ? (JsonObject)entry.Body.DeepClone() : null;
 
+    /// <summary>Completes when the host's console lifetime is asked to stop (Ctrl+C, SIGTERM, SIGQUIT).</summary>
+    public Task WaitForShutdownAsync() => app.WaitForShutdownAsync();
+
     public async ValueTask DisposeAsync()
     {
         await app.StopAsync().ConfigureAwait(false);

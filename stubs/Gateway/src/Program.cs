@@ -18,9 +18,8 @@ public static class Program
         }
 
         Console.WriteLine($"Gateway stand-in listening on {server.BaseAddress}");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-        await stop.Task.ConfigureAwait(false);
+        // The web host's console lifetime turns Ctrl+C and SIGTERM into a stop (it also keeps the
+        // runtime from raising ProcessExit for them, so only the host can tell).
+        await server.WaitForShutdownAsync().ConfigureAwait(false);
     }
 }

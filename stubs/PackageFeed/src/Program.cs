@@ -10,9 +10,8 @@ public static class Program
             args.ElementAtOrDefault(0) ?? "feed",
             args.ElementAtOrDefault(1) ?? "http://127.0.0.1:5081").ConfigureAwait(false);
         Console.WriteLine($"Package feed stand-in serving {server.Folder} on {server.BaseAddress}");
-        var stop = new TaskCompletionSource();
-        Console.CancelKeyPress += (_, e) => { e.Cancel = true; stop.TrySetResult(); };
-        AppDomain.CurrentDomain.ProcessExit += (_, _) => stop.TrySetResult();
-        await stop.Task.ConfigureAwait(false);
+        // The web host's console lifetime turns Ctrl+C and SIGTERM into a stop (it also keeps the
+        // runtime from raising ProcessExit for them, so only the host can tell).
+        await server.WaitForShutdownAsync().ConfigureAwait(false);
     }
 }
