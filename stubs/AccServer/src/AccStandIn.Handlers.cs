@@ -32,6 +32,7 @@ public sealed partial class AccStandIn
         handlers["ClusterMgmt.Join"] = Join;
         handlers["ClusterMgmt.Leave"] = Leave;
         handlers["ClusterMgmt.Remove"] = Remove;
+        RegisterDeviceHandlers();
     }
 
     private static StandInSession RequireSession(RpcCall call) =>

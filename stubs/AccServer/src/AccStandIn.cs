@@ -1,6 +1,7 @@
 // Stand-in for the Acc server: loopback HTTPS host speaking the Acc wire format
 // (POST /rpc: length-delimited ReqHdr + request, answered by length-delimited RspHdr + response;
-// GET /notification5/client: an endless stream of notification slices).
+// GET /notification5/client: an endless stream of notification slices; GET /media/default/{device}/:
+// a device's recordings, see AccStandIn.Media.cs).
 using System.Collections.Concurrent;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
@@ -57,6 +58,7 @@ public sealed partial class AccStandIn : IAsyncDisposable
         app = builder.Build();
         app.MapPost("/rpc", HandleRpc);
         app.MapGet("/notification5/client", HandleNotificationStream);
+        app.MapGet("/media/default/{device}/", HandleMedia);
         await app.StartAsync().ConfigureAwait(false);
         var address = app.Urls.First();
         Port = new Uri(address).Port;

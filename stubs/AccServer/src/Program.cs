@@ -1,5 +1,6 @@
 // Stand-in for the Acc server program: runs the stand-in on loopback until stopped.
-// Usage: AccServer [--port 38881] [--user name:password]...
+// Usage: AccServer [--port 38881] [--user name:password]... [--device id:username:password]...
+//        [--media deviceId=folder]...
 namespace AccServer;
 
 public static class Program
@@ -18,6 +19,14 @@ public static class Program
                 case "--user":
                     var parts = args[i + 1].Split(':', 2);
                     standIn.AddUser(parts[0], parts.Length > 1 ? parts[1] : string.Empty);
+                    break;
+                case "--device":
+                    var device = args[i + 1].Split(':', 3);
+                    standIn.AddDevice(device[0], device.ElementAtOrDefault(1) ?? string.Empty, device.ElementAtOrDefault(2) ?? string.Empty);
+                    break;
+                case "--media":
+                    var media = args[i + 1].Split('=', 2);
+                    standIn.AddMediaFolder(media[0], media[1]);
                     break;
             }
         }
