@@ -23,7 +23,7 @@ namespace IxvaTro.Tests.Acc;
 /// The Acc client (006/007/010) against the Acc stand-in (stubs/AccServer) on loopback HTTPS; the
 /// stand-in's CA is installed by stubs/AccServer/install-cert.sh.
 /// </summary>
-public sealed class AccStandInTests : IAsyncLifetime
+public sealed partial class AccStandInTests : IAsyncLifetime
 {
     private readonly AccStandIn standIn = new();
     private readonly AccClientFactory clientFactory = new();
