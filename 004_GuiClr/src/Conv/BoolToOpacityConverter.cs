@@ -5,11 +5,10 @@ using Ardalis.GuardClauses;
 namespace GuiClr.Conv;
 
 /// <summary>
-/// Returns full opacity for true and the opacity parsed from the parameter for false; the base
-/// singleton is typed to another converter.
+/// Returns full opacity for true and the opacity parsed from the parameter for false.
 /// </summary>
 [ValueConversion(typeof (bool), typeof (double))]
-public class BoolToOpacityConverter : SingletonConverter<OpacityToVisibiltiyConverter>, System.Windows.Data.IValueConverter
+public class BoolToOpacityConverter : SingletonConverter<BoolToOpacityConverter>, System.Windows.Data.IValueConverter
 {
     public const double k_maxOpacity = 1.0;
     
