@@ -1,11 +1,13 @@
+using System.Resources;
 using GuiClr.WpfBase;
 
 namespace EagleClr;
 
 /// <summary>
 /// Process-wide string lookup: converters, markup and views ask it for a string by key; the
-/// application registers the lookups that hold its strings. A key no lookup knows comes back
-/// as the key itself, so a missing translation shows its key instead of nothing.
+/// application registers the lookups that hold its strings. A key no lookup knows is taken from
+/// the library's own strings (Localization.resx), else comes back as the key itself, so a missing
+/// translation shows its key instead of nothing.
 /// </summary>
 public static class Localization
 {
@@ -34,9 +36,10 @@ public static class Localization
             var value = provider.GetResource(key);
             if (value is not null) { return value; }
         }
-        return key;
+        return ms_strings.GetString(key) ?? key;
     }
 
+    private static readonly ResourceManager ms_strings = new(typeof(Localization));
     private static readonly object ms_lock = new();
     private static readonly List<ILocalizationLookup> ms_providers = new();
 }
