@@ -15,9 +15,11 @@ public enum InstallerWorkflow
     Silent = 1 << 4,
     UpdateManager = 1 << 5,
 
-    // Names the installer code reads for the flows above.
+    // Its own flow: only it selects the dependents of the products named on the command line.
+    InstallLatestVersion = 1 << 6,
+
+    // Other names the installer code reads for the flows above.
     Installation = Install,
-    InstallLatestVersion = Install,
     LocalUpdate = Install,
     Client = Install,
     PADS = Client,
