@@ -14,9 +14,10 @@ public sealed partial class PelravelRunnerService
 
     /// <summary>
     /// Follows each watched update until the local update service has finished it: the product
-    /// shows as Installing meanwhile, then Installed (or Failed), and its result takes the mapped
-    /// status. Wakes on every SoftwareUpdate change and at least every few seconds; a cancelled
-    /// run throws OperationCanceledException, which ApplyProductsAsync turns into Skipped results.
+    /// shows as Executing while the service downloads it, Installing once the service runs its
+    /// installer, then Installed (or Failed), and its result takes the mapped status. Wakes on
+    /// every SoftwareUpdate change and at least every few seconds; a cancelled run throws
+    /// OperationCanceledException, which ApplyProductsAsync turns into Skipped results.
     /// </summary>
     private async Task TrackResultsAsync(List<InstallationResult> installationsToWatch)
     {
@@ -24,7 +25,7 @@ public sealed partial class PelravelRunnerService
         using var _ = await _trackResultsLock.AcquireAsync(token).ConfigureAwait(false);
 
         var pending = installationsToWatch.ToList();
-        pending.ForEach(r => r.Request.ActionStage = ProductToExecute.Stage.Installing);
+        pending.ForEach(r => r.Request.ActionStage = ProductToExecute.Stage.Executing);
 
         while (pending.Count > 0)
         {
@@ -38,6 +39,11 @@ public sealed partial class PelravelRunnerService
                     var update = await softwareUpdates.GetByIdAsync(result.Update.Id).ConfigureAwait(false);
                     if (update is not null && !IsFinished(update))
                     {
+                        if (update.Status == SoftwareUpdateOperationStatus.InProgress)
+                        {
+                            result.Request.ActionStage = ProductToExecute.Stage.Installing;
+                        }
+
                         continue;
                     }
 

@@ -65,12 +65,13 @@ public class ProductToExecute
 
 		Exit,
 
+		// Stages the installer code tells apart from the ones above.
+		Failed,
+
+		Installing,
+
 		// Names the installer code reads for the stages above.
-		Failed = Exit,
-
 		Executing = Process,
-
-		Installing = Process,
 
 		Installed = Exit
 	}
