@@ -179,7 +179,8 @@ public sealed partial class PelravelRunnerService : IPelravelRunnerService, IDis
             var updated = await softwareUpdates.GetByIdAsync(installationResult.Update.Id).ConfigureAwait(false);
 
             // Checks TargetState, the requested state, not CurrentState. Results that fail here
-            // are left out of the watch list but stay in the list returned to the caller.
+            // are left out of the watch list but stay in the list returned to the caller; one whose
+            // update exists but kept another target was refused (e.g. an uninstall) and fails.
             if (updated is not null && updated.TargetState == ExpectedTargetState(_applicationState.SelectedFlow))
             {
                 VmsLogger.Logger(this).Information("Verified expected target state change for package {Name}",
@@ -191,6 +192,10 @@ public sealed partial class PelravelRunnerService : IPelravelRunnerService, IDis
                 VmsLogger.Logger(this).Information("Package {Name} did not reach expected target state for action ({Action}); instead: {Actual}",
                     installationResult.Product.ProductName, _applicationState.SelectedFlow, updated?.TargetState);
                 installationResult.Request.ActionStage = ProductToExecute.Stage.Failed;
+                if (updated is not null)
+                {
+                    installationResult.ExecutionStatus = InstallationResult.Status.Failed;
+                }
             }
         }
 
@@ -275,10 +280,16 @@ public sealed partial class PelravelRunnerService : IPelravelRunnerService, IDis
                         VmsLogger.Logger(this).Information(
                             "Starting {SelectedFlow} on bundle {ProductName} - package {Name}",
                             _applicationState.SelectedFlow, productToExecute.Product.ProductName, bundle.Name);
-                        // A null from the controller keeps whatever Update the result already had.
-                        installationResult.Update =
-                            (await ExecuteProductWorkflowAsync(productToExecute).ConfigureAwait(false)) ??
-                            installationResult.Update;
+                        // A null from the controller (a refused request) keeps the placeholder
+                        // Update and ends the result as failed.
+                        if (await ExecuteProductWorkflowAsync(productToExecute).ConfigureAwait(false) is { } workflowUpdate)
+                        {
+                            installationResult.Update = workflowUpdate;
+                        }
+                        else
+                        {
+                            installationResult.ExecutionStatus = InstallationResult.Status.Failed;
+                        }
                     }
                     // Do not trigger it directly; will be uninstalled when dependent updates are triggered or removed.
                     else if (softwareUpdatesToUninstall.TryGetValue(bundle.Id, out var update))
