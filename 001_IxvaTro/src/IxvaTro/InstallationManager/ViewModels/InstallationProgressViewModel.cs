@@ -33,7 +33,11 @@ using Product = InstallationManager.Models.Product;
 
 namespace IxvaTro.InstallationManager.ViewModels
 {
-    [@Component(lifetime: ComponentLifetime.Scoped)]
+    /// <summary>
+    /// One instance: a silent resume's run enters the page the restore already entered, and
+    /// OnEnter's guard keeps the work from starting a second time.
+    /// </summary>
+    [@Component(lifetime: ComponentLifetime.Singleton)]
     public sealed class InstallationProgressViewModel : ObservableRecipient, IWizardPageViewModel, IDisposable
     {
         private readonly IErrorPageHelper errorPageHelper;
