@@ -18,7 +18,4 @@ internal static class LoggingExtensions
 
     public static void LogError(this object caller, string messageTemplate, params object?[] propertyValues) =>
         caller.Logger().Error(messageTemplate, propertyValues);
-
-    public static void LogError(this object caller, Exception exception, string messageTemplate, params object?[] propertyValues) =>
-        caller.Logger().Error(exception, messageTemplate, propertyValues);
 }
