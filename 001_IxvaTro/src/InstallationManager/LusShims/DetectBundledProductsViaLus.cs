@@ -279,10 +279,11 @@ public class DetectBundledProductsViaLus : IDetectBundledProductsService
 
     internal static InstallerWorkflow MapValidAction(SoftwareUpdateState? supportedCurrentState, SoftwareUpdateState supportedTargetState)
     {
-        // Install over Install is an upgrade. Everything else,
+        // A target of Error cancels. Install over Install is an upgrade. Everything else,
         // including a null current state, installs.
         return supportedTargetState switch
         {
+            SoftwareUpdateState.Error => InstallerWorkflow.Cancel,
             SoftwareUpdateState.Installed when supportedCurrentState == SoftwareUpdateState.Installed => InstallerWorkflow.Upgrade,
             _ => InstallerWorkflow.Install,
         };

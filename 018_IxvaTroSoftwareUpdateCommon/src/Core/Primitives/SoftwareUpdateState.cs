@@ -35,4 +35,9 @@ public enum SoftwareUpdateState
     /// Indicates that a <see cref="SoftwarePackage"/> Product was updated.
     /// </summary>
     Upgraded = 4,
+
+    /// <summary>
+    /// Indicates that a <see cref="SoftwarePackage"/> Product is in error.
+    /// </summary>
+    Error = 5,
 }

@@ -14,6 +14,7 @@ public enum InstallerWorkflow
     All = Install | Update | Uninstall | Download,
     Silent = 1 << 4,
     UpdateManager = 1 << 5,
+    Cancel = 1 << 7,
 
     // Its own flow: only it selects the dependents of the products named on the command line.
     InstallLatestVersion = 1 << 6,
