@@ -1,11 +1,14 @@
 // Stand-in for the product's gateway (the `Gateway` endpoint, not in this tree). It answers what
-// 020 SelfRegistration, 019 TqClient and 014 BrokerHostProvider call, from the requests it gets:
+// 020 SelfRegistration, 019 TqClient, 014 BrokerHostProvider and 010 SiteCertificateClient call,
+// from the requests it gets:
 //  - the service registry of the "tq" API under /tq/v1/Internal/Services: Zalvivan.V1.Add,
 //    GET by key, PATCH, Zalvivan.V1.Renew (If-Match checked), list with a simple $filter;
 //    entries expire after their ExpirationSeconds unless renewed; every write gives a new ETag;
 //  - /tq/v1/Internal/MessageBrokers: the registered services of type "MessageBroker";
 //  - the OpenID discovery document and the JWKS of a signing key made at start;
-//  - password tokens and site privileges of the users it holds (GatewayServer.Tokens.cs).
+//  - password tokens and site privileges of the users it holds (GatewayServer.Tokens.cs);
+//  - the site CA made at start: /tq/v1/Internal/SiteCertificate and its Zalvivan.V1.Sign, which
+//    signs the certificate signing requests of 010 CertificateManager (GatewayServer.SiteCertificate.cs).
 using System.Collections.Concurrent;
 using System.Net;
 using System.Security.Cryptography;
@@ -80,11 +83,13 @@ public sealed partial class GatewayServer : IAsyncDisposable
         await app.StopAsync().ConfigureAwait(false);
         await app.DisposeAsync().ConfigureAwait(false);
         signingKey.Dispose();
+        siteCa.Dispose();
     }
 
     private void Map(WebApplication web)
     {
         MapTokens(web);
+        MapSiteCertificate(web);
         web.MapGet("/.well-known/openid-configuration", (HttpRequest request) =>
         {
             var issuer = $"{request.Scheme}://{request.Host}{request.PathBase}";
