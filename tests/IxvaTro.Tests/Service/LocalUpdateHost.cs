@@ -17,6 +17,8 @@ namespace IxvaTro.Tests.LocalUpdateService;
 /// tests need), started on loopback with its stand-ins: the Acc server and the gateway (the system
 /// session and cluster token), the package feed, the EdgeOS web server and the reboot script.
 /// Requests carry a bearer token the gateway stand-in issues for a user holding the tq privileges.
+/// Its certificates go to a trust store of its own, emptied at the end. Start-up is not held until
+/// healthy; the fixture waits only for the service certificate the site CA signs.
 /// </summary>
 public sealed class LocalUpdateHost : IAsyncLifetime
 {
@@ -25,6 +27,7 @@ public sealed class LocalUpdateHost : IAsyncLifetime
     private IHost host = null!;
 
     public AccStandIn Acc => acc;
+    public GatewayServer Gateway => gateway;
     public string Root { get; } = Directory.CreateTempSubdirectory("lus-").FullName;
     public string AppRoot => Path.Combine(Root, "app");
     public string InstallFolder => Path.Combine(Root, "installed");
@@ -34,6 +37,8 @@ public sealed class LocalUpdateHost : IAsyncLifetime
     public HttpClient Client { get; private set; } = null!;
     public IServiceProvider Services => host.Services;
     public Guid ServerId { get; private set; }
+    public int SecurePort { get; } = FreePort();
+    private readonly string trustStore = "IxvaTroTests-" + Guid.NewGuid().ToString("N");
 
     public async Task InitializeAsync()
     {
@@ -49,18 +54,28 @@ public sealed class LocalUpdateHost : IAsyncLifetime
         await File.WriteAllTextAsync(Path.Combine(Root, "DeviceConfig.json"), $$"""{ "DeviceId": "{{Guid.NewGuid()}}", "IPAddress": "127.0.0.1" }""");
         await File.WriteAllTextAsync(Path.Combine(AppRoot, "appsettings.json"), System.Text.Json.JsonSerializer.Serialize(new
         {
-            Http = new { InsecurePort = httpPort },
+            Http = new { InsecurePort = httpPort, SecurePort },
+            Crypto = new { TrustStoreName = trustStore },
+            Checkup = new { BlockStartupUntilHealthy = false },
             AccEndpoint = new { Host = "127.0.0.1", BasePort = basePort },
             ComponentDiscovery = new { Assemblies = new { Excludes = new[] { "^IxvaTro\\.Tests$" } } },
             Packages = new { FeedUrl = Feed.BaseAddress, CachePath = Path.Combine(Root, "cache") },
             Installation = new { InstallFolders = new[] { InstallFolder }, ServiceInterval = "00:00:01" },
             EdgeOs = new { SystemWebserver = EdgeOs.BaseAddress.ToString() },
             Policy = new { RebootCommand = $"& '{Path.Combine(repo, "stubs", "reboot", "reboot.sh")}' '{RebootLog}'" },
-            Checkup = new { BlockStartupUntilHealthy = false },
         }));
 
         host = IxvaTro.LocalUpdateProcess.Program.BuildHost(AppRoot, enableCustomPackagesForTest: true);
         await host.StartAsync();
+
+        // Soon after start 010 CertificateOrchestrator (a health item README's start waits for) has the
+        // gateway's site CA sign the service certificate; wait for it, so no request meets the swap.
+        using (var siteCa = gateway.SiteCertificate)
+        {
+            var certificates = host.Services.GetRequiredService<IxvaTro.Framework.Api.Authentication.ICertificateStore>();
+            for (int i = 0; i < 60 && certificates.Certificate.Issuer != siteCa.Subject; i++) await Task.Delay(500);
+        }
+
         ServerId = host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IServerInfoService>().ServerId;
 
         // A user of the gateway stand-in holding the tq privileges the routes require; requests carry
@@ -96,6 +111,9 @@ public sealed class LocalUpdateHost : IAsyncLifetime
         await acc.DisposeAsync();
         await gateway.DisposeAsync();
         try { Directory.Delete(Root, true); } catch (IOException) { }
+        using var store = new System.Security.Cryptography.X509Certificates.X509Store(trustStore, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+        store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
+        store.RemoveRange(store.Certificates);
     }
 
     public string Server(string path) => $"tq/V1/Servers/{ServerId}/{path}";

@@ -1,6 +1,9 @@
 using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
+using IxvaTro.Framework.Api.Authentication;
+using IxvaTro.Zalvivan.Common.ServiceRegistry;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace IxvaTro.Tests.LocalUpdateService;
@@ -60,6 +63,28 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         // The controller reboots after five seconds, through Policy:RebootCommand (the stand-in script).
         for (int i = 0; i < 40 && !File.Exists(lus.RebootLog); i++) await Task.Delay(500);
         Assert.Contains("reboot requested", await File.ReadAllTextAsync(lus.RebootLog));
+    }
+
+    [Fact]
+    public async Task Registry_entry_names_the_secure_port_and_the_routes_with_their_privileges()
+    {
+        string id = lus.Services.GetRequiredService<ISelfRegistration>().ServiceId;
+        JsonObject? entry = null;
+        for (int i = 0; i < 120 && (entry = lus.Gateway.FindService(id))?["Routes"]?.AsArray().Count is null or 0; i++) await Task.Delay(250);
+
+        Assert.Equal(lus.SecurePort, (int?)entry!["Port"]);
+        var routes = entry["Routes"]!.AsArray();
+        Assert.Contains(routes, r => (string?)r!["PathTemplate"] == "/tq/V1/SoftwarePackages" && (string?)r["RequiredPrivilege"] == "FileTransferControl");
+        Assert.Contains(routes, r => (string?)r!["PathTemplate"] == $"/tq/V1/Servers/'{lus.ServerId}'/ServerInfo" && (string?)r["RequiredPrivilege"] == "ServerManagement");
+    }
+
+    [Fact]
+    public void Service_certificate_is_issued_by_the_gateways_site_CA()
+    {
+        var store = lus.Services.GetRequiredService<ICertificateStore>();
+        using var siteCa = lus.Gateway.SiteCertificate;
+        Assert.True(store.VerifyCertificate(store.Certificate, new CertificateVerificationParameters { Issuers = [siteCa] }));
+        Assert.Equal(siteCa.Thumbprint, store.IssuerCertificate?.Thumbprint);
     }
 
     [Fact]
