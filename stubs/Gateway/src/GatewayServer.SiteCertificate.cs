@@ -25,7 +25,7 @@ public sealed partial class GatewayServer
     private readonly X509Certificate2 siteCa = CreateSiteCa("CN=Unity.ClusterCert, OU=VS&A, O=Galrarel");
 
     /// <summary>The site CA's certificate (public part), for callers checking what it signed.</summary>
-    public X509Certificate2 SiteCertificate => new(siteCa.RawData);
+    public X509Certificate2 SiteCertificate => X509CertificateLoader.LoadCertificate(siteCa.RawData);
 
     private void MapSiteCertificate(WebApplication web)
     {
