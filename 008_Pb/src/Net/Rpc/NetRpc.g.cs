@@ -29,10 +29,10 @@ namespace Pb.Net.Rpc {
             "dXJjZV9ncm91cBgGIAEoDBISCgpkZXN0X2dyb3VwGAcgASgMEgwKBGRlc3QY",
             "CCABKAwSFgoOc291cmNlX3Nlc3Npb24YCSABKAwiDAoKX1Jlc2VydmVkMSI8",
             "ChBBcHBsaWNhdGlvbkVycm9yEhIKCmVycm9yX2NvZGUYASABKAUSFAoMZXJy",
-            "b3JfcmVhc29uGAIgASgJIn0KBlJzcEhkchILCgNzZXEYASABKA0SDQoFZmxh",
-            "Z3MYAiABKAwSGQoRYXBwbGljYXRpb25fZXJyb3IYAyABKAUSDgoGc291cmNl",
-            "GAQgASgMEhQKDHNvdXJjZV9ncm91cBgFIAEoDBIWCg5zb3VyY2Vfc2Vzc2lv",
-            "bhgGIAEoDA=="));
+            "b3JfcmVhc29uGAIgASgJIpsBCgZSc3BIZHISCwoDc2VxGAEgASgNEg0KBWZs",
+            "YWdzGAIgASgMEjcKEWFwcGxpY2F0aW9uX2Vycm9yGAMgASgLMhwuUGIuTmV0",
+            "LlJwYy5BcHBsaWNhdGlvbkVycm9yEg4KBnNvdXJjZRgEIAEoDBIUCgxzb3Vy",
+            "Y2VfZ3JvdXAYBSABKAwSFgoOc291cmNlX3Nlc3Npb24YBiABKAw="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
