@@ -28,7 +28,7 @@ namespace Pb.CmnServ.Blob
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CiNQcm90b0J1Zi9DbW5TZXJ2L0NtblNlcnYuQmxvYi5wcm90bxIPUGIuQ21u",
-            "U2Sijc4BwL5sXyxBTrwuq9CssDIubWDCUIcAwAD3fTCMZVVANFk="));
+            "U2Vydi5CbG9iIhsKCkdvc3NpcERhdGESDQoFcGF0aHMYASADKAk="));
       // The "Paths" entry must match the property name on GossipData, because reflection binds by
       // that name.
       descriptor = global::Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
