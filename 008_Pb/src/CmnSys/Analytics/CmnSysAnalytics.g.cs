@@ -24,60 +24,195 @@ namespace Pb.CmnSys.Analytics {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CiZQcm90b0J1Zi9DbW5TeXMvQ21uU3lzLkFuYWx5dGljcy5wcm90bxITUGIu",
-            "Q21uU3lzLkFuYWx5dGljcyJJCgVMYWJlbBINCgVtb2RlbBgBIAEoCRIQCghj",
-            "YXRlZ29yeRgCIAEoCRILCgN2YWwYAyABKAkSEgoKY29uZmlkZW5jZRgEIAEo",
-            "Air4CQoMQWN0aXZpdHlUeXBlEhkKFUFDVElWSVRZX1RZUEVfVU5LTk9XThAA",
-            "EiAKHEFDVElWSVRZX1RZUEVfT0JKRUNUX1BSRVNFTlQQARIlCiFBQ1RJVklU",
-            "WV9UWVBFX09CSkVDVF9DUk9TU0VTX0JFQU0QAhIjCh9BQ1RJVklUWV9UWVBF",
-            "X09CSkVDVFNfTE9JVEVSSU5HEAMSIQodQUNUSVZJVFlfVFlQRV9PQkpFQ1Rf",
-            "Q09VTlRJTkcQBBImCiJBQ1RJVklUWV9UWVBFX1NJTkdMRV9PQkpFQ1RfRU5U",
-            "RVJTEAUSJgoiQUNUSVZJVFlfVFlQRV9TSU5HTEVfT0JKRUNUX0xFQVZFUxAG",
-            "EiQKIEFDVElWSVRZX1RZUEVfT0JKRUNUX05PVF9QUkVTRU5UEAcSJAogQUNU",
-            "SVZJVFlfVFlQRV9ESVJFQ1RJT05fVklPTEFURUQQCBIiCh5BQ1RJVklUWV9U",
-            "WVBFX1NDSEVEVUxFX1NUQVJURUQQCRIdChlBQ1RJVklUWV9UWVBFX0FMQVJN",
-            "X0lOUFVUEAoSKwonQUNUSVZJVFlfVFlQRV9NT05JVE9SRURfT0JKRUNUX09D",
-            "Q0xVREVEEAsSKgomQUNUSVZJVFlfVFlQRV9NT05JVE9SRURfT0JKRUNUX01J",
-            "U1NJTkcQDBIgChxBQ1RJVklUWV9UWVBFX09CSkVDVF9TVE9QUEVEEA0SIAoc",
-            "QUNUSVZJVFlfVFlQRV9PQkpFQ1RfQVBQRUFSUxAOEiMKH0FDVElWSVRZX1RZ",
-            "UEVfT0JKRUNUX0RJU0FQUEVBUlMQDxIfChtBQ1RJVklUWV9UWVBFX09CSkVD",
-            "VF9FTlRFUlMQEBIfChtBQ1RJVklUWV9UWVBFX09CSkVDVF9MRUFWRVMQERIh",
-            "Ch1BQ1RJVklUWV9UWVBFX09CSkVDVF9SRVFVSVJFRBASEiYKIkFDVElWSVRZ",
-            "X1RZUEVfT0JKRUNUU19DUk9TU0VEX0JFQU0QExInCiNBQ1RJVklUWV9UWVBF",
-            "X09CSkVDVF9DT1VOVElOR19FTlRFUhAUEiYKIkFDVElWSVRZX1RZUEVfT0JK",
-            "RUNUX0NPVU5USU5HX0VYSVQQFRIjCh9BQ1RJVklUWV9UWVBFX09CSkVDVFNf",
-            "VE9PX0NMT1NFEBYSMwovQUNUSVZJVFlfVFlQRV9QRVJTT05fQUJOT1JNQUxM",
-            "WV9MT1dfVEVNUEVSQVRVUkUQFxItCilBQ1RJVklUWV9UWVBFX1BFUlNPTl9F",
-            "TEVWQVRFRF9URU1QRVJBVFVSRRAYEisKJ0FDVElWSVRZX1RZUEVfUEVSU09O",
-            "X05PUk1BTF9URU1QRVJBVFVSRRAZEioKJkFDVElWSVRZX1RZUEVfT0JKRUNT",
-            "X0lOX0FSRUFfQVVUT1RSQUNLEBoSMwovQUNUSVZJVFlfVFlQRV9SQURJT01F",
-            "VFJJQ19URU1QRVJBVFVSRV9USFJFU0hPTEQQGxIwCixBQ1RJVklUWV9UWVBF",
-            "X1JBRElPTUVUUklDX1RFTVBFUkFUVVJFX0NIQU5HRRAcEiYKIkFDVElWSVRZ",
-            "X1RZUEVfQ1JPV0RfU0laRV9USFJFU0hPTEQQHRIkCiBBQ1RJVklUWV9UWVBF",
-            "X0NST1dEX1VOVVNVQUxfU0laRRAeEiYKIkFDVElWSVRZX1RZUEVfQ1JPV0Rf",
-            "VU5VU1VBTF9HUk9XVEgQHyrSAgoRQXVkaW9BY3Rpdml0eVR5cGUSHwobQVVE",
-            "SU9fQUNUSVZJVFlfVFlQRV9VTktOT1dOEAASHwobQVVESU9fQUNUSVZJVFlf",
-            "VFlQRV9HVU5TSE9UEAESHgoaQVVESU9fQUNUSVZJVFlfVFlQRV9TQ1JFQU0Q",
-            "AhIjCh9BVURJT19BQ1RJVklUWV9UWVBFX0dMQVNTX0JSRUFLEAMSIQodQVVE",
-            "SU9fQUNUSVZJVFlfVFlQRV9DQVJfQUxBUk0QBBIiCh5BVURJT19BQ1RJVklU",
-            "WV9UWVBFX0ZJUkVfQUxBUk0QBRIgChxBVURJT19BQ1RJVklUWV9UWVBFX0RP",
-            "R19CQVJLEAYSIgoeQVVESU9fQUNUSVZJVFlfVFlQRV9MT1VEX05PSVNFEAcS",
-            "KQolQVVESU9fQUNUSVZJVFlfVFlQRV9VTFRSQVNPVU5JQ19BVURJTxAIKtsD",
-            "Cg5aV2F2ZUV2ZW50VHlwZRIcChhaV0FWRV9FVkVOVF9UWVBFX1VOS05PV04Q",
-            "ABIpCiVaV0FWRV9FVkVOVF9UWVBFX0JBVFRFUllfTEVWRUxfUkVQT1JUEAES",
-            "KwonWldBVkVfRVZFTlRfVFlQRV9DQVJCT05fTU9OT1hJREVfUkVQT1JUEAIS",
-            "JQohWldBVkVfRVZFTlRfVFlQRV9ET09SX1dJTkRPV19PUEVOEAMSJgoiWldB",
-            "VkVfRVZFTlRfVFlQRV9ET09SX1dJTkRPV19DTE9TRRAEEioKJlpXQVZFX0VW",
-            "RU5UX1RZUEVfR0xBU1NfQlJFQUtBR0VfUkVQT1JUEAUSKAokWldBVkVfRVZF",
-            "TlRfVFlQRV9MT1dfQkFUVEVSWV9XQVJOSU5HEAYSKQolWldBVkVfRVZFTlRf",
-            "VFlQRV9NT1RJT05fU0VOU09SX1JFUE9SVBAHEisKJ1pXQVZFX0VWRU5UX1RZ",
-            "UEVfUEFOSUNfQlVUVE9OX1RSSUdHRVJFRBAIEioKJlpXQVZFX0VWRU5UX1RZ",
-            "UEVfUEFOSUNfQlVUVE9OX1JFTEVBU0VEEAkSKgomWldBVkVfRVZFTlRfVFlQ",
-            "RV9TTU9LRV9ERVRFQ1RFRF9SRVBPUlQQCg=="));
+            "Q21uU3lzLkFuYWx5dGljcyIMCgpfUmVzZXJ2ZWQwIkkKBUxhYmVsEg0KBW1v",
+            "ZGVsGAEgASgJEhAKCGNhdGVnb3J5GAIgASgJEgsKA3ZhbBgDIAEoCRISCgpj",
+            "b25maWRlbmNlGAQgASgCKvgJCgxBY3Rpdml0eVR5cGUSGQoVQUNUSVZJVFlf",
+            "VFlQRV9VTktOT1dOEAASIAocQUNUSVZJVFlfVFlQRV9PQkpFQ1RfUFJFU0VO",
+            "VBABEiUKIUFDVElWSVRZX1RZUEVfT0JKRUNUX0NST1NTRVNfQkVBTRACEiMK",
+            "H0FDVElWSVRZX1RZUEVfT0JKRUNUU19MT0lURVJJTkcQAxIhCh1BQ1RJVklU",
+            "WV9UWVBFX09CSkVDVF9DT1VOVElORxAEEiYKIkFDVElWSVRZX1RZUEVfU0lO",
+            "R0xFX09CSkVDVF9FTlRFUlMQBRImCiJBQ1RJVklUWV9UWVBFX1NJTkdMRV9P",
+            "QkpFQ1RfTEVBVkVTEAYSJAogQUNUSVZJVFlfVFlQRV9PQkpFQ1RfTk9UX1BS",
+            "RVNFTlQQBxIkCiBBQ1RJVklUWV9UWVBFX0RJUkVDVElPTl9WSU9MQVRFRBAI",
+            "EiIKHkFDVElWSVRZX1RZUEVfU0NIRURVTEVfU1RBUlRFRBAJEh0KGUFDVElW",
+            "SVRZX1RZUEVfQUxBUk1fSU5QVVQQChIrCidBQ1RJVklUWV9UWVBFX01PTklU",
+            "T1JFRF9PQkpFQ1RfT0NDTFVERUQQCxIqCiZBQ1RJVklUWV9UWVBFX01PTklU",
+            "T1JFRF9PQkpFQ1RfTUlTU0lORxAMEiAKHEFDVElWSVRZX1RZUEVfT0JKRUNU",
+            "X1NUT1BQRUQQDRIgChxBQ1RJVklUWV9UWVBFX09CSkVDVF9BUFBFQVJTEA4S",
+            "IwofQUNUSVZJVFlfVFlQRV9PQkpFQ1RfRElTQVBQRUFSUxAPEh8KG0FDVElW",
+            "SVRZX1RZUEVfT0JKRUNUX0VOVEVSUxAQEh8KG0FDVElWSVRZX1RZUEVfT0JK",
+            "RUNUX0xFQVZFUxAREiEKHUFDVElWSVRZX1RZUEVfT0JKRUNUX1JFUVVJUkVE",
+            "EBISJgoiQUNUSVZJVFlfVFlQRV9PQkpFQ1RTX0NST1NTRURfQkVBTRATEicK",
+            "I0FDVElWSVRZX1RZUEVfT0JKRUNUX0NPVU5USU5HX0VOVEVSEBQSJgoiQUNU",
+            "SVZJVFlfVFlQRV9PQkpFQ1RfQ09VTlRJTkdfRVhJVBAVEiMKH0FDVElWSVRZ",
+            "X1RZUEVfT0JKRUNUU19UT09fQ0xPU0UQFhIzCi9BQ1RJVklUWV9UWVBFX1BF",
+            "UlNPTl9BQk5PUk1BTExZX0xPV19URU1QRVJBVFVSRRAXEi0KKUFDVElWSVRZ",
+            "X1RZUEVfUEVSU09OX0VMRVZBVEVEX1RFTVBFUkFUVVJFEBgSKwonQUNUSVZJ",
+            "VFlfVFlQRV9QRVJTT05fTk9STUFMX1RFTVBFUkFUVVJFEBkSKgomQUNUSVZJ",
+            "VFlfVFlQRV9PQkpFQ1NfSU5fQVJFQV9BVVRPVFJBQ0sQGhIzCi9BQ1RJVklU",
+            "WV9UWVBFX1JBRElPTUVUUklDX1RFTVBFUkFUVVJFX1RIUkVTSE9MRBAbEjAK",
+            "LEFDVElWSVRZX1RZUEVfUkFESU9NRVRSSUNfVEVNUEVSQVRVUkVfQ0hBTkdF",
+            "EBwSJgoiQUNUSVZJVFlfVFlQRV9DUk9XRF9TSVpFX1RIUkVTSE9MRBAdEiQK",
+            "IEFDVElWSVRZX1RZUEVfQ1JPV0RfVU5VU1VBTF9TSVpFEB4SJgoiQUNUSVZJ",
+            "VFlfVFlQRV9DUk9XRF9VTlVTVUFMX0dST1dUSBAfKtICChFBdWRpb0FjdGl2",
+            "aXR5VHlwZRIfChtBVURJT19BQ1RJVklUWV9UWVBFX1VOS05PV04QABIfChtB",
+            "VURJT19BQ1RJVklUWV9UWVBFX0dVTlNIT1QQARIeChpBVURJT19BQ1RJVklU",
+            "WV9UWVBFX1NDUkVBTRACEiMKH0FVRElPX0FDVElWSVRZX1RZUEVfR0xBU1Nf",
+            "QlJFQUsQAxIhCh1BVURJT19BQ1RJVklUWV9UWVBFX0NBUl9BTEFSTRAEEiIK",
+            "HkFVRElPX0FDVElWSVRZX1RZUEVfRklSRV9BTEFSTRAFEiAKHEFVRElPX0FD",
+            "VElWSVRZX1RZUEVfRE9HX0JBUksQBhIiCh5BVURJT19BQ1RJVklUWV9UWVBF",
+            "X0xPVURfTk9JU0UQBxIpCiVBVURJT19BQ1RJVklUWV9UWVBFX1VMVFJBU09V",
+            "TklDX0FVRElPEAgq2wMKDlpXYXZlRXZlbnRUeXBlEhwKGFpXQVZFX0VWRU5U",
+            "X1RZUEVfVU5LTk9XThAAEikKJVpXQVZFX0VWRU5UX1RZUEVfQkFUVEVSWV9M",
+            "RVZFTF9SRVBPUlQQARIrCidaV0FWRV9FVkVOVF9UWVBFX0NBUkJPTl9NT05P",
+            "WElERV9SRVBPUlQQAhIlCiFaV0FWRV9FVkVOVF9UWVBFX0RPT1JfV0lORE9X",
+            "X09QRU4QAxImCiJaV0FWRV9FVkVOVF9UWVBFX0RPT1JfV0lORE9XX0NMT1NF",
+            "EAQSKgomWldBVkVfRVZFTlRfVFlQRV9HTEFTU19CUkVBS0FHRV9SRVBPUlQQ",
+            "BRIoCiRaV0FWRV9FVkVOVF9UWVBFX0xPV19CQVRURVJZX1dBUk5JTkcQBhIp",
+            "CiVaV0FWRV9FVkVOVF9UWVBFX01PVElPTl9TRU5TT1JfUkVQT1JUEAcSKwon",
+            "WldBVkVfRVZFTlRfVFlQRV9QQU5JQ19CVVRUT05fVFJJR0dFUkVEEAgSKgom",
+            "WldBVkVfRVZFTlRfVFlQRV9QQU5JQ19CVVRUT05fUkVMRUFTRUQQCRIqCiZa",
+            "V0FWRV9FVkVOVF9UWVBFX1NNT0tFX0RFVEVDVEVEX1JFUE9SVBAK"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Pb.CmnSys.Analytics.ActivityType), typeof(global::Pb.CmnSys.Analytics.AudioActivityType), typeof(global::Pb.CmnSys.Analytics.ZWaveEventType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Analytics._Reserved0), global::Pb.CmnSys.Analytics._Reserved0.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Pb.CmnSys.Analytics.Label), global::Pb.CmnSys.Analytics.Label.Parser, new[]{ "Model", "Category", "Val", "Confidence" }, null, null, null, null)
           }));
+    }
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class _Reserved0 : pb::IMessage<_Reserved0>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<_Reserved0> _parser = new pb::MessageParser<_Reserved0>(() => new _Reserved0());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<_Reserved0> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Pb.CmnSys.Analytics.CmnSysAnalyticsReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public _Reserved0() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public _Reserved0(_Reserved0 other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public _Reserved0 Clone() {
+      return new _Reserved0(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as _Reserved0);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(_Reserved0 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(_Reserved0 other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+        }
+      }
     }
 
   }
