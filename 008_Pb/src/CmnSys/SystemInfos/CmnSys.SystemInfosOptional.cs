@@ -25,7 +25,7 @@ namespace Pb.CmnSys.SystemInfos {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Pb.CmnSys.SystemInfos.CmnSysSystemInfosReflection.Descriptor.MessageTypes[52]; }
+      get { return global::Pb.CmnSys.SystemInfos.CmnSysSystemInfosOptionalReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
