@@ -2,6 +2,7 @@ using System.Reflection;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Pb.CmnServ.Blob;
+using Pb.CmnSys.Rules;
 using Pb.CmnSys.SystemInfos;
 using Pb.Media;
 using Pb.Metadata.Annex;
@@ -35,6 +36,7 @@ public class PbDescriptorTests
             (new PtzNamedPreset { Name = "door" }, "{ \"name\": \"door\" }"),
             (new Resolution { Width = 640 }, "{ \"width\": 640 }"),
             (new GossipData { Paths = { "a/b" } }, "{ \"paths\": [ \"a/b\" ] }"),
+            (new RuleGlobParams { GlobbingMax = 3 }, "{ \"globbingMax\": 3 }"),
         };
         foreach (var (message, printed) in cases)
             Assert.Equal(printed, message.ToString());
