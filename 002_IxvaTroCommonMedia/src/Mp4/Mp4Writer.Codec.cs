@@ -169,8 +169,10 @@ public partial class MP4Writer
             pEncoderContext->height = pDecoderContext->height;
             pEncoderContext->sample_aspect_ratio = pDecoderContext->sample_aspect_ratio;
             pEncoderContext->pix_fmt = pEncoder->pix_fmts != null ? pEncoder->pix_fmts[0] : pDecoderContext->pix_fmt;
-            // Frames keep the input stream's time base through the filter and the encoder.
+            // Frames keep the input stream's time base through the filter and the encoder, so the
+            // encoder passes their durations on to its packets (the next input starts after the last).
             pEncoderContext->time_base = pInputStream->time_base;
+            pEncoderContext->flags |= ffmpeg.AV_CODEC_FLAG_FRAME_DURATION;
             pEncoderContext->framerate = pDecoderContext->framerate;
             // Without B-frames dts equals pts, so the dts stays increasing from one input to the next.
             pEncoderContext->max_b_frames = 0;
