@@ -75,8 +75,9 @@ public sealed class OSStatusChecker : IOSStatusChecker
 
     /// <summary>
     /// Records software found in the install folders, gives detected installations without an
-    /// update record one, settles the status of finished updates and recomputes which packages
-    /// still fulfil a dependency. Updates still in flight are left to the orchestrator.
+    /// update record one, settles the status of finished updates, records the detected state of
+    /// updates left in progress by an earlier run and recomputes which packages still fulfil a
+    /// dependency.
     /// </summary>
     public async Task RefreshRepositoryStatus(CancellationToken token = default)
     {
@@ -92,12 +93,25 @@ public sealed class OSStatusChecker : IOSStatusChecker
 
             List<SoftwareUpdate> softwareUpdates = await softwareUpdatesRepository.ListAsync(token).ConfigureAwait(false);
             var latestUpdates = GetLatestSoftwareUpdatePerPackage(softwareUpdates);
+            var inflightUpdates = GetLatestSoftwareUpdatePerPackage(softwareUpdates, inflightOnly: true);
             bool installerRunning = softwareUpdates.Any(su => su.Status == SoftwareUpdateOperationStatus.InProgress);
 
             foreach (SoftwarePackage softwarePackage in await softwarePackagesRepository.ListAsync(token).ConfigureAwait(false))
             {
                 token.ThrowIfCancellationRequested();
                 SoftwareUpdateState? state = await GetSoftwareState(softwarePackage).ConfigureAwait(false);
+
+                // No installer of this process runs while the service refreshes (at start, before its
+                // loops, and after an install pass), so an InProgress update short of its target was
+                // left by an earlier run (an appliance's reboot ends the service during a firmware
+                // install). Its target, once detected, is recorded; the orchestrator then finishes it.
+                if (inflightUpdates.TryGetValue(softwarePackage.Id, out var inflightUpdate) &&
+                    inflightUpdate.Status == SoftwareUpdateOperationStatus.InProgress &&
+                    inflightUpdate.CurrentState != state && inflightUpdate.TargetState == state)
+                {
+                    inflightUpdate.CurrentState = state;
+                    await softwareUpdatesRepository.UpdateAsync(inflightUpdate, token).ConfigureAwait(false);
+                }
 
                 if (!latestUpdates.TryGetValue(softwarePackage.Id, out var softwareUpdate))
                 {
