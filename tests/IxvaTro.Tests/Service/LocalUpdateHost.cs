@@ -65,6 +65,26 @@ public sealed class LocalUpdateHost : IAsyncLifetime
             Policy = new { RebootCommand = $"& '{Path.Combine(repo, "stubs", "reboot", "reboot.sh")}' '{RebootLog}'" },
         }));
 
+        await StartHostAsync();
+        ServerId = host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IServerInfoService>().ServerId;
+
+        // A user of the gateway stand-in holding the tq privileges the routes require; requests carry
+        // the bearer token the gateway issues for it (as a person gets one, README).
+        gateway.AddUser("operator", "secret", "ServerManagement", "SoftwareUpdateRead", "FileTransferControl", "ImportSettings");
+        Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{httpPort}/") };
+        Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await TokenAsync("operator", "secret"));
+    }
+
+    /// <summary>Stops the service and starts it again on the same app root, as the appliance's reboot does.</summary>
+    public async Task RestartAsync()
+    {
+        await host.StopAsync();
+        host.Dispose();
+        await StartHostAsync();
+    }
+
+    private async Task StartHostAsync()
+    {
         host = IxvaTro.LocalUpdateProcess.Program.BuildHost(AppRoot, enableCustomPackagesForTest: true);
         await host.StartAsync();
 
@@ -75,14 +95,6 @@ public sealed class LocalUpdateHost : IAsyncLifetime
             var certificates = host.Services.GetRequiredService<IxvaTro.Framework.Api.Authentication.ICertificateStore>();
             for (int i = 0; i < 60 && certificates.Certificate.Issuer != siteCa.Subject; i++) await Task.Delay(500);
         }
-
-        ServerId = host.Services.GetRequiredService<IxvaTro.Framework.Api.Services.IServerInfoService>().ServerId;
-
-        // A user of the gateway stand-in holding the tq privileges the routes require; requests carry
-        // the bearer token the gateway issues for it (as a person gets one, README).
-        gateway.AddUser("operator", "secret", "ServerManagement", "SoftwareUpdateRead", "FileTransferControl", "ImportSettings");
-        Client = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{httpPort}/") };
-        Client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await TokenAsync("operator", "secret"));
     }
 
     /// <summary>A token from the gateway stand-in's token endpoint (password grant).</summary>

@@ -132,7 +132,7 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         byte[] fp = FirmwarePackage.Build("VMS_NEXT: 2.0.0\nSUPPORTED_PLATFORMS: VMA-AIA2-CG1A\n", new Dictionary<string, byte[]> { ["rootfs.fimage"] = [5, 4, 3], ["rootfs.enc"] = [7, 7] });
         await Publish("edge-fw", Package("edge-fw", "EdgeFirmware", "ApplianceFirmware", Guid.NewGuid(), "2.0.0"), fp);
 
-        await AddUpdateId("edge-fw");
+        string uid = await AddUpdateId("edge-fw");
 
         for (int i = 0; i < 120 && lus.EdgeOs.Received.IsEmpty; i++) await Task.Delay(250);
         Assert.Equal(fp, Assert.Single(lus.EdgeOs.Received));
@@ -140,6 +140,10 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         // At start (015 EdgeOsCheckVersionOnStartup) the service recorded the firmware the appliance reported.
         var packages = JsonNode.Parse(await lus.Client.GetStringAsync("tq/V1/SoftwarePackages"))!["value"]!.AsArray();
         Assert.Contains(packages, p => (string?)p!["Name"] == "t9" && (string?)p["Version"] == "1.0.0");
+
+        // The appliance's reboot ends the service while the update waits; started again, it finds the firmware installed.
+        await lus.RestartAsync();
+        Assert.Equal("Done", (string?)(await WaitForState(uid, "Installed"))["Status"]);
     }
 
     /// <summary>
