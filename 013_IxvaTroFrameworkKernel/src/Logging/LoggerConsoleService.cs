@@ -20,7 +20,7 @@ namespace IxvaTro.Framework.Kernel.Logging;
 /// Streams local log events to one attached shell console. When cluster logging is on, it also
 /// publishes local events to other servers and shows theirs.
 /// </summary>
-[Component(typeof(LoggerConsoleService))]
+[Component(typeof(LoggerConsoleService), ComponentLifetime.Singleton)]
 public sealed class LoggerConsoleService : IDisposable
 {
     private const string ClusterLoggingTopic = "ClusterLogging";

@@ -12,7 +12,7 @@ public interface IEventSink : ILogEventSink {
 	public event EventHandler<LogEventArgs>? LogEvent;
 }
 
-[Component(typeof(EventSink))]
+[Component(typeof(EventSink), ComponentLifetime.Singleton)]
 public class EventSink : IEventSink {
 	public event EventHandler<LogEventArgs>? LogEvent;
 
