@@ -36,7 +36,7 @@ using Timeout = DotNext.Threading.Timeout;
 
 namespace IxvaTro.Framework.Mqtt;
 
-[Component(typeof(IPubSub))]
+[Component(typeof(IPubSub), ComponentLifetime.Singleton)]
 public sealed class MqttClient:
     IPubSub,
     IDisposable,
