@@ -82,9 +82,9 @@ public class TheDoctor
 
     /// <summary>
     /// Evaluates the checklist items whose Order is allowed in the current lifecycle state, in
-    /// ascending Order. An unhealthy item gets its correction applied and is evaluated again; one
-    /// that stays unhealthy ends the checkup, since later items rest on earlier ones. A full
-    /// evaluation is passed on to every item. Checkups never overlap.
+    /// ascending Order. An unhealthy item gets its correction applied and is evaluated again (not
+    /// fully); one that stays unhealthy ends the checkup, since later items rest on earlier ones. A
+    /// full evaluation is passed on to every item's first evaluation. Checkups never overlap.
     /// </summary>
     public async Task<CheckupResult> Checkup(bool requestFullEvaluation)
     {
@@ -103,7 +103,7 @@ public class TheDoctor
             this.Logger().Warning("Health check {Name} failed; applying correction", item.Name);
 
             var corrected = await EvaluationPolicy.ExecuteAsync(item.ApplyCorrection).ConfigureAwait(false)
-                            && await EvaluationPolicy.ExecuteAsync(() => item.Evaluate(true)).ConfigureAwait(false);
+                            && await EvaluationPolicy.ExecuteAsync(() => item.Evaluate(false)).ConfigureAwait(false);
             if (!corrected)
             {
                 this.Logger().Warning("Health check {Name} is still failing", item.Name);
