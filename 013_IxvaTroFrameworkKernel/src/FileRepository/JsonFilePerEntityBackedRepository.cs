@@ -116,9 +116,9 @@ public class JsonFilePerEntityBackedRepository<T> : JsonFileBackedRepositoryBase
     {
         // Creates the type folder on first save.
         Directory.CreateDirectory(storageDirectory);
-        // Only dirty items are written. Files written before a later item throws are already on
-        // disk.
-        foreach (var item in Items.Where(e => e.IsDirty()))
+        // Only dirty items and items never loaded or written here (new entities) are written.
+        // Files written before a later item throws are already on disk.
+        foreach (var item in Items.Where(e => e.IsDirty() || !optimisticConcurrencyVersions.ContainsKey(Path.Combine(storageDirectory, $"{e.Id}.json"))))
         {
             var path = Path.Combine(storageDirectory, $"{item.Id}.json");
             // A path never seen (a new entity) skips the check. A changed or removed file fails
