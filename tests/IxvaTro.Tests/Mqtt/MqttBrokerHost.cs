@@ -20,13 +20,18 @@ namespace IxvaTro.Tests.Mqtt;
 /// registry as a MessageBroker of this server, so the host's own checkup finds it. Use it as
 /// IClassFixture&lt;MqttBrokerHost&gt;; the broker's log is in <see cref="Log"/>.
 /// </summary>
-public sealed class MqttBrokerHost : IAsyncLifetime
+public class MqttBrokerHost : IAsyncLifetime
 {
+    public MqttBrokerHost() : this(new LocalUpdateHost()) { }
+
+    /// <summary>Beside another build of the service's host.</summary>
+    protected MqttBrokerHost(LocalUpdateHost service) => Service = service;
+
     private readonly string dir = Directory.CreateTempSubdirectory("mqtt-").FullName;
     private readonly System.Text.StringBuilder log = new();
     private Process mosquitto = null!;
 
-    public LocalUpdateHost Service { get; } = new();
+    public LocalUpdateHost Service { get; }
     public int Port { get; private set; }
     public string Log { get { lock (log) return log.ToString(); } }
 

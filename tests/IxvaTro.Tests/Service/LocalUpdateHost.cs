@@ -20,7 +20,7 @@ namespace IxvaTro.Tests.LocalUpdateService;
 /// Its certificates go to a trust store of its own, emptied at the end. Start-up is not held until
 /// healthy; the fixture waits only for the service certificate the site CA signs.
 /// </summary>
-public sealed class LocalUpdateHost : IAsyncLifetime
+public class LocalUpdateHost : IAsyncLifetime
 {
     private readonly AccStandIn acc = new();
     private GatewayServer gateway = null!;
@@ -65,7 +65,7 @@ public sealed class LocalUpdateHost : IAsyncLifetime
             Policy = new { RebootCommand = $"& '{Path.Combine(repo, "stubs", "reboot", "reboot.sh")}' '{RebootLog}'" },
         }));
 
-        host = IxvaTro.LocalUpdateProcess.Program.BuildHost(AppRoot, enableCustomPackagesForTest: true);
+        host = BuildHost();
         await host.StartAsync();
 
         // Soon after start 010 CertificateOrchestrator (a health item README's start waits for) has the
@@ -115,6 +115,9 @@ public sealed class LocalUpdateHost : IAsyncLifetime
         store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
         store.RemoveRange(store.Certificates);
     }
+
+    /// <summary>The host on <see cref="AppRoot"/> (its appsettings.json written).</summary>
+    protected virtual IHost BuildHost() => IxvaTro.LocalUpdateProcess.Program.BuildHost(AppRoot, enableCustomPackagesForTest: true);
 
     public string Server(string path) => $"tq/V1/Servers/{ServerId}/{path}";
 
