@@ -5,7 +5,7 @@ using Microsoft.Extensions.Hosting.Internal;
 using Microsoft.Extensions.Logging.Abstractions;
 using Xunit;
 
-namespace IxvaTro.Tests.Mqtt;
+namespace IxvaTro.Tests.Framework;
 
 /// <summary>
 /// 013 TheDoctor.Checkup with an item evaluated as 010 AccSyncService is: a full evaluation always
