@@ -314,7 +314,7 @@ public partial class App : Application
                     await startupServices
                         .GetRequiredService<OnlineCheckHelper>()
                         .HandleOnlineCheck()
-                        .ConfigureAwait(false);
+                        .ConfigureAwait(true);
 
                     splashScreenViewModel.Message = Localization.Resources.SynchronizingPackagesMessage;
 
