@@ -89,14 +89,14 @@ public class MutexHelper(IConfigurationMonitor<MutexConfig> config) : IHostedCom
     }
 
     /// <summary>
-    /// Throws unless the current process has the earliest StartTime among processes with the same
+    /// Throws unless the current process has the latest StartTime among processes with the same
     /// name.
     /// </summary>
     private static void CheckIfAnotherSoftwareManagerIsRunning()
     {
         var softwareProcess = Process.GetCurrentProcess();
 
-        var newestId = Process.GetProcessesByName(softwareProcess.ProcessName).MinBy(p => p.StartTime)?.Id;
+        var newestId = Process.GetProcessesByName(softwareProcess.ProcessName).MaxBy(p => p.StartTime)?.Id;
         var currentId = softwareProcess.Id;
 
         if (newestId != currentId)
