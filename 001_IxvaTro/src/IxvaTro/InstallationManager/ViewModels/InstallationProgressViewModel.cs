@@ -506,13 +506,21 @@ namespace IxvaTro.InstallationManager.ViewModels
 
             try
             {
-                // If the work faulted, the error is logged and the page stays as it is, with no
-                // navigation and no change to the exit code.
+                // If the work faulted, the error is logged, the exit code falls back to
+                // UnexpectedError and the rollback page is shown.
                 applicationState.Results = await TaskResult.ConfigureAwait(false);
             }
             catch (Exception ex)
             {
                 this.Logger().Error(ex, "Exception occurred in monitored task!");
+                ViewModelExitCode ??= ExitCode.UnexpectedError;
+                if (!applicationSettings.SilentMode)
+                {
+                    messenger.Send<NavigateToPage>(
+                        new NavigateToPage { PageViewModelType = typeof(InstallationRollbackViewModel) }
+                    );
+                }
+
                 return;
             }
 
