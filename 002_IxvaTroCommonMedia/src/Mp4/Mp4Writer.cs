@@ -61,8 +61,8 @@ public partial class MP4Writer : IMP4Writer
     }
 
     /// <summary>
-    /// Returns false on a missing file, an open failure, or a codec or filter setup failure, and
-    /// writes nothing in those cases.
+    /// Returns false on a missing file, an open failure, a codec or filter setup failure, or a
+    /// header write failure, and writes no frames in those cases.
     /// </summary>
     public unsafe bool AddFrames(
         string sourcePath,
@@ -89,26 +89,35 @@ public partial class MP4Writer : IMP4Writer
         if (!CodecInit(pInputFormatContext, pOutputFormatContext))
         {
             VmsLogger.Logger(this).Error("Failed to create codecs");
+            ffmpeg.avformat_close_input(&pInputFormatContext);
+            this.FreeCodecContexts();
             return false;
         }
 
         if (!InitializeFilterPerStream(pInputFormatContext, timestampOffset))
         {
             VmsLogger.Logger(this).Error("Failed to create codecs");
+            ffmpeg.avformat_close_input(&pInputFormatContext);
+            this.FreeCodecContexts();
             return false;
         }
 
         try
         {
             this.WriteFileHeader();
+            if (!this.bHeaderWritten)
+            {
+                return false;
+            }
+
             this.WriteFrames(pInputFormatContext);
         }
         finally
         {
-            // Always runs, even if writing throws. The per-call codec contexts are cleared so the
+            // Always runs, even if writing throws. The per-call codec contexts are freed so the
             // next input sets them up again.
             ffmpeg.avformat_close_input(&pInputFormatContext);
-            transcodeContexts.Clear();
+            this.FreeCodecContexts();
         }
 
         return true;
