@@ -97,7 +97,7 @@ public class RebootHelper : IRebootHelper
                 IRegistryProxy.Root.HKCU,
                 @"Software\Microsoft\Windows\CurrentVersion\RunOnce",
                 $"{Branding.Publisher} Installer",
-                $@"{global::System.Environment.ProcessPath} {resumeFlag} {silentFlag}",
+                $@"""{global::System.Environment.ProcessPath}"" {resumeFlag} {silentFlag}",
                 IRegistryProxy.RegistryType.REG_SZ);
         }
 
