@@ -239,7 +239,7 @@ namespace GuiClr.Behaviours
 			var wndRect = GetWindowRect_();
 			// The cursor is packed as two signed 16-bit screen coordinates. The short casts keep
 			// negative values on monitors left of or above the primary one.
-			var wndPos = new Point( (int)(short)(lParam.ToInt32() & 0xFFFF), (int)(short)(lParam.ToInt32() >> 16) );
+			var wndPos = new Point( (int)(short)(lParam.ToInt64() & 0xFFFF), (int)(short)(lParam.ToInt64() >> 16) );
 			var relWndPos = new Point( wndPos.X - wndRect.Left, wndPos.Y - wndRect.Top );
 
 			var borderThickness = m_chrome.BorderThickness;
