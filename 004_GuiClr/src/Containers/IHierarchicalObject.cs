@@ -136,7 +136,7 @@ namespace GuiClr.Containers
             }
             else
             {
-                for (; ctCount < obj.Children.Count - 1;)
+                for (ctCount = -1; ctCount < obj.Children.Count - 1;)
                 {
                     ctCount++;
                     if (bVisibleOnly == false ||
@@ -498,6 +498,10 @@ namespace GuiClr.Containers
             var item = objects.Pop();
             int idx = Math.Max(0, item.Parent.Children.IndexOf(item));
             var nextContainer = treeView.ItemContainerGenerator.ContainerFromIndex(idx) as TreeViewItem;
+            if (nextContainer == null)
+            {
+                return;
+            }
 
             // The walk stops without selecting anything if an item is missing from its parent, or
             // if its container has not been generated, for example when a level is collapsed.
