@@ -148,8 +148,8 @@ namespace GuiClr.Containers {
       bool item_removed = false;
 
       foreach (WeakKeyDictionaryPair pair in list) {
-        // Both the key and the value are compared by reference.
-        if ((pair.Key.Target == (object)p.Key) && (pair.Value == (object)p.Value)) {
+        // The key is compared by reference; the value by reference, or by Equals for value types.
+        if ((pair.Key.Target == (object)p.Key) && (pair.Value == (object)p.Value || (typeof(TValue).IsValueType && object.Equals(pair.Value, p.Value)))) {
           item_removed = true;
           pair.Key.Target = null;
           pair.Value = null;
@@ -357,7 +357,7 @@ namespace GuiClr.Containers {
           need_clean = true;
         }
         else {
-          if ((pair.Key.Target == (object)p.Key) && (pair.Value == (object)p.Value)) {
+          if ((pair.Key.Target == (object)p.Key) && (pair.Value == (object)p.Value || (typeof(TValue).IsValueType && object.Equals(pair.Value, p.Value)))) {
             if (need_clean) {
               CleanList_(list);
             }
