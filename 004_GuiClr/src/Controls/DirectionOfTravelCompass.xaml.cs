@@ -27,6 +27,7 @@ namespace GuiClr.Controls
       // counterclockwise.
       xArrow.RenderTransform = new RotateTransform(-angle);
       OnPropertyChanged_(nameof(Angle));
+      _dotAngleChanged?.Invoke(angle);
     }
 
     public static readonly DependencyProperty AngleProperty
