@@ -123,7 +123,7 @@ namespace GuiClr.Controls
             Arrange_(element, ref min, max, y, height);
             break;
           case EdgeAlignment.far:
-            Arrange_(element, ref max, nMax, y, height);
+            Arrange_(element, ref fMax, nMax, y, height);
             break;
           default:
             break;
