@@ -366,7 +366,7 @@ public class FormGrid : Panel {
          // the measured sizes are used as they are.
          if( !Double.IsInfinity( availableSize.Width ) && !Double.IsNaN( availableSize.Width ) ) {
             measuredLeftWidth = maxLeftColumnWidth;
-            measuredRightWidth = availableSize.Width - measuredLeftWidth - m_columnSpacing;
+            measuredRightWidth = Math.Max( availableSize.Width - measuredLeftWidth - m_columnSpacing, 0.0 );
          }
 
          Boolean done = false;
@@ -386,7 +386,7 @@ public class FormGrid : Panel {
                // Example: width 500 gives min 150 and max 300; a widest label of 201 gives left
                // 201 and right 284.
                optimalLeftWidth = Math.Max( Math.Min( metrics.Left, maxLeftColumnWidth ), minLeftColumnWidth );
-               optimalRightWidth = availableSize.Width - optimalLeftWidth - m_columnSpacing;
+               optimalRightWidth = Math.Max( availableSize.Width - optimalLeftWidth - m_columnSpacing, 0.0 );
                done = optimalLeftWidth == measuredLeftWidth && optimalRightWidth == measuredRightWidth;
             }
 
@@ -492,6 +492,9 @@ public class FormGrid : Panel {
                   metrics.Right = Math.Max( metrics.Right, row.Right.DesiredSize.Width );
                   maxHeight = Math.Max( maxHeight, row.Right.DesiredSize.Height );
                }
+
+               if( row.Suffix != null )
+                  maxHeight = Math.Max( maxHeight, row.Suffix.DesiredSize.Height );
 
                // Zero-height rows are skipped here just as in ArrangeOverride, so measured and
                // arranged heights agree.
