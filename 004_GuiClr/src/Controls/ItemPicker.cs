@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -59,7 +60,7 @@ namespace GuiClr.Controls
                 return;
             }
             // A value that is not an IList arrives as null. The picker then stops tracking any
-            // list, but containers keep their current IsSelected.
+            // list, and existing containers are deselected.
             prop.SetSelectedItemsList_(e.NewValue as IList);
         }
 
@@ -88,25 +89,21 @@ namespace GuiClr.Controls
                     .CollectionChanged += 
                         OnSelectedItemsCollectionChanged_;
             }
-            // This only sets containers to selected. Containers already selected whose items are
-            // not in the new list stay selected.
+            // Containers are selected exactly when their items are in the new list.
             UpdateItemsFromCollection_();
         }
 
         private void UpdateItemsFromCollection_()
         {
-            if (m_selectedItems == null)
-            {
-                return;
-            }
-            foreach (var item in m_selectedItems)
+            foreach (var item in Items)
             {
                 // Items with no generated container return null and are skipped. They get their
                 // state later in PrepareContainerForItemOverride.
                 var cont = ItemContainerGenerator.ContainerFromItem(item);
                 if (cont != null && cont is ItemPickerItem)
                 {
-                    (cont as ItemPickerItem).IsSelected = true;
+                    (cont as ItemPickerItem).IsSelected =
+                        m_selectedItems != null && m_selectedItems.Contains(item);
                 }
             }
         }
@@ -116,8 +113,7 @@ namespace GuiClr.Controls
             object sender, 
             NotifyCollectionChangedEventArgs e)
         {
-            // Reset carries no item lists, so only items still in the list are marked again. No
-            // container is deselected here.
+            // Reset carries no item lists, so every container is re-evaluated against the list.
             if (e.Action == NotifyCollectionChangedAction.Reset)
             {
                 // Trigger a re-evaluation of all items
@@ -187,7 +183,7 @@ namespace GuiClr.Controls
         
         public IList EnabledItems
         {
-            get => (IList) GetValue(EnabledItemsProperty);
+            get => GetValue(EnabledItemsProperty) as IList;
             set => SetValue(EnabledItemsProperty, value);
         }
 
@@ -256,9 +252,9 @@ namespace GuiClr.Controls
                 // here.
                 pickItem.IsSelected = m_selectedItems.Contains(item);
             }
-            if (EnabledItems != null)
+            if (GetValue(EnabledItemsProperty) is IEnumerable enabledItems)
             {
-                pickItem.IsEnabled = EnabledItems.Contains(item);
+                pickItem.IsEnabled = enabledItems.Cast<object>().Contains(item);
             }
         }
         
