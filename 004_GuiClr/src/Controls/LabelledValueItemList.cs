@@ -136,6 +136,11 @@ namespace GuiClr.Controls
                 {
                     // update the selected item
                     prop.SetCurrentValue(SelectedItemProperty, item);
+
+                    // update text to the item's label
+                    prop.m_proposedValueChanges.Add(item.Label);
+                    prop.SetCurrentValue(TextProperty, item.Label);
+                    prop.m_proposedValueChanges.Remove(item.Label);
                 }
                 // no matching value found
                 else
@@ -255,8 +260,8 @@ namespace GuiClr.Controls
                     prop.SetCurrentValue(SelectedItemProperty, item);
                 }
 
-                // update the observed 'value' property to newText
-                prop.SetCurrentValue(ValueProperty, newText);
+                // update the observed 'value' property to the matching item's value, or newText
+                prop.SetCurrentValue(ValueProperty, item != null ? item.Value : newText);
 
                 // no longer expecting feedback
                 prop.m_proposedValueChanges.Remove(newText);
@@ -341,7 +346,7 @@ namespace GuiClr.Controls
                 if (li is LabelledValueItem item)
                 {
                     // Compared with the item value's own Equals.
-                    if (!item.Value.Equals(ItemFilter(item.Value)))
+                    if (!Equals(item.Value, ItemFilter(item.Value)))
                     {
                         bIsEnabled = false;
                     }
