@@ -57,9 +57,10 @@ public partial class MappedValueTreeView : TreeView
             ProcessMappedValue_(subItem);
         }
 
+        item.IsCheckChanged -= OnMappedValueCheckChanged_;
         item.IsCheckChanged += OnMappedValueCheckChanged_;
 
-        if (item.IsChecked is true)
+        if (item.IsChecked is true && item.Value is not null && !SelectedValues.Contains(item.Value))
         {
             SelectedValues.Add(item.Value);
             OnSelectionChanged_(item.Value, true);
