@@ -81,11 +81,12 @@ public class PasswordStrengthControl : ProgressBar
     public Color BarColor
     {
         get => (Color)GetValue(BarColorProperty);
-        // Foreground is set together with BarColor, and only when the colour differs, so a new
-        // brush is not made on every value change.
+        // Foreground is set together with BarColor, and only when the colour differs from BarColor
+        // or from the current Foreground brush, so a new brush is not made on every value change.
         private set
         {
-            if (value != (Color)GetValue(BarColorProperty))
+            if (value != (Color)GetValue(BarColorProperty)
+                || !(Foreground is SolidColorBrush brush && brush.Color == value))
             {
                 SetValue(BarColorProperty, value);
                 Foreground = new SolidColorBrush(value);
