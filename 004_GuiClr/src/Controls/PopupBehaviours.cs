@@ -333,10 +333,12 @@ namespace GuiClr.Controls {
       }
 
       // Subscribe to the Click-event of the button, showing the popup when clicked.
-      triggerButton.Click += delegate(object routedSender, RoutedEventArgs routedArgs) {
-        // Each click toggles, so the trigger both opens and closes the popup.
-        popup.IsOpen = !popup.IsOpen;
-      };
+      if (triggerButton != null) {
+        triggerButton.Click += delegate(object routedSender, RoutedEventArgs routedArgs) {
+          // Each click toggles, so the trigger both opens and closes the popup.
+          popup.IsOpen = !popup.IsOpen;
+        };
+      }
     }
     /// <summary>
     /// Handles PropertyChangedEvent event of attached properties.
