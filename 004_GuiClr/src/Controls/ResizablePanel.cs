@@ -21,14 +21,14 @@ public class ResizablePanel : ResizablePanelContentControl
         FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(
            typeof(ResizablePanel), new FrameworkPropertyMetadata(typeof(ResizablePanel)));
 
-        // Both content sizes get the same coercion so that a collapsed panel and the parent-size
+        // Both content sizes are coerced per axis so that a collapsed panel and the parent-size
         // cap apply to every value set, whether it comes from a binding, a drag or an expand.
         ResizablePanelContentControl.ContentHeightProperty.OverrideMetadata(
-           typeof(ResizablePanel), new FrameworkPropertyMetadata(double.NaN, null, ContentSizeCoerce_)
+           typeof(ResizablePanel), new FrameworkPropertyMetadata(double.NaN, null, (d, v) => AxisSizeCoerce_(d, v, false))
         );
 
         ResizablePanelContentControl.ContentWidthProperty.OverrideMetadata(
-           typeof(ResizablePanel), new FrameworkPropertyMetadata(double.NaN, null, ContentSizeCoerce_)
+           typeof(ResizablePanel), new FrameworkPropertyMetadata(double.NaN, null, (d, v) => AxisSizeCoerce_(d, v, true))
         );
     }
 
@@ -44,6 +44,22 @@ public class ResizablePanel : ResizablePanelContentControl
             m_previousSize = ContentWidth;
         else
             m_previousSize = ContentHeight;
+    }
+
+    private static object AxisSizeCoerce_(DependencyObject d, object basevalue, bool isWidth)
+    {
+        ResizablePanel panel = (ResizablePanel)d;
+
+        // The resizing axis goes through ContentSizeCoerce_; the other axis is only capped by the
+        // matching parent size.
+        if (panel.VerticalResize == isWidth)
+            return ContentSizeCoerce_(d, basevalue);
+
+        double val = (double)basevalue;
+        if (panel.m_parentMeasure == new Size(0, 0))
+            return val;
+
+        return val.LimitTo_NoNan((isWidth ? panel.m_parentMeasure.Width : panel.m_parentMeasure.Height) * k_maxSizeFactor);
     }
 
     private static object ContentSizeCoerce_(DependencyObject d, object basevalue)
@@ -75,6 +91,7 @@ public class ResizablePanel : ResizablePanelContentControl
     protected override void
       OnContentChanged(object oldContent, object newContent)
     {
+        base.OnContentChanged(oldContent, newContent);
         if (oldContent is FrameworkElement oldControl)
             oldControl.SizeChanged -= OnContentSizeChanged_;
 
