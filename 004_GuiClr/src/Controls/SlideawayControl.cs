@@ -53,9 +53,18 @@ namespace GuiClr.Controls
       set { SetValue(IsOpenedProperty, value); }
     }
 
+    /// <summary>
+    /// Applies the visual state for the current IsOpened value once the template exists.
+    /// </summary>
+    public override void OnApplyTemplate()
+    {
+      base.OnApplyTemplate();
+      IsOpenedPropertyChanged_(this, new DependencyPropertyChangedEventArgs(IsOpenedProperty, !IsOpened, IsOpened));
+    }
+
     private static void IsOpenedPropertyChanged_(DependencyObject obj, DependencyPropertyChangedEventArgs e)
     {
-      // The closed state is chosen only when IsOpened changes. A later Orientation change while
+      // The closed state is chosen only when IsOpened changes or the template is applied. A later Orientation change while
       // closed does not switch between ClosedHoriz and ClosedVert. Any orientation other than
       // Horizontal uses ClosedVert.
       if ((bool)e.NewValue)
