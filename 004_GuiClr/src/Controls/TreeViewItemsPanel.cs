@@ -49,9 +49,9 @@ namespace GuiClr.Controls
             if (rectangle.Width == 0)
                 return;
 
-            // Example: a target whose top is at 120, above the last offset, scrolls to 117,
+            // Example: a target whose top is at 120, above the current offset, scrolls to 117,
             // leaving a three-unit margin.
-            if (rectangle.Top < m_previousYOffset)
+            if (rectangle.Top < m_scrollContentPresenter.VerticalOffset)
             {
                 m_previousYOffset = rectangle.Top - mr_scrollOffsetAdjustment;
                 // The scroll is applied later through the dispatcher rather than during the
