@@ -175,9 +175,11 @@ public class VectorDrawing : Control, IDisposable
 
         finalDrawing.Freeze();
 
-        // Storing the recoloured drawing re-enters OnDrawingSourceChanged_. That rescales it to
-        // the current size and maps the default colours again.
+        // m_isUpdating makes OnDrawingSourceChanged_ return early, so the recoloured drawing is
+        // not scaled and recoloured again.
+        vectorDrawing.m_isUpdating = true;
         vectorDrawing.SetCurrentValue(DrawingSourceProperty, finalDrawing);
+        vectorDrawing.m_isUpdating = false;
         vectorDrawing.InvalidateVisual();
     }
 
@@ -279,7 +281,9 @@ public class VectorDrawing : Control, IDisposable
 
         finalDrawing.Freeze();
 
+        vectorDrawing.m_isUpdating = true;
         vectorDrawing.SetCurrentValue(DrawingSourceProperty, finalDrawing);
+        vectorDrawing.m_isUpdating = false;
         vectorDrawing.InvalidateVisual();
     }
 
@@ -306,7 +310,9 @@ public class VectorDrawing : Control, IDisposable
 
         finalDrawing.Freeze();
 
+        vectorDrawing.m_isUpdating = true;
         vectorDrawing.SetCurrentValue(DrawingSourceProperty, finalDrawing);
+        vectorDrawing.m_isUpdating = false;
         vectorDrawing.InvalidateVisual();
     }
 
