@@ -67,8 +67,8 @@ public class Flag2BoolConverter : SingletonConverter<Flag2BoolConverter>, System
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
     {
         // Returns the member named by the parameter; it does nothing if EnumType, the value or the
-        // parameter is null.
-        return (EnumType == null) ? Binding.DoNothing : value == null ? Binding.DoNothing : parameter == null ? Binding.DoNothing : Enum.Parse(EnumType, parameter as string);
+        // parameter is null, or if the value is false.
+        return (EnumType == null) ? Binding.DoNothing : (value == null || value is false) ? Binding.DoNothing : parameter == null ? Binding.DoNothing : Enum.Parse(EnumType, parameter as string);
     }
 
     public Type? EnumType
