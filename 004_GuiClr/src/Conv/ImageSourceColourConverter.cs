@@ -22,6 +22,10 @@ public class ImageSourceColourConverter : SingletonConverter<ImageSourceColourCo
 
         // The check above accepts any ImageSource, but this cast needs a BitmapSource.
         var source = (BitmapSource) value;
+        if (source.Format != PixelFormats.Bgra32)
+        {
+            source = new FormatConvertedBitmap(source, PixelFormats.Bgra32, null, 0);
+        }
         var applyColour = (Color) ColorConverter.ConvertFromString((string) parameter);
         var width = source.PixelWidth;
         var height = source.PixelHeight;
