@@ -29,9 +29,11 @@ public class IpAddressToStringConverter : IValueConverter
         // Convert raw string to IPAddress 
         if (value != null)
         {
-            // The parse result is ignored, so invalid text still yields an IPAddress built from
-            // whatever bytes were filled before the failure.
-            TryParseIpString(value.ToString(), out valueAsIpAddress);
+            // Invalid text yields no IPAddress.
+            if (!TryParseIpString(value.ToString(), out valueAsIpAddress))
+            {
+                valueAsIpAddress = null;
+            }
         }
 
         return valueAsIpAddress;
