@@ -29,9 +29,9 @@ public abstract class LogicalIdConverter<T> : SingletonConverter<T>, IValueConve
     {
         try
         {
-            // Null maps back to the default id; text that does not parse as a number throws
+            // Null or an empty string maps back to the default id; text that does not parse as a number throws
             // FormatException, which is not caught here.
-            return value == null ? DefaultLogicalId : System.Convert.ToUInt32(value);
+            return value == null || (value is string s && s.Length == 0) ? DefaultLogicalId : System.Convert.ToUInt32(value);
         }
         catch (OverflowException)
         {
