@@ -41,12 +41,12 @@ public class Quad
     public virtual Point D { get; }
 
     /// <summary>
-    /// Hashes the corners in their stored order, so two quads that Equals accepts as rotations of
-    /// each other can still hash differently.
+    /// Hashes the corners without regard to their order, so two quads that Equals accepts as
+    /// rotations of each other hash the same.
     /// </summary>
     public override int GetHashCode()
     {
-        return System.HashCode.Combine(A, B, C, D);
+        return A.GetHashCode() ^ B.GetHashCode() ^ C.GetHashCode() ^ D.GetHashCode();
     }
 
     public override bool Equals(object other)
@@ -102,7 +102,7 @@ public class Quad
     public virtual Quad AspectRatioCorrectRoi(Rect sourceDisplay, Size requestedSize)
     {
         // Checked first so the ratio below never divides by a zero height.
-        if (GeometryOps.IsEmptyOrZeroArea(ToBoundingRect()) || requestedSize.IsEmpty)
+        if (GeometryOps.IsEmptyOrZeroArea(ToBoundingRect()) || requestedSize.IsEmpty || requestedSize.Height == 0.0)
         {
             return this;
         }
