@@ -98,8 +98,9 @@ namespace GuiClr.Markup
 
         static byte OverlayChannel(byte input, byte overlay, double weight)
         {
-            // Adding 0.5 before the byte cast rounds to nearest instead of truncating. A weight
-            // above 1 can push the value outside 0 to 255 before the cast.
+            // Adding 0.5 before the byte cast rounds to nearest instead of truncating. The weight
+            // is kept within 0 to 1 so the value stays within 0 to 255 before the cast.
+            weight = double.IsNaN(weight) ? 1 : Math.Max(0, Math.Min(1, weight));
             return (byte)(input * (1 - weight) + overlay * weight + 0.5);
         }
 
@@ -117,7 +118,7 @@ namespace GuiClr.Markup
             var percent = (double)inputOverlay.A / input.A;
 
             return System.Windows.Media.Color.FromArgb(
-                (byte)Math.Min(input.A + inputOverlay.A, 255),
+                (byte)(input.A + inputOverlay.A - input.A * inputOverlay.A / 255),
                 OverlayChannel(input.R, inputOverlay.R, percent),
                 OverlayChannel(input.G, inputOverlay.G, percent),
                 OverlayChannel(input.B, inputOverlay.B, percent)
