@@ -109,7 +109,12 @@ public class DataResourceBindingExtension : MarkupExtension
             if (m_targetProperty is DependencyProperty dp)
             {
                 // assume we are getting intialized, i.e. pass through
-                var tmp = ((DependencyObject)m_targetObject).GetValue(dp);
+                if (m_targetObject is not DependencyObject dependencyObject)
+                {
+                    return this;
+                }
+
+                var tmp = dependencyObject.GetValue(dp);
                 return tmp;
             }
         }
