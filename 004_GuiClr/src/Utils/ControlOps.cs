@@ -104,7 +104,7 @@ public static partial class ControlOps {
         return FindChild<T>(obj, (T child) => child.Name == name);
     }
     public static object FindParentOrAncestor<T>(DependencyObject obj, T ancestor) where T : FrameworkElement {
-        return FindParent<T>(obj, parent => (parent == ancestor) || (null != parent));
+        return FindParent<T>(obj, parent => parent == ancestor);
     }
     /// <summary>
     /// Tests obj itself first, so an element that already matches is returned as its own parent.
