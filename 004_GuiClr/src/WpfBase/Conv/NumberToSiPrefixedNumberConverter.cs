@@ -64,11 +64,11 @@ namespace GuiClr.WpfBase.Conv
 
             if (mode == ConvParamType.Decimal)
             {
-                // Values above 1 search One..Z, others a..One. Example: for 1500, One gives 1500,
+                // Magnitudes above 1 search One..Z, others a..One. Example: for 1500, One gives 1500,
                 // which is not below 1000, and k gives 1, so it shows "1.5 k".
-                startPrefix = (BaseValue > 1) ? ConvParamType.One : ConvParamType.a;
-                endPrefix = (BaseValue > 1) ? ConvParamType.Z : ConvParamType.One;
-                chosenPrefix = FindPrefix(BaseValue, startPrefix, endPrefix);
+                startPrefix = (Math.Abs(BaseValue) > 1) ? ConvParamType.One : ConvParamType.a;
+                endPrefix = (Math.Abs(BaseValue) > 1) ? ConvParamType.Z : ConvParamType.One;
+                chosenPrefix = FindPrefix(Math.Abs(BaseValue), startPrefix, endPrefix);
             }
             else if (mode == ConvParamType.Binary ||
                      mode == ConvParamType.OldSchoolBinary)
