@@ -53,7 +53,7 @@ namespace GuiClr.WpfBase
 
         public override int GetHashCode()
         {
-            return Value.GetHashCode();
+            return Value == null ? 0 : Value.GetHashCode();
         }
     } //class MetaDataListItem
 
