@@ -65,7 +65,7 @@ namespace IxvaTro.AccClient.Extensions
                 gid = pgId.ToGid(gidType);
                 return true;
             }
-            catch (ArgumentException e)
+            catch (Exception e) when (e is ArgumentException or FormatException)
             {
                 Logger.Debug(e, "An exception occurred while parsing Gid from string");
             }
