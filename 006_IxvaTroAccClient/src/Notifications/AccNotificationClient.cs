@@ -141,6 +141,11 @@ public class AccNotificationClient<T> : IAccNotificationClient<T>
             {
                 EventHandler<ErrorEventArgs>? haldlers = this.Errors;
                 haldlers?.Invoke(this, new ErrorEventArgs(ex));
+
+                if (ex is EndOfStreamException)
+                {
+                    break;
+                }
             }
         }
     }
@@ -244,13 +249,13 @@ public class AccNotificationClient<T> : IAccNotificationClient<T>
             int readCount = Math.Min(sliceRemainingSize, size - totalReadByteCount);
 
             // Read the bytes from the notification stream.
-            int bytesRead = await readOperation.Stream.ReadAsync(buffer.AsMemory(totalReadByteCount, readCount), readOperation.CancellationToken)
+            int bytesRead = readCount == 0 ? 0 : await readOperation.Stream.ReadAsync(buffer.AsMemory(totalReadByteCount, readCount), readOperation.CancellationToken)
                 .ConfigureAwait(false);
 
             readOperation.ThrowIfCancellationRequested();
 
             // EOS? All good messages should be complete before the notification stream ends.
-            if (bytesRead == 0)
+            if (bytesRead == 0 && readCount > 0)
             {
                 throw new EndOfStreamException();
             }
