@@ -21,6 +21,54 @@ public record AccGroupAttributes
     }
 
     /// <summary>
+    ///     Copy constructor used by with-expressions; the copy gets its own bits.
+    /// </summary>
+    /// <param name="original">The instance to copy</param>
+    protected AccGroupAttributes(AccGroupAttributes original)
+    {
+        Guard.Against.Null(original);
+        bitArray = (BitArray)original.bitArray.Clone();
+    }
+
+    /// <summary>
+    ///     Two instances are equal when they are of the same type and have the same bits set.
+    /// </summary>
+    /// <param name="other">The instance to compare with</param>
+    /// <returns>True when equal</returns>
+    public virtual bool Equals(AccGroupAttributes? other)
+    {
+        if (other is null || EqualityContract != other.EqualityContract)
+        {
+            return false;
+        }
+
+        for (var i = 0; i < NumAttributes; i++)
+        {
+            if (bitArray[i] != other.bitArray[i])
+            {
+                return false;
+            }
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    ///     Hash code based on the bits set.
+    /// </summary>
+    /// <returns>The hash code</returns>
+    public override int GetHashCode()
+    {
+        var hash = 0;
+        for (var i = 0; i < NumAttributes; i++)
+        {
+            hash = (hash << 1) | (bitArray[i] ? 1 : 0);
+        }
+
+        return hash;
+    }
+
+    /// <summary>
     ///     Constructor that takes a byte array and initializes group attributes from it.  The array's least
     ///     significant bit is matched with the BIT_GroupNoDelete.  The next significant bit matched with
     ///     BIT_GroupNoRename bit and so on as listed in ACT_group.h of AccGrpc.
