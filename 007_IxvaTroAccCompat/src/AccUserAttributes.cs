@@ -21,6 +21,43 @@ public record AccUserAttributes
     }
 
     /// <summary>
+    ///     Copy constructor used by with-expressions; the copy gets its own bits.
+    /// </summary>
+    /// <param name="original">The instance to copy</param>
+    protected AccUserAttributes(AccUserAttributes original)
+    {
+        bitArray = new BitArray(original.bitArray);
+    }
+
+    /// <summary>
+    ///     Two instances are equal when they have the same option bits.
+    /// </summary>
+    public virtual bool Equals(AccUserAttributes? other)
+    {
+        return other is not null && EqualityContract == other.EqualityContract && ToInt32() == other.ToInt32();
+    }
+
+    /// <inheritdoc />
+    public override int GetHashCode()
+    {
+        return ToInt32();
+    }
+
+    private int ToInt32()
+    {
+        var value = 0;
+        for (var i = 0; i < NumAttributes; i++)
+        {
+            if (bitArray.Get(i))
+            {
+                value |= 1 << i;
+            }
+        }
+
+        return value;
+    }
+
+    /// <summary>
     ///     Constructor that takes a byte array and initializes user attributes from it.  The array's least
     ///     significant bit is matched with the BIT_PasswordNoExpiry.  The next significant bit matched with
     ///     BIT_NoDelete bit and so on as listed in ACT_user.h of AccGrpc.
