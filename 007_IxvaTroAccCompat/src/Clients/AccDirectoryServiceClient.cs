@@ -75,10 +75,13 @@ public class AccDirectoryServiceClient : AccServiceClientBase, IAccDirectoryServ
 
             var success = await QueryEntriesAsync(viewId.Value, paths).ConfigureAwait(false);
 
-            // If the query returned no entries, the guard in DeleteEntriesAsync throws for the
-            // empty list; the view is still closed by the finally block.
-            await DeleteEntriesAsync(viewId.Value, success.Entries.Select(entry => entry.Path))
-                .ConfigureAwait(false);
+            // If the query returned no entries, the delete is skipped; the view is still closed
+            // by the finally block.
+            if (success.Entries.Count > 0)
+            {
+                await DeleteEntriesAsync(viewId.Value, success.Entries.Select(entry => entry.Path))
+                    .ConfigureAwait(false);
+            }
         }
         finally
         {
