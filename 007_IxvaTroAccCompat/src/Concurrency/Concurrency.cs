@@ -42,7 +42,7 @@ public sealed class SharedRepositoryWithCacheService : ISharedRepositoryWithCach
     }
     
     /// <summary>
-    /// Counts without taking the kind's semaphore, so it can read the list while a holder or the
+    /// Counts while holding the kind's semaphore, so the list is not read while a holder or the
     /// sweep is modifying it.
     /// </summary>
     public int CountReadyCacheEntries<T>() where T : EntityBase
@@ -52,7 +52,16 @@ public sealed class SharedRepositoryWithCacheService : ISharedRepositoryWithCach
             return 0;
         }
 
-        return pendingEntityHolders.Count(t => t.IsReady);
+        var semaphore = this.GetSemaphore<T>();
+        semaphore.Wait();
+        try
+        {
+            return pendingEntityHolders.Count(t => t.IsReady);
+        }
+        finally
+        {
+            semaphore.Release();
+        }
     }
 
 
@@ -452,31 +461,36 @@ public sealed class TimerBuffer<TBuffer, TBufferInput> : IDisposable, ITimerBuff
         {
             throw new InvalidOperationException("TimerBuffer used before it has been initialized");
         }
-        // Release is not in a finally, so an exception from the input or ready callback leaves the
-        // semaphore held and blocks every later add and timer.
+        // Release is in a finally, so an exception from the input or ready callback still frees
+        // the semaphore for later adds and timers.
         await timerSemaphore.WaitAsync().ConfigureAwait(false);
-        
-        //This function needs to be thread safe with respect to the front and back buffers, so we need to block
-        //access until it completes
-
-        if(bufferInputCallback != null)
+        try
         {
-            if (timerInFlight)
+        
+            //This function needs to be thread safe with respect to the front and back buffers, so we need to block
+            //access until it completes
+
+            if(bufferInputCallback != null)
             {
-                //Timer is going, so we need to put these into the inactive buffer. It will then be switched to the active buffer when the timer ends
-                bufferInputCallback(backBuffer, bufferInput);
-            }
-            else
-            {
-                //No timer is going, so just put it in the active one.
-                bufferInputCallback(frontBuffer, bufferInput);
-                // Only one timer runs at a time; a ready check happens only while none is in
-                // flight.
-                TryStartTimer(); //This starts a timer if the grace buffer is populated
+                if (timerInFlight)
+                {
+                    //Timer is going, so we need to put these into the inactive buffer. It will then be switched to the active buffer when the timer ends
+                    bufferInputCallback(backBuffer, bufferInput);
+                }
+                else
+                {
+                    //No timer is going, so just put it in the active one.
+                    bufferInputCallback(frontBuffer, bufferInput);
+                    // Only one timer runs at a time; a ready check happens only while none is in
+                    // flight.
+                    TryStartTimer(); //This starts a timer if the grace buffer is populated
+                }
             }
         }
-
-        timerSemaphore.Release();
+        finally
+        {
+            timerSemaphore.Release();
+        }
     }
 
     private TBuffer RotateBuffers()
@@ -509,14 +523,21 @@ public sealed class TimerBuffer<TBuffer, TBufferInput> : IDisposable, ITimerBuff
         
         //Block front/back buffer adjustments
         await timerSemaphore.WaitAsync().ConfigureAwait(false);
-        //Activate the inactive buffer, deactivate the active one
-        var temp = RotateBuffers();
-        //End the grace timer
-        timerInFlight = false;
-        //Start a new grace timer if there was an order with a fast enough turnaround time
-        TryStartTimer();
-        //Unblock front/back adjustments, we have rotated so it is fine for this version of the code
-        timerSemaphore.Release();
+        TBuffer temp;
+        try
+        {
+            //Activate the inactive buffer, deactivate the active one
+            temp = RotateBuffers();
+            //End the grace timer
+            timerInFlight = false;
+            //Start a new grace timer if there was an order with a fast enough turnaround time
+            TryStartTimer();
+        }
+        finally
+        {
+            //Unblock front/back adjustments, we have rotated so it is fine for this version of the code
+            timerSemaphore.Release();
+        }
         
         
         // The callback runs outside the semaphore so slow processing does not block new inputs;
