@@ -417,10 +417,7 @@ public sealed class InstallerInfo : pb::IMessage<InstallerInfo>
     if (other.HasComponentType) {
       ComponentType = other.ComponentType;
     }
-    // MapField.Add throws when a key already exists, so merging two messages that both hold a
-    // firmware version for the same device id fails partway, after the earlier fields were already
-    // merged.
-    deviceFirmwareVersions_.Add(other.deviceFirmwareVersions_);
+    deviceFirmwareVersions_.MergeFrom(other.deviceFirmwareVersions_);
     if (other.HasGpuType) {
       GpuType = other.GpuType;
     }
