@@ -48,8 +48,8 @@ public static class DictionaryExtensions {
         return dict1.Count == dict2.Count &&
                dict1.Keys.All(dict2.ContainsKey) &&
                dict2.All(ki => dict1.TryGetValue(ki.Key,
-                   out var r) && ki.Value?.Equals(r) ==
-                               true);
+                   out var r) && EqualityComparer<TValue>.Default.Equals(ki.Value,
+                               r));
     }
 
     public static TValue? GetValueOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key) {
