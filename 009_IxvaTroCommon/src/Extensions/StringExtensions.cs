@@ -137,7 +137,7 @@ public static class StringExtensions
         {
             // Characters are handled one after another, so an escape sequence holding a later
             // character in the list gets escaped again.
-            result = result.Replace($"{x}", $"{escapeSequence}{x}", StringComparison.OrdinalIgnoreCase);
+            result = result.Replace($"{x}", $"{escapeSequence}{x}", StringComparison.Ordinal);
         }
 
         return result;
@@ -152,7 +152,7 @@ public static class StringExtensions
     /// <param name="charToEscape">Character to escape.</param>
     internal static string Escape(this string str, char escapeCharacter, char charToEscape)
     {
-        return str.Replace($"{charToEscape}", $"{escapeCharacter}{charToEscape}", StringComparison.OrdinalIgnoreCase);
+        return str.Replace($"{charToEscape}", $"{escapeCharacter}{charToEscape}", StringComparison.Ordinal);
     }
 
     /// <summary>
