@@ -54,9 +54,9 @@ public static class TaskExtensions
             }
             else if (t.IsFaulted && t.Exception != null)
             {
-                // The AggregateException is passed as a single inner exception, so awaiting the
-                // source throws the AggregateException itself.
-                taskCompletionSource.TrySetException(t.Exception);
+                // The inner exceptions are passed on, so awaiting the source throws the original
+                // exception.
+                taskCompletionSource.TrySetException(t.Exception.InnerExceptions);
             }
             else
             {
