@@ -74,15 +74,16 @@ public abstract class DecoratorBaseStream : Stream
     {
         CheckDisposed();
         BeforeRead(1);
+        var res = -1;
         try
         {
-            return next!.ReadByte();
+            return res = next!.ReadByte();
         }
         finally
         {
-            // Runs in finally, so AfterRead(1) is called even when the inner read returns -1 at
-            // end of stream or throws.
-            AfterRead(1);
+            // Runs in finally, so AfterRead is called even when the inner read returns -1 at
+            // end of stream or throws, and then receives 0.
+            AfterRead(res == -1 ? 0 : 1);
         }
     }
 
