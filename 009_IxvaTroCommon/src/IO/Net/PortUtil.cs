@@ -24,7 +24,7 @@ public static class PortUtil
     {
         // NOTE: It is important to acquire a unique available on following <c>Stream</c> (<see cref="FileStream">) creation,
         //       thus we create new disposable socket socket and do not directly (reuse) and use <see cref="Listener.ListeningSocket" />.
-        using var serverSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, protocol);
+        using var serverSocket = new Socket(AddressFamily.InterNetwork, protocol == ProtocolType.Udp ? SocketType.Dgram : SocketType.Stream, protocol);
         // The port is freed again when the socket is disposed, so another process may take it
         // before the caller binds it.
         serverSocket.Bind(DefaultLoopbackEndpoint);
