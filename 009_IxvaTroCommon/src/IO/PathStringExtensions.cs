@@ -117,6 +117,10 @@ public static class PathStringExtensions
              currentPath != null;
              currentPath = ParentPath(currentPath))
         {
+            if (Path.IsPathRooted(path) && ParentPath(currentPath) == null)
+            {
+                break;
+            }
             var unclePath = SiblingPath(currentPath, unclesName);
             if (Directory.Exists(unclePath) || File.Exists(unclePath))
             {
@@ -133,7 +137,8 @@ public static class PathStringExtensions
     /// <returns>The augmented file name, with a .exe suffix on windows platforms.</returns>
     public static string AppendExecutableExtension(this string appName)
     {
-        return OperatingSystem.IsWindows() ? $"{appName}.exe" : appName;
+        return OperatingSystem.IsWindows() && !appName.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)
+            ? $"{appName}.exe" : appName;
     }
     
     /// <summary>
