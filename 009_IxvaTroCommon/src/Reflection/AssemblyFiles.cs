@@ -85,7 +85,7 @@ public record AssemblyFiles
             .Where(assembly =>
             {
                 var assemblyName = assembly.GetName().Name ?? string.Empty;
-                return IsMatch(assemblyName);
+                return IsMatch(assemblyName + ".dll");
             })
             .ToList();
 
@@ -170,6 +170,11 @@ public record AssemblyFiles
 
     public override int GetHashCode()
     {
-        return HashCode.Combine(Includes, Excludes);
+        var hash = new HashCode();
+        hash.Add(Includes.Count);
+        foreach (var inc in Includes) hash.Add(inc);
+        hash.Add(Excludes.Count);
+        foreach (var excl in Excludes) hash.Add(excl);
+        return hash.ToHashCode();
     }
 }
