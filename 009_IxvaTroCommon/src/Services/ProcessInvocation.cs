@@ -120,6 +120,10 @@ public class ProcessInvocation
             return TimeoutExitCode;
         }
 
+        // The timed wait can return before the asynchronous output events have all run; this
+        // wait lets them finish.
+        process.WaitForExit();
+
         return process.ExitCode;
     }
     
