@@ -377,8 +377,8 @@ public sealed class ExtendedSemVer2 : IComparable, IComparable<ExtendedSemVer2>,
         }
 
         // At this point, the Microsoft parts are equal, but the incoming object could be a SemVer2 compliant one
-        SemVersion thisSemVersion = SemVersion.Parse(ToSemVer2String(), SemVersionStyles.Strict);
-        SemVersion otherSemVersion = SemVersion.Parse(other!.ToSemVer2String(), SemVersionStyles.Strict);
+        SemVersion thisSemVersion = SemVersion.Parse(ToSemVer2String(), SemVersionStyles.Strict | SemVersionStyles.OptionalPatch);
+        SemVersion otherSemVersion = SemVersion.Parse(other!.ToSemVer2String(), SemVersionStyles.Strict | SemVersionStyles.OptionalPatch);
         // Metadata is part of the sort order here, so otherwise equal instances that differ in
         // metadata still get a stable, non-zero order.
         return SemVersion.CompareSortOrder(thisSemVersion, otherSemVersion);
