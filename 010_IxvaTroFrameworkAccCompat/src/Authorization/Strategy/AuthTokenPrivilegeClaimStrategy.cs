@@ -24,11 +24,12 @@ public class AuthTokenPrivilegeClaimStrategy : IPrivilegeFetchStrategy
         return Task.FromResult(authResult?.Claims
                                                            .Where(c => c.Type == "privileges")
                                                            .Select(c => new VmsPrivilegeSet(Convert.FromBase64String(c.Value)))
+                                                           .DefaultIfEmpty()
                                                            .Aggregate((a, b) =>
                                                             {
                                                                 // The first decoded set is modified in place and
                                                                 // collects the union of all later sets.
-                                                                a.Or(b);
+                                                                a!.Or(b!);
                                                                 return a;
                                                             }));
     }
