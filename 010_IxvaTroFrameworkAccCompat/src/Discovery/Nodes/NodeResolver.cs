@@ -191,8 +191,15 @@ namespace IxvaTro.Framework.AccCompat.Discovery.Nodes
                 var request = await Task.WhenAny(pings.Keys).ConfigureAwait(false);
                 endpoint = pings[request];
                 pings.Remove(request);
-                var response = await request.ConfigureAwait(false);
-                found = ValidateNode(response);
+                try
+                {
+                    var response = await request.ConfigureAwait(false);
+                    found = ValidateNode(response);
+                }
+                catch (Exception ex) when (!cancellationToken.IsCancellationRequested)
+                {
+                    this.Logger().Debug(ex, "Probe of endpoint {Endpoint} for server {ServerId} failed", endpoint, id);
+                }
             }
 
             if (found)
