@@ -108,6 +108,7 @@ public sealed class AccSyncService : ICandidate, IAsyncDisposable, IHealthCheckI
         Started = true;
         try
         {
+            IEnumerable<IAccDataSynchronizer> toRun;
             if (failedSyncs.IsEmpty)
             {
                 accSession = await accSessionManager.GetSystemSessionAsync().ConfigureAwait(continueOnCapturedContext: false);
@@ -122,16 +123,17 @@ public sealed class AccSyncService : ICandidate, IAsyncDisposable, IHealthCheckI
                 {
                     synchronizers = serviceProvider.GetServices<IAccDataSynchronizer>().Where((IAccDataSynchronizer x) => !x.LeaderOnly).ToList();
                 }
+                toRun = synchronizers;
             }
             else
             {
                 // Retry pass: only the synchronizers that failed last time run again, reusing the
                 // session and directory client from the earlier attempt. The set is cleared before
                 // rerunning, so only this pass's failures are recorded.
-                synchronizers = failedSyncs.Values;
+                toRun = failedSyncs.Values.ToList();
                 failedSyncs.Clear();
             }
-            await Task.WhenAll(synchronizers.Select(async (IAccDataSynchronizer synchronizer) =>
+            await Task.WhenAll(toRun.Select(async (IAccDataSynchronizer synchronizer) =>
             {
                 if (!await synchronizer.Sync(accDirectoryServiceClient, accSession, CancellationToken.None).ConfigureAwait(continueOnCapturedContext: false))
                 {
@@ -190,8 +192,11 @@ public sealed class AccSyncService : ICandidate, IAsyncDisposable, IHealthCheckI
         VmsLogger.Logger(this).Information("Elected leader");
         // The flag is set before the checkup request, so the next correction includes leader-only
         // synchronizers.
-        elected = true;
-        await CleanupResources().ConfigureAwait(continueOnCapturedContext: false);
+        using (await semaphore.WaitAsync(CancellationToken.None).ConfigureAwait(continueOnCapturedContext: false))
+        {
+            elected = true;
+            await CleanupResources().ConfigureAwait(continueOnCapturedContext: false);
+        }
         requestCheckup.RequestCheckup();
     }
 
