@@ -267,7 +267,7 @@ public sealed record VmsPrivilegeSet
 
     private VmsPrivilegeSet(VmsPrivilegeSet original)
     {
-        this.bitArray = original.bitArray;
+        this.bitArray = new BitArray(original.bitArray);
     }
 }
 
