@@ -1,6 +1,8 @@
 using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using Ardalis.GuardClauses;
 using Microsoft.IdentityModel.Tokens;
 using IxvaTro.AccClient.Constants;
@@ -228,8 +230,9 @@ public sealed class AuthenticationService : IAuthenticationService
         // made for one server does not authenticate another.
         string expectedToken = clusterToken.CreateClusterSessionToken(guidServerId);
 
-        // Ordinal comparison, so the match must be exact and case-sensitive.
-        if (expectedToken.Equals(clusterSessionToken, StringComparison.Ordinal))
+        // Fixed-time comparison of the UTF-8 bytes, so the match must be exact and case-sensitive.
+        if (clusterSessionToken != null
+            && CryptographicOperations.FixedTimeEquals(Encoding.UTF8.GetBytes(expectedToken), Encoding.UTF8.GetBytes(clusterSessionToken)))
         {
             result.IsAuthenticated = true;
             result.UserId = "192ee50c-a2e8-466b-8276-ad9200897928";
