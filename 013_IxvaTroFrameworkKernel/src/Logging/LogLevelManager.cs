@@ -43,9 +43,8 @@ public sealed class LogLevelManager : ILogEventFilter
     {
         lock (this.switchLevelLock)
         {
-            // Min() throws on an empty sequence, so this relies on at least one entry having been
-            // stored before it runs.
-            var minLevel = this.levelsForSpecificLoggers.Values.Min();
+            // With no entries stored, the default level stands in for the minimum.
+            var minLevel = this.levelsForSpecificLoggers.Values.DefaultIfEmpty(this.defaultLevel).Min();
             // The switch must let through the lowest level any logger wants, since IsEnabled then
             // narrows per context; a higher switch would drop events before this filter sees them.
             this.Switch.MinimumLevel = (int)minLevel < (int)this.defaultLevel ? minLevel : this.defaultLevel;
@@ -96,6 +95,8 @@ public sealed class LogLevelManager : ILogEventFilter
                 this.DefaultLevel = kvp.Value;
             }
         }
+
+        this.AdjustSwitchIfNeeded();
     }
 
     private void ConfigurationMonitor_ConfigChanged(object? sender, ConfigChangedEventArgs<LoggingConfig> args)
