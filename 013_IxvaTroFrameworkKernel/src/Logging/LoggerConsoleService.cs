@@ -63,6 +63,7 @@ public sealed class LoggerConsoleService : IDisposable
 
     public void DisplayEvent(LogEvent? logEvent)
     {
+        var consoleHost = this.consoleHost;
         if (logEvent is null || consoleHost is null)
         {
             return;
