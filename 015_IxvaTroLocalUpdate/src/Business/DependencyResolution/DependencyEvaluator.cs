@@ -68,7 +68,7 @@ namespace IxvaTro.LocalUpdate.Business.DependencyResolution
                 var dependencyEvaluationCache = new Dictionary<Guid, DependencyEvaluation>();
                 // A fresh cache per installed package keeps the trees separate. Any package found
                 // in this tree, at any depth, counts as a dependent.
-                await this.EvaluateDependenciesForPackage(installedPackage, dependencyEvaluationCache, true).ConfigureAwait(false);
+                await this.CollectInstalledDependencyTree(installedPackage, dependencyEvaluationCache).ConfigureAwait(false);
 
                 // If requested package appears in this installed package's dependency,
                 // then it is a dependent
@@ -195,8 +195,7 @@ namespace IxvaTro.LocalUpdate.Business.DependencyResolution
 
                         // Installed dependencies are accepted without checking their own
                         // dependencies unless recursion was requested.
-                        // GetInstalledDependentsForPackage requests it so that it gets the full
-                        // tree.
+                        // Callers may request it so that they get the full tree.
                         if (!recurseIntoInstalledPackages)
                         {
                             continue;
@@ -251,6 +250,28 @@ namespace IxvaTro.LocalUpdate.Business.DependencyResolution
             }
 
             return proposedSoftwarePackage;
+        }
+
+        private async Task CollectInstalledDependencyTree(SoftwarePackage? package, Dictionary<Guid, DependencyEvaluation> dependencyEvaluationCache)
+        {
+            if (package?.Dependencies == null)
+            {
+                return;
+            }
+
+            foreach (var dependency in package.Dependencies)
+            {
+                if (dependencyEvaluationCache.ContainsKey(dependency.UpgradeCode))
+                {
+                    continue;
+                }
+
+                dependencyEvaluationCache[dependency.UpgradeCode] = new DependencyEvaluation(dependency);
+                var storedPackages = await this.softwarePackagesStore.ListAsync(SoftwarePackageSpecification.WithUpgradeCodes(dependency.UpgradeCode)).ConfigureAwait(false);
+                var storedUpdate = await this.softwareUpdatesStore.FirstOrDefaultAsync(SoftwareUpdateSpecification.InstalledPackageFromList(storedPackages)).ConfigureAwait(false);
+                var installedDependency = storedPackages.FirstOrDefault(p => p.Id == storedUpdate?.SoftwarePackageId);
+                await this.CollectInstalledDependencyTree(installedDependency, dependencyEvaluationCache).ConfigureAwait(false);
+            }
         }
 
         public void ProcessRootMetaPackageDependencies(SoftwarePackage rootMetaPackage)
