@@ -67,7 +67,7 @@ public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
 
         // The platform id is passed through FirmwareVerifier.PlatformLookup before it selects an
         // upgrade code.
-        var (versionInfo, platformId) = await _retry.ExecuteAsync(() => _client.GetVersionInfo(cancellationToken)).ConfigureAwait(false);
+        var (versionInfo, platformId) = await _retry.ExecuteAsync(ct => _client.GetVersionInfo(ct), cancellationToken).ConfigureAwait(false);
         var platform = FirmwareVerifier.PlatformLookup(platformId);
 
         var firmwarePackage = BuildPackageForCurrentFirmwareVersion(versionInfo, platform);
