@@ -111,14 +111,13 @@ internal record ManagementModule : IDisposable
             {
                 var file = await PackageCache.GetOrDownloadManagementModule(SoftwarePackage).ConfigureAwait(false);
 
-                File = file;
-
                 this.Logger().Debug("Management module for {Name} is being initialized.", SoftwarePackage.Name);
 
                 // The file is checked with System signatures before ImportModule, because
                 // importing runs the module's script.
                 Verify(file, ValidatedSignatures.Authenticode);
 
+                scriptRunner?.Dispose();
                 scriptRunner = new ScriptRunner();
 
                 scriptRunner.ImportModule(file);
@@ -134,6 +133,8 @@ internal record ManagementModule : IDisposable
                 // check.
                 CanUninstall = methods.Contains(Functions.Uninstall);
                 CanRepair = methods.Contains(Functions.Repair);
+
+                File = file;
             }
         }
         finally
