@@ -56,19 +56,25 @@ internal class ManagementModuleHelper : IDisposable
     /// </summary>
     private Task<ManagementModule> GetManagementModule(SoftwarePackage package)
     {
-        return moduleCache.GetOrCreate(package.Id, e =>
+        ManagementModule module;
+        lock (moduleCache)
         {
-            e.Size = 1;
-            // An entry unused for one day is evicted, and eviction disposes its script runner and
-            // semaphore.
-            e.SlidingExpiration = TimeSpan.FromDays(1);
-            e.PostEvictionCallbacks.Add(new PostEvictionCallbackRegistration
+            module = moduleCache.GetOrCreate(package.Id, e =>
             {
-                EvictionCallback = static (_, m, _, _) => { (m as IDisposable)?.Dispose(); }
-            });
+                e.Size = 1;
+                // An entry unused for one day is evicted, and eviction disposes its script runner and
+                // semaphore.
+                e.SlidingExpiration = TimeSpan.FromDays(1);
+                e.PostEvictionCallbacks.Add(new PostEvictionCallbackRegistration
+                {
+                    EvictionCallback = static (_, m, _, _) => { (m as IDisposable)?.Dispose(); }
+                });
 
-            return new ManagementModule(package, packageCache, verifyAct);
-        })!.InitIfNeeded();
+                return new ManagementModule(package, packageCache, verifyAct);
+            })!;
+        }
+
+        return module.InitIfNeeded();
     }
 
     public void Dispose()
