@@ -303,6 +303,7 @@ public class SoftwareInstallationOrchestrator
             catch (Exception e)
             {
                 this.Logger().Warning(e, "Error while downloading");
+                filePathToVerify = string.Empty;
             }
 
             // Verification runs even when the download threw, because filePathToVerify is then
@@ -695,12 +696,14 @@ public class SoftwareInstallationOrchestrator
         }
 
         // Install is always allowed; other operations must be listed in SupportedOperations, or
-        // the update throws out to the caller.
+        // the update is marked failed.
         if (op != SoftwareInstallationOp.Install)
         {
             if (!softwareUpdate.SupportedOperations.Contains(op.Value))
             {
-                throw new InvalidOperationException("Unsupported operation for package");
+                this.Logger().Warning("Unsupported operation {Op} for update {Id}", op, softwareUpdate.Id);
+                softwareUpdate.Status = SoftwareUpdateOperationStatus.Failed;
+                return false;
             }
         }
 
