@@ -185,7 +185,7 @@ public class LegacyPackageHandler : ILegacyPackageHandler, IApplicationInitializ
 
         // remove installed software updates for deprecated legacy packages that are no longer detected in system
         var legacySoftwarePackages = (await softwarePackagesRepository.ListAsync(cancellationToken).ConfigureAwait(false))
-            .Where(p => p.Type == SoftwarePackageType.Meta
+            .Where(p => (p.Type == SoftwarePackageType.Meta || p.Type == SoftwarePackageType.Legacy)
                 && ExtendedSemVer2.TryParse(p.Version, out var metaVersion)
                 && metaVersion.ToVersion() < PackageManifest.MinimumModernSoftwareVersion
                 && !legacyPackages.Any(p2 => p2.Id == p.Id));
@@ -329,14 +329,14 @@ public class LegacyPackageHandler : ILegacyPackageHandler, IApplicationInitializ
                     {
                         var oldPackageLocation = GetLegacyInstallLocation(softwarePackage);
                         if (!string.IsNullOrEmpty(oldPackageLocation))
-                            LegacyInstallPaths.Add(softwarePackage.UpgradeCode, oldPackageLocation);
+                            LegacyInstallPaths[softwarePackage.UpgradeCode] = oldPackageLocation;
 
                         VmsLogger.Logger(this)
                             .Debug("Found legacy package {Name}", softwarePackage.GetFriendlyName());
                         legacyPackages.Add(softwarePackage);
                         // Only the first installed product per legacy upgrade code is recorded. A
-                        // second product sharing the code is never turned into a package, and
-                        // LegacyInstallPaths.Add would throw on the duplicate key.
+                        // second product sharing the code is never turned into a package, and its
+                        // install path is never recorded.
                         break;
                     }
                 }
