@@ -92,7 +92,7 @@ public class HeapNavigationProvider : NavigationCmdletProvider
         var dict = new Dictionary<string, object>();
         // Non-public members are included. Null values are stored as the string "null", so
         // navigating into a null member yields that string rather than not-found.
-        foreach (var prop in item.GetType().GetProperties(Flags).Where(p => p.CanRead))
+        foreach (var prop in item.GetType().GetProperties(Flags).Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
         {
             dict[prop.Name] = prop.GetValue(item) ?? "null";
         }
