@@ -120,9 +120,9 @@ public sealed partial class FirmwareVerifier : IFirmwareVerifier
                 return false;
             }
 
-            // If no entry has exactly this path, Extract throws and the general catch returns
-            // false.
-            var packageNotes = archive.GetEntry("package_notes.txt");
+            // The same entry CheckFile verified is parsed; if none matches, Extract throws and the
+            // general catch returns false.
+            var packageNotes = archive.Entries.FirstOrDefault(e => PackageNotes().IsMatch(e.Name));
             var result = ParseNotes(Utf8(Extract(packageNotes!)));
             // Every required pattern must match a correctly signed entry; one failure rejects the
             // whole package.
