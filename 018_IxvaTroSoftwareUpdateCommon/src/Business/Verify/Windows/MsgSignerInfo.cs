@@ -33,8 +33,8 @@ internal sealed class MsgSignerInfo : IDisposable {
             var attr = Marshal.PtrToStructure<Crypt32.CRYPT_ATTRIBUTE>(si.UnauthAttrs.rgAttr + (Marshal.SizeOf<Crypt32.CRYPT_ATTRIBUTE>() * i));
             if ((string)attr.pszObjId == "1.3.6.1.4.1.311.2.4.1") {
                 for (var j = 0; j < attr.cValue; j++) {
-                    // Here the offset adds j bytes, not j structure sizes.
-                    var secondarySig = Marshal.PtrToStructure<Crypt32.CRYPT_BIT_BLOB>(attr.rgValue + j);
+                    // rgValue is an array of CRYPTOAPI_BLOB (CRYPT_DATA_BLOB here), so element j sits at j times that struct size.
+                    var secondarySig = Marshal.PtrToStructure<Crypt32.CRYPT_BIT_BLOB>(attr.rgValue + (Marshal.SizeOf<Crypt32.CRYPT_DATA_BLOB>() * j));
                     secondarySignatures.Add(secondarySig);
                 }
             }
