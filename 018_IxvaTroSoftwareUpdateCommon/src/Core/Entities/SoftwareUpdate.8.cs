@@ -139,7 +139,7 @@ public class SoftwareUpdate : EntityWithId
                ExplicitlyRequested == other.ExplicitlyRequested &&
                FulfillsDependency == other.FulfillsDependency &&
                SupportedOperations.NullHandlingSequenceEqual(other.SupportedOperations) &&
-               Equals(Arguments, other.Arguments);
+               ArgumentsEqual(Arguments, other.Arguments);
     }
 
     public override bool Equals(object obj)
@@ -168,7 +168,7 @@ public class SoftwareUpdate : EntityWithId
                    ExplicitlyRequested = ExplicitlyRequested,
                    FulfillsDependency = FulfillsDependency,
                    SupportedOperations = SupportedOperations is null ? null : new List<SoftwareInstallationOp>(SupportedOperations),
-                   Arguments = Arguments is ICopy<Dictionary<string, string>> copy ? copy.Copy() : Arguments
+                   Arguments = Arguments is null ? null : new Dictionary<string, string>(Arguments, Arguments.Comparer)
                };
     }
 
@@ -194,6 +194,29 @@ public class SoftwareUpdate : EntityWithId
         Arguments = other.Arguments;
 
         return IsDirty();
+    }
+
+    private static bool ArgumentsEqual(Dictionary<string, string> a, Dictionary<string, string> b)
+    {
+        if (ReferenceEquals(a, b))
+        {
+            return true;
+        }
+
+        if (a is null || b is null || a.Count != b.Count)
+        {
+            return false;
+        }
+
+        foreach (var pair in a)
+        {
+            if (!b.TryGetValue(pair.Key, out var value) || value != pair.Value)
+            {
+                return false;
+            }
+        }
+
+        return true;
     }
 
     #endregion
