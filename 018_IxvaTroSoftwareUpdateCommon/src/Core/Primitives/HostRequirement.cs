@@ -35,7 +35,7 @@ namespace IxvaTro.SoftwareUpdateCommon.Core.Primitives
 
         public override int GetHashCode()
         {
-            return HashCode.Combine(DiskFree, CudaComputeCapabilities, OsRequirements, PlatformRequirement);
+            return HashCode.Combine(DiskFree, CudaComputeCapabilities?.Count ?? 0, OsRequirements?.Count ?? 0, PlatformRequirement);
         }
     }
 }
