@@ -129,7 +129,9 @@ public class SoftwarePackagesController : VmsControllerBase
         // sent.
         var stream = new FileStream(
             await packageCache.GetOrDownloadPackage(sw).ConfigureAwait(false),
-            FileMode.Open);
+            FileMode.Open,
+            FileAccess.Read,
+            FileShare.Read);
 
         return File(stream, "application/octet-stream");
     }
@@ -153,7 +155,9 @@ public class SoftwarePackagesController : VmsControllerBase
 
         var stream = new FileStream(
             await packageCache.GetOrDownloadManagementModule(sw).ConfigureAwait(false),
-            FileMode.Open);
+            FileMode.Open,
+            FileAccess.Read,
+            FileShare.Read);
 
         return File(stream, "application/octet-stream");
     }
