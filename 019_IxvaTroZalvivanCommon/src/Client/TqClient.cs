@@ -39,8 +39,8 @@ public class TqClient<TConfig> : ITqClient, IDisposable
         // The endpoint is read once here; later changes arrive only through ConfigChanged.
         tqClient = new BasicTqClient(configMonitor.Config.Endpoint, certificateStore, extraHeaders, false, serverInfoService, clusterInfoService);
         httpClient = tqClient.HttpClientConfig.CreateHttpClient();
-        // Set after creation so relative requests from SendRawRequestAsync resolve against the
-        // configured endpoint.
+        // The endpoint at start; SendRawRequestAsync resolves each request against the current
+        // endpoint itself, so this is not changed later.
         httpClient.BaseAddress = Endpoint;
 
         // ReSharper disable once RedundantNameQualifier
@@ -49,10 +49,9 @@ public class TqClient<TConfig> : ITqClient, IDisposable
 
     private void ConfigMonitor_ConfigChanged(object? sender, ConfigChangedEventArgs<TConfig> e)
     {
-        // Both clients must be updated together, or OData calls and raw requests would go to
-        // different hosts.
+        // Raw requests are resolved against the current endpoint when sent, so OData calls and raw
+        // requests go to the same host.
         tqClient.Endpoint = e.Config.Endpoint;
-        httpClient.BaseAddress = e.Config.Endpoint;
     }
 
     private Uri Endpoint => configMonitor.Config.Endpoint;
@@ -194,6 +193,7 @@ public class TqClient<TConfig> : ITqClient, IDisposable
         {
             httpRequest.Headers.Add("x-pelravel-original-host", httpRequest.Headers.Host);
         }
+        httpRequest.RequestUri = httpRequest.RequestUri == null ? Endpoint : new Uri(Endpoint, httpRequest.RequestUri);
         // Host is rewritten to the client's default host, or the endpoint host when none is set.
         httpRequest.Headers.Host = httpClient.DefaultRequestHeaders.Host ?? Endpoint.Host;
         return httpClient.SendAsync(httpRequest);
