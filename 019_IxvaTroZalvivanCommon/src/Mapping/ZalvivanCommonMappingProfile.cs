@@ -13,7 +13,7 @@ public class ZalvivanCommonMappingProfile : Profile
     {
         CreateMap<DateTimeOffset, Instant>().ConvertUsing(d => Instant.FromDateTimeOffset(d));
         CreateMap<int?, long?>().ConvertUsing(i => i);
-        CreateMap<Instant?, DateTimeOffset?>().ConvertUsing(i => i.HasValue ? i.Value.ToDateTimeUtc() : new DateTime());
+        CreateMap<Instant?, DateTimeOffset?>().ConvertUsing(i => i.HasValue ? (DateTimeOffset?)i.Value.ToDateTimeUtc() : null);
         CreateMap<Instant, DateTimeOffset?>().ConvertUsing(i => i.ToDateTimeUtc());
         CreateMap<Instant, DateTimeOffset>().ConvertUsing(i => i.ToDateTimeUtc());
         CreateMap<MethodBinding, MethodInfo>().ConvertUsing<MethodResolver>();
