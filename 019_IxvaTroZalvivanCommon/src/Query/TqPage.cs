@@ -19,7 +19,7 @@ public class TqPage : ITqPage
 
     public TqPage(IEnumerable<string> ids)
     {
-        Items = ids.ToHashSet();
+        Items = ids.Select(RemoveOwnerId).ToHashSet();
     }
 
     private void SetItems(string responseBody)
