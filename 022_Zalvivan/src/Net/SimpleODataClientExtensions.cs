@@ -142,7 +142,8 @@ namespace Zalvivan.Net
 
             // noCache skips the lookup but the fresh result is still stored, replacing any older
             // entry.
-            if (!noCache && MemoryCache.TryGetValue(requestKey, out Cacheable<TCacheEntry> cachedEntry)) // don't use cache if noCache argument is requested for this request
+            if (!noCache && MemoryCache.TryGetValue(requestKey, out Cacheable<TCacheEntry> cachedEntry)
+                && (annotations is null || cachedEntry.Annotations is not null)) // don't use cache if noCache argument is requested for this request
             {
                 // A hit copies the stored feed annotations into the caller's object, as a real
                 // request would fill them.
