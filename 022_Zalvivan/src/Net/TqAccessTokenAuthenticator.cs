@@ -68,7 +68,8 @@ namespace Zalvivan.Net
                 return AuthResult = new TqAuthResult
                 {
                     Authenticated = false,
-                    Error = disco.Error
+                    Error = disco.Error,
+                    RefreshToken = AuthResult?.RefreshToken
                 };
             }
 
@@ -128,12 +129,13 @@ namespace Zalvivan.Net
                 };
             }
 
-            // On failure AuthResult is replaced, which discards any refresh token, so the next
-            // call cannot refresh.
+            // On failure AuthResult is replaced but keeps any refresh token, so the next
+            // call can refresh again.
             return AuthResult = new TqAuthResult
             {
                 Authenticated = false, 
                 Error = tokenResponse?.ErrorDescription, 
+                RefreshToken = AuthResult?.RefreshToken,
             };
         }
 
