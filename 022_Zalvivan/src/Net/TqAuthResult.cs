@@ -24,10 +24,10 @@ namespace Zalvivan.Net
 
         public override string ToString()
         {
-            // The string includes the raw access token, so it reaches any log that prints this
-            // object.
+            // The string shows only whether an access token is present, never its value, so any
+            // log that prints this object does not receive it.
             return $"Authenticated={Authenticated} Scope={Scope} Issuer={Issuer} Error={Error}\n" +
-                $"AccessToken={AccessToken}";
+                $"AccessToken={(string.IsNullOrEmpty(AccessToken) ? "" : "***")}";
         }
     }
 }
