@@ -202,6 +202,7 @@ namespace Zalvivan.Net
 
             Uri baseUri = httpClient.BaseAddress ?? connectionInfo.Endpoint;
             httpClient.BaseAddress = baseUri.AppendPath(ServiceEndpoint);
+            settings.BaseUri = httpClient.BaseAddress;
 
             // Note: The Zalvivan server returns "{...}/tq/v1/$metadata" as the serviceRoot in the service
             // container when returning an entity set variable.  So even if the original URL is "{baseUrl}/$metadata",
