@@ -48,6 +48,7 @@ namespace Zalvivan.Net
                 var authResult = new TqAuthResult()
                 {
                     Authenticated = false,
+                    RefreshToken = AuthResult?.RefreshToken,
                     Error = discoveryDocumentResponse.Error
                 };
                 AuthResult = authResult;
@@ -107,6 +108,7 @@ namespace Zalvivan.Net
                 var authResult = new TqAuthResult()
                 {
                     Authenticated = false,
+                    RefreshToken = AuthResult?.RefreshToken,
                     Error = tokenResponse?.ErrorDescription
                 };
                 AuthResult = authResult;
