@@ -53,9 +53,9 @@ namespace Zalvivan.V1
         public static bool operator !=(AccessTokenRequest? lhs, AccessTokenRequest? rhs) => !(lhs == rhs);
 
         /// <summary>
-        /// Includes the object-based base hash, so equal requests need not hash alike.
+        /// Based on Audience only, so equal requests hash alike.
         /// </summary>
-        public override int GetHashCode() => (base.GetHashCode(), Audience).GetHashCode();
+        public override int GetHashCode() => Audience?.GetHashCode() ?? 0;
 
         public object Clone() => ZalvivanSerializer.Deserialize<AccessTokenRequest>(ZalvivanSerializer.Serialize(this, false))!;
 
