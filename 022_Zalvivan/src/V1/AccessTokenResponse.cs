@@ -44,9 +44,9 @@ namespace Zalvivan.V1
         public static bool operator !=(AccessTokenResponse? lhs, AccessTokenResponse? rhs) => !(lhs == rhs);
 
         /// <summary>
-        /// Includes the object-based base hash, so equal responses need not hash alike.
+        /// Based on Token only, so equal responses hash alike.
         /// </summary>
-        public override int GetHashCode() => (base.GetHashCode(), Token).GetHashCode();
+        public override int GetHashCode() => HashCode.Combine(Token);
 
         public object Clone() => ZalvivanSerializer.Deserialize<AccessTokenResponse>(ZalvivanSerializer.Serialize(this, false))!;
 
