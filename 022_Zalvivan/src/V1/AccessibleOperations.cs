@@ -151,9 +151,16 @@ namespace Zalvivan.V1
         public static bool operator !=(AccessibleOperations? lhs, AccessibleOperations? rhs) => !(lhs == rhs);
 
         /// <summary>
-        /// Mixes in the object-based base hash, so two equal instances need not share a hash code.
+        /// Hashes the Self operations in order, so two equal instances share a hash code.
         /// </summary>
-        public override int GetHashCode() => (base.GetHashCode(), Self).GetHashCode();
+        public override int GetHashCode()
+        {
+            var hash = new HashCode();
+            if (Self != null)
+                foreach (var op in Self)
+                    hash.Add(op);
+            return hash.ToHashCode();
+        }
 
         public object Clone() => ZalvivanSerializer.Deserialize<AccessibleOperations>(ZalvivanSerializer.Serialize(this, false))!;
 
