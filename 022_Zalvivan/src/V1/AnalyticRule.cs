@@ -114,7 +114,7 @@ namespace Zalvivan.V1
         /// </summary>
         public override int GetHashCode()
         {
-            var result = (base.GetHashCode(), ActivityName, Enabled, MaxInstances, Name, Parameters, RuleType);
+            var result = (base.GetHashCode(), ActivityName, Enabled, MaxInstances, Name, Parameters?.Count ?? 0, RuleType);
             return result.GetHashCode();
         }
 
