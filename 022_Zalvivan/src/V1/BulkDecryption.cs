@@ -58,7 +58,14 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), Contents).GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                if (Contents != null)
+                    foreach (var item in Contents)
+                        hash = hash * 31 + (item?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         public object Clone()
