@@ -58,7 +58,11 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), Contents).GetHashCode();
+            var hash = new HashCode();
+            if (Contents != null)
+                foreach (var item in Contents)
+                    hash.Add(item);
+            return hash.ToHashCode();
         }
 
         public object Clone()
