@@ -46,7 +46,7 @@ namespace Zalvivan.V1 {
       }
 
 		public static bool operator != (ClaimCode lhs, ClaimCode rhs) => !(lhs == rhs);
-		public override int GetHashCode() => (base.GetHashCode(), Code).GetHashCode();
+		public override int GetHashCode() => Code?.GetHashCode() ?? 0;
 		public object Clone()
                        => ZalvivanSerializer.Deserialize<ClaimCode>(
                               ZalvivanSerializer.Serialize(this, false));
