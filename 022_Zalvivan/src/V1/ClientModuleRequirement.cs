@@ -50,7 +50,7 @@ namespace Zalvivan.V1 {
       }
 
 		public static bool operator != (ClientModuleRequirement lhs, ClientModuleRequirement rhs) => !(lhs == rhs);
-		public override int GetHashCode() => (base.GetHashCode(), Privileges).GetHashCode();
+		public override int GetHashCode() => Privileges == null ? 0 : Privileges.Aggregate(0, (h, s) => unchecked(h * 31 + (s?.GetHashCode() ?? 0)));
 		public object Clone()
                        => ZalvivanSerializer.Deserialize<ClientModuleRequirement>(
                               ZalvivanSerializer.Serialize(this, false));
