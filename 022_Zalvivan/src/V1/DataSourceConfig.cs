@@ -53,7 +53,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            int hash = (base.GetHashCode(), Scene).GetHashCode();
+            int hash = base.GetHashCode();
             return hash;
         }
 
