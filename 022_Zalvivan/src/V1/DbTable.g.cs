@@ -74,7 +74,7 @@ namespace Zalvivan.V1
         public static bool operator !=(DbTable lhs, DbTable rhs) => !(lhs == rhs);
 
         public override int GetHashCode() =>
-            (base.GetHashCode(), Columns, Indices, Name, Namespace, PrimaryKey).GetHashCode();
+            (Name, Namespace).GetHashCode();
 
         public object Clone()
         {
