@@ -50,7 +50,7 @@ namespace Zalvivan.V1
         public static bool operator !=(DbTableIndex lhs, DbTableIndex rhs) => !(lhs == rhs);
 
         public override int GetHashCode() =>
-            (base.GetHashCode(), ColumnNames).GetHashCode();
+            ColumnNames?.Aggregate(0, (h, s) => unchecked(h * 31 + (s?.GetHashCode() ?? 0))) ?? 0;
 
         public object Clone()
         {
