@@ -49,7 +49,7 @@ namespace Zalvivan.V1
         public static bool operator !=(Decryption lhs, Decryption rhs) => !(lhs == rhs);
 
         public override int GetHashCode() =>
-            (base.GetHashCode(), Content).GetHashCode();
+            Content?.GetHashCode() ?? 0;
 
         public object Clone()
         {
