@@ -91,7 +91,7 @@ namespace Zalvivan.V1
             return !(lhs == rhs);
         }
 
-        public override int GetHashCode() => (base.GetHashCode(), Altitude, Latitude, Longitude).GetHashCode();
+        public override int GetHashCode() => (Altitude, Latitude, Longitude).GetHashCode();
 
         public object Clone()
         {
