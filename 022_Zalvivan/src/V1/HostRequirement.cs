@@ -95,7 +95,7 @@ namespace Zalvivan.V1
             return !(lhs == rhs);
         }
 
-        public override int GetHashCode() => (base.GetHashCode(), CudaComputeCapabilities, DiskFree, OsRequirements, PlatformRequirement).GetHashCode();
+        public override int GetHashCode() => (CudaComputeCapabilities?.Count, DiskFree, OsRequirements?.Count, PlatformRequirement).GetHashCode();
 
         public object Clone()
         {
