@@ -75,7 +75,7 @@ namespace Zalvivan.V1
             return !(lhs == rhs);
         }
 
-        public override int GetHashCode() => (base.GetHashCode(), EndAddress, StartAddress).GetHashCode();
+        public override int GetHashCode() => (EndAddress, StartAddress).GetHashCode();
 
         public object Clone()
         {
