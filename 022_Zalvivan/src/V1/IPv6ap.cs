@@ -75,7 +75,7 @@ namespace Zalvivan.V1
             return !(lhs == rhs);
         }
 
-        public override int GetHashCode() => (base.GetHashCode(), Address, Prefix).GetHashCode();
+        public override int GetHashCode() => (Address, Prefix).GetHashCode();
 
         public object Clone()
         {
