@@ -64,7 +64,9 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), Credential, Urls, Username).GetHashCode();
+            int urlsHash = 0;
+            foreach (var url in Urls ?? Enumerable.Empty<string>()) urlsHash = unchecked(urlsHash * 31 + (url?.GetHashCode() ?? 0));
+            return (Credential, urlsHash, Username).GetHashCode();
         }
 
         public object Clone()
