@@ -94,7 +94,7 @@ namespace Zalvivan.V1
             return Equals(obj as Internal);
         }
 
-        public override int GetHashCode() => (base.GetHashCode(), CloudSync, Cryptography, DbHost, DbSchemas, MessageBrokers, Services, SiteCertificate).GetHashCode();
+        public override int GetHashCode() => base.GetHashCode();
         #endregion
 
         public override object Clone()
