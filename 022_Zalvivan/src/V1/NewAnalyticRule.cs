@@ -135,7 +135,7 @@ namespace Zalvivan.V1
         {
             unchecked // Overflow is fine, just wrap
             {
-                return (base.GetHashCode(), ActivityName, Enabled, MaxInstances, Name, Parameters, RuleType).GetHashCode();
+                return (ActivityName, Enabled, MaxInstances, Name, RuleType).GetHashCode();
             }
         }
 
