@@ -90,7 +90,11 @@ namespace Zalvivan.V1
         {
             unchecked // Overflow is fine, just wrap
             {
-                return (base.GetHashCode(), NewRules).GetHashCode();
+                int hash = 17;
+                if (NewRules != null)
+                    foreach (var rule in NewRules)
+                        hash = hash * 31 + (rule?.GetHashCode() ?? 0);
+                return hash;
             }
         }
 
