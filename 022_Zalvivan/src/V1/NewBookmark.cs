@@ -145,7 +145,7 @@ namespace Zalvivan.V1
         {
             unchecked // Overflow is fine, just wrap
             {
-                return (base.GetHashCode(), DataSourceIds, Description, EndTime, Name, Private, Protected, (StartTime)).GetHashCode();
+                return (DataSourceIds?.Aggregate(0, (h, s) => h * 31 + (s?.GetHashCode() ?? 0)) ?? 0, Description, EndTime, Name, Private, Protected, (StartTime)).GetHashCode();
             }
         }
 
