@@ -68,7 +68,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), this.Contents, this.Scope).GetHashCode();
+            return (this.Contents?.Count ?? 0, this.Scope).GetHashCode();
         }
 
         public object Clone()
