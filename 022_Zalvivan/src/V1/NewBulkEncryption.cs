@@ -68,7 +68,14 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), this.Contents, this.Scope).GetHashCode();
+            unchecked
+            {
+                int hash = this.Scope?.GetHashCode() ?? 0;
+                if (this.Contents != null)
+                    foreach (var item in this.Contents)
+                        hash = hash * 31 + (item?.GetHashCode() ?? 0);
+                return hash;
+            }
         }
 
         public object Clone()
