@@ -178,7 +178,7 @@ namespace Zalvivan.V1
         {
             unchecked // Overflow is fine, just wrap
             {
-                return (base.GetHashCode(), Description, Entry, Environments, Icon, Name, Requirement, (Route, Status, Version)).GetHashCode();
+                return (Description, Entry, Environments?.Aggregate(0, (h, s) => h * 31 + (s?.GetHashCode() ?? 0)) ?? 0, Icon, Name, Requirement, (Route, Status, Version)).GetHashCode();
             }
         }
 
