@@ -108,7 +108,7 @@ namespace Zalvivan.V1
         {
             unchecked // Overflow is fine, just wrap
             {
-                return (base.GetHashCode(), Enumerations, ServiceId, Tables).GetHashCode();
+                return ServiceId?.GetHashCode() ?? 0;
             }
         }
 
