@@ -68,7 +68,7 @@ public partial class NewDecryption : IEquatable<NewDecryption>, ISelfValidating
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.Content, this.Scope).GetHashCode();
+        return (this.Content, this.Scope).GetHashCode();
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewDecryption>(ZalvivanSerializer.Serialize(this))!;
