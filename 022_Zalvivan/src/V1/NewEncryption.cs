@@ -68,7 +68,7 @@ public partial class NewEncryption : IEquatable<NewEncryption>, ISelfValidating
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.Content, this.Scope).GetHashCode();
+        return (this.Content, this.Scope).GetHashCode();
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewEncryption>(ZalvivanSerializer.Serialize(this))!;
