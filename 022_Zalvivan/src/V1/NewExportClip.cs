@@ -100,7 +100,7 @@ public partial class NewExportClip : IEquatable<NewExportClip>, ISelfValidating
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.Audio, this.DataSourceId, this.EndTime, this.StartTime).GetHashCode();
+        return (this.Audio, this.DataSourceId, this.EndTime, this.StartTime).GetHashCode();
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewExportClip>(ZalvivanSerializer.Serialize(this))!;
