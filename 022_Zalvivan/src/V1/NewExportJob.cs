@@ -68,7 +68,7 @@ public partial class NewExportJob : IEquatable<NewExportJob>, ISelfValidating
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.FileLocation, this.NewExportClip).GetHashCode();
+        return (this.FileLocation, this.NewExportClip).GetHashCode();
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewExportJob>(ZalvivanSerializer.Serialize(this))!;
