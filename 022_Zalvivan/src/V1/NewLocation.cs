@@ -105,7 +105,7 @@ public partial class NewLocation : IEquatable<NewLocation>, ISelfValidating
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.Address, this.City, this.Country, this.Name, this.PhoneNumber, this.PostalCode, (this.Region, this.TimeZone)).GetHashCode();
+        return (this.Address, this.City, this.Country, this.Name, this.PhoneNumber, this.PostalCode, (this.Region, this.TimeZone)).GetHashCode();
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewLocation>(ZalvivanSerializer.Serialize(this))!;
