@@ -85,7 +85,7 @@ public partial class NewNotificationChannel : IEquatable<NewNotificationChannel>
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.Protocol, this.RateLimit, this.RateWindow).GetHashCode();
+        return (this.Protocol, this.RateLimit, this.RateWindow).GetHashCode();
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewNotificationChannel>(ZalvivanSerializer.Serialize(this))!;
