@@ -82,7 +82,7 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), AssignedIds, FolderId).GetHashCode();
+            return (AssignedIds == null ? 0 : AssignedIds.Aggregate(17, (h, id) => unchecked(h * 31 + (id?.GetHashCode() ?? 0))), FolderId).GetHashCode();
         }
         #endregion
 
