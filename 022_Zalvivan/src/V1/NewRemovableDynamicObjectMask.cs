@@ -112,7 +112,7 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), BlurIntensity, BlurRadius, ClassFilter, Enabled, InclusionZones).GetHashCode();
+            return (BlurIntensity, BlurRadius, ClassFilter?.Count ?? 0, Enabled, InclusionZones?.Count ?? 0).GetHashCode();
         }
         #endregion
 
