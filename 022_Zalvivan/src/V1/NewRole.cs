@@ -94,7 +94,7 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), Name, Privileges).GetHashCode();
+            return (Name, Privileges?.Aggregate(0, (h, p) => (h, p).GetHashCode())).GetHashCode();
         }
         #endregion
 
