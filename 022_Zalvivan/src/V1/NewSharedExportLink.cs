@@ -39,7 +39,7 @@ public class NewSharedExportLink : IEquatable<NewSharedExportLink>, ISelfValidat
 
     public static bool operator !=(NewSharedExportLink lhs, NewSharedExportLink rhs) => !(lhs == rhs);
 
-    public override int GetHashCode() => (base.GetHashCode(), Filename).GetHashCode();
+    public override int GetHashCode() => HashCode.Combine(Filename);
     public object Clone()
         => ZalvivanSerializer.Deserialize<NewSharedExportLink>(ZalvivanSerializer.Serialize(
             this, false));
