@@ -72,7 +72,13 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), Included).GetHashCode();
+            var hash = new HashCode();
+            if (Included != null) {
+                foreach (var item in Included) {
+                    hash.Add(item);
+                }
+            }
+            return hash.ToHashCode();
         }
         #endregion
 
