@@ -88,7 +88,6 @@ namespace Zalvivan.V1
         public override int GetHashCode()
         {
             return (
-                base.GetHashCode(), 
                 Arguments, 
                 SoftwarePackageId).GetHashCode();
         }
