@@ -111,7 +111,6 @@ namespace Zalvivan.V1
         public override int GetHashCode()
         {
             return (
-                base.GetHashCode(), 
                 Email, 
                 FirstName, 
                 LastName, 
