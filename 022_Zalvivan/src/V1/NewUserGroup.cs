@@ -75,8 +75,7 @@ namespace Zalvivan.V1
         public override int GetHashCode()
         {
             return (
-                base.GetHashCode(), 
-                Name).GetHashCode();
+                Name?.GetHashCode() ?? 0);
         }
 
         #endregion
