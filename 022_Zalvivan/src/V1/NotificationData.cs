@@ -149,7 +149,7 @@ namespace Zalvivan.V1
         public override int GetHashCode()
         {
             return (
-                base.GetHashCode(), 
+                RESOURCE_TYPE, 
                 Resource, 
                 ResourceDelta, 
                 ResourceId, 
