@@ -76,7 +76,7 @@ namespace Zalvivan.V1
 
         public static bool operator !=(OSRequirement? lhs, OSRequirement? rhs) => !(lhs == rhs);
 
-        public override int GetHashCode() => (base.GetHashCode(), MinVersion, OsType).GetHashCode();
+        public override int GetHashCode() => (MinVersion, OsType).GetHashCode();
 
 
 
