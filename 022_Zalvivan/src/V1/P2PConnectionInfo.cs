@@ -92,7 +92,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), AblyInfo, IceServers, Provider, PubNubInfo).GetHashCode();
+            return (AblyInfo, Provider, PubNubInfo).GetHashCode();
         }
         public object Clone()
         {
