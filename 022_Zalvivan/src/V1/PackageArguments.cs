@@ -59,7 +59,7 @@ namespace Zalvivan.V1
 
         public static bool operator !=(PackageArguments? lhs, PackageArguments? rhs) => !(lhs == rhs);
 
-        public override int GetHashCode() => (base.GetHashCode(), Arguments).GetHashCode();
+        public override int GetHashCode() => Arguments?.GetHashCode() ?? 0;
 
 
 
