@@ -166,7 +166,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), this.DefaultBool, this.DefaultNumber, this.DefaultString, this.Max, this.MaxItems, this.MaxLength, (this.Min, this.MinItems, this.MinLength, this.OptionsNumber, this.OptionsString, this.ReadOnly))
+            return (this.DefaultBool, this.DefaultNumber, this.DefaultString, this.Max, this.MaxItems, this.MaxLength, (this.Min, this.MinItems, this.MinLength, this.ReadOnly))
                 .GetHashCode();
         }
 
