@@ -109,7 +109,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), this.AccessibleOperations, this.PathTemplate, this.RequiredPrivilege, this.ResourceType)
+            return (this.AccessibleOperations, this.PathTemplate, this.RequiredPrivilege, this.ResourceType)
                 .GetHashCode();
         }
 
