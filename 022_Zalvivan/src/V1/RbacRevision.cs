@@ -80,7 +80,7 @@ namespace Zalvivan.V1
 
         public static bool operator !=(RbacRevision lhs, RbacRevision rhs) => !(lhs == rhs);
 
-        public override int GetHashCode() => (base.GetHashCode(), this.LastUpdated, this.PollingInterval, this.Version).GetHashCode();
+        public override int GetHashCode() => (this.LastUpdated, this.PollingInterval, this.Version).GetHashCode();
 
         public object Clone() => Zalvivan.Net.ZalvivanSerializer.Deserialize<Zalvivan.V1.RbacRevision>(Zalvivan.Net.ZalvivanSerializer.Serialize(this, false));
 
