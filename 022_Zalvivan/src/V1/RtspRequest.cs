@@ -161,7 +161,7 @@ namespace Zalvivan.V1
 
 		public override int GetHashCode()
 		{
-			return (base.GetHashCode(), Quality, SearchType, Time, TimeMax, TimeMin).GetHashCode();
+			return (Quality, SearchType, Time, TimeMax, TimeMin).GetHashCode();
 		}
 
 		public object Clone()
