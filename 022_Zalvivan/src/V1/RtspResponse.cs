@@ -101,7 +101,7 @@ namespace Zalvivan.V1
 
 		public override int GetHashCode()
 		{
-			return (base.GetHashCode(), RecordedVideoStartTime, RtspRelayURL, TargetStreamType).GetHashCode();
+			return (RecordedVideoStartTime, RtspRelayURL, TargetStreamType).GetHashCode();
 		}
 
 		public object Clone()
