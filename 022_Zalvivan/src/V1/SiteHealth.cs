@@ -55,7 +55,7 @@ namespace Zalvivan.V1
         
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), Cloud, Software).GetHashCode();
+            return base.GetHashCode();
         }
         
         public override object Clone()
