@@ -90,7 +90,7 @@ namespace Zalvivan.V1
         }
         
         /// <inheritdoc />
-        public override int GetHashCode() => (base.GetHashCode(), Image, Metadata).GetHashCode();
+        public override int GetHashCode() => (Image, Metadata).GetHashCode();
 
         /// <inheritdoc />
         public object Clone() => ZalvivanSerializer.Deserialize<SnapshotResponse>(ZalvivanSerializer.Serialize(this));
