@@ -78,7 +78,6 @@ namespace Zalvivan.V1 {
     public override int GetHashCode() {
       unchecked {
         return (
-          base.GetHashCode(),
           MinVersion,
           Optional,
           UpgradeCode
