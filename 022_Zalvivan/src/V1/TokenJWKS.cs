@@ -53,7 +53,11 @@ namespace Zalvivan.V1 {
         }
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), this.Keys).GetHashCode();
+            var hash = new HashCode();
+            if (this.Keys != null)
+                foreach (var key in this.Keys)
+                    hash.Add(key);
+            return hash.ToHashCode();
         }
 
         public object Clone() {
