@@ -87,26 +87,38 @@ namespace Zalvivan.Server.Net.Bootstrap
                 );
 
                 // FindType returns null if the type is absent from this schema version.
-                model.SetAnnotationValue(
-                    model.FindType(typeof(AccessibleOperations).FullName),
-                    new DynamicPropertyDictionaryAnnotation(
-                        typeof(AccessibleOperations).GetProperty(nameof(AccessibleOperations.Entries))!
-                    )
-                );
+                var accessibleOperationsType = model.FindType(typeof(AccessibleOperations).FullName);
+                if (accessibleOperationsType != null)
+                {
+                    model.SetAnnotationValue(
+                        accessibleOperationsType,
+                        new DynamicPropertyDictionaryAnnotation(
+                            typeof(AccessibleOperations).GetProperty(nameof(AccessibleOperations.Entries))!
+                        )
+                    );
+                }
 
-                model.SetAnnotationValue(
-                    model.FindType(typeof(StringMap).FullName),
-                    new DynamicPropertyDictionaryAnnotation(
-                        typeof(StringMap).GetProperty(nameof(StringMap.Entries))!
-                    )
-                );
+                var stringMapType = model.FindType(typeof(StringMap).FullName);
+                if (stringMapType != null)
+                {
+                    model.SetAnnotationValue(
+                        stringMapType,
+                        new DynamicPropertyDictionaryAnnotation(
+                            typeof(StringMap).GetProperty(nameof(StringMap.Entries))!
+                        )
+                    );
+                }
 
-                model.SetAnnotationValue(
-                    model.FindType(typeof(PropertyMetadataMap).FullName),
-                    new DynamicPropertyDictionaryAnnotation(
-                        typeof(PropertyMetadataMap).GetProperty(nameof(PropertyMetadataMap.Entries))!
-                    )
-                );
+                var propertyMetadataMapType = model.FindType(typeof(PropertyMetadataMap).FullName);
+                if (propertyMetadataMapType != null)
+                {
+                    model.SetAnnotationValue(
+                        propertyMetadataMapType,
+                        new DynamicPropertyDictionaryAnnotation(
+                            typeof(PropertyMetadataMap).GetProperty(nameof(PropertyMetadataMap.Entries))!
+                        )
+                    );
+                }
                 return model;
             }
 
