@@ -39,9 +39,9 @@ namespace Zalvivan.Server.Net.Mapping.Enums
         {
             // Matching is by name, so values whose names match in both enums map automatically
             // regardless of their numeric values.
-            Dictionary<string, TDest> dest = typeof(TDest).GetEnumValues().OfType<TDest>().ToDictionary(e => e.ToString());
+            Dictionary<string, TDest> dest = typeof(TDest).GetEnumValues().OfType<TDest>().Distinct().ToDictionary(e => e.ToString());
             mappings = [];
-            foreach (TSrc v in typeof(TSrc).GetEnumValues().OfType<TSrc>())
+            foreach (TSrc v in typeof(TSrc).GetEnumValues().OfType<TSrc>().Distinct())
             {
                 if (dest.TryGetValue(v.ToString(), out var dv))
                 {
@@ -242,7 +242,7 @@ namespace Zalvivan.Server.Net.Mapping.Enums
 
         private Expression GenerateConversionConditional(Expression param)
         {
-            Dictionary<string, TDest> dest = typeof(TDest).GetEnumValues().OfType<TDest>().ToDictionary(e => e.ToString());
+            Dictionary<string, TDest> dest = typeof(TDest).GetEnumValues().OfType<TDest>().Distinct().ToDictionary(e => e.ToString());
             // Any source value without a mapping falls through every condition to DefaultValue.
             Expression baseConn = Expression.Constant(DefaultValue);
             // Builds a chain of nested conditionals, one per mapped value, e.g. for A to X and B
