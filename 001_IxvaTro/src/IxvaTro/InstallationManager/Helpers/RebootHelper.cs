@@ -105,7 +105,7 @@ public class RebootHelper: IRebootHelper
 					IRegistryProxy.Root.CurrentUser,
 					@"Software\Microsoft\Windows\CurrentVersion\RunOnce",
 					$"{Branding.Publisher} Installer",
-					$"{Environment.ProcessPath} client -v {packageCacheConfig.Config.ClientOnlyVersion} -u {packageCacheConfig.Config.FeedUrl} -t {packageCacheConfig.Config.AuthToken}",
+					$"\"{Environment.ProcessPath}\" client -v {packageCacheConfig.Config.ClientOnlyVersion} -u {packageCacheConfig.Config.FeedUrl} -t {packageCacheConfig.Config.AuthToken}",
 					IRegistryProxy.RegistryType.RegString
 				);
 			else
@@ -113,7 +113,7 @@ public class RebootHelper: IRebootHelper
 					IRegistryProxy.Root.CurrentUser,
 					@"Software\Microsoft\Windows\CurrentVersion\RunOnce",
 					$"{Branding.Publisher} Installer",
-					$"{Environment.ProcessPath} {resumeArgument} {silentArgument}",
+					$"\"{Environment.ProcessPath}\" {resumeArgument} {silentArgument}",
 					IRegistryProxy.RegistryType.RegString
 				);
 		}
