@@ -35,6 +35,22 @@ public class Mp4WriterTests
         Assert.Equal("h264,50\n5.000000", probe.Trim());
     }
 
+    [Fact]
+    public void A_clip_without_video_is_refused_and_its_file_closed()
+    {
+        ffmpeg.RootPath = "/usr/local/lib";
+        var audio = Path.Combine(this.folder, "audio.m4a");
+        Run("ffmpeg", "-v", "error", "-filter_complex", "sine=duration=1", audio);
+
+        using (var writer = new AVFileWriterFactory().CreateMp4Writer())
+        {
+            Assert.True(writer.InitializeWriter(Path.Combine(this.folder, "out.mp4")));
+            Assert.False(writer.AddFrames(audio));
+        }
+
+        Assert.DoesNotContain(audio, Directory.GetFiles("/proc/self/fd").Select(fd => new FileInfo(fd).LinkTarget));
+    }
+
     /// <summary>A 320x240 H.264 test pattern at 10 frames a second.</summary>
     private string Clip(string name, int seconds)
     {
