@@ -15,6 +15,12 @@ public class VersioningTests
     }
 
     [Fact]
+    public void ExtendedSemVer2_orders_two_part_versions_by_prerelease()
+    {
+        Assert.True(new ExtendedSemVer2("1.2-alpha") < new ExtendedSemVer2("1.2-beta"));
+    }
+
+    [Fact]
     public void ExtendedSemVer2_refuses_a_string_off_the_pattern()
     {
         Assert.False(ExtendedSemVer2.IsValid("01.2"));
