@@ -14,6 +14,7 @@ using IxvaTro.Framework.Api.Authorization.Audit;
 using IxvaTro.Framework.Api.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Pb.CmnSys.Bookmarks;
+using Pb.CmnSys.Notifications;
 using Events = global::Pb.CmnSys.Events;
 using Xunit;
 
@@ -130,6 +131,28 @@ public sealed partial class AccStandInTests : IAsyncLifetime
         Assert.NotEqual(first.Id, second.Id);
         Assert.Contains(standIn.Sessions, s => s.Id == second.Id);
         await manager.DisposeAsync();
+    }
+
+    [Fact]
+    public async Task NotificationChannelDeliversAnEmptyNotificationAndEndsWhenTheServerClosesTheStream()
+    {
+        standIn.AddUser("operator", "s3cret");
+        var session = await CredentialSessionAsync("operator", "s3cret");
+        using var client = clientFactory.NewNotificationClient(session);
+        var received = new List<Notification>();
+        var errors = 0;
+        client.Messages += (_, e) => received.Add(e.Message);
+        client.Errors += (_, _) => Interlocked.Increment(ref errors);
+        var channel = client.EstablishChannel();
+        await WaitUntil(() => standIn.Sessions.Any(s => s.Id == session.Id && s.NotificationStreams > 0));
+
+        var server = standIn.Sessions.Single(s => s.Id == session.Id);
+        server.Notifications.Writer.TryWrite(new Notification());
+        server.Notifications.Writer.TryComplete();
+
+        await channel.WaitAsync(TimeSpan.FromSeconds(10));
+        Assert.Equal(new Notification(), Assert.Single(received));
+        Assert.Equal(1, errors);
     }
 
     private static async Task WaitUntil(Func<bool> condition)
