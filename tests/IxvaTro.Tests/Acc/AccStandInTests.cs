@@ -102,6 +102,16 @@ public sealed partial class AccStandInTests : IAsyncLifetime
     }
 
     [Fact]
+    public async Task DeletingMatchingPathsWhenNoneExistCompletes()
+    {
+        standIn.AddUser("operator", "s3cret");
+        var session = await CredentialSessionAsync("operator", "s3cret");
+
+        using var directory = new AccDirectoryServiceClient(session, clientFactory);
+        await directory.OpenAndDeleteMatchingPathsAsync(["/Setup/Storage/Bookmarks/Configuration/0a1b"]);
+    }
+
+    [Fact]
     public async Task WrongPasswordIsRefusedAsAccRequestException()
     {
         standIn.AddUser("operator", "s3cret");
