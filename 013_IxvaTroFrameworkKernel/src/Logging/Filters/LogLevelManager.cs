@@ -44,9 +44,8 @@ public sealed class LogLevelManager : ILogEventFilter {
 
 	private void AdjustSwitchIfNeeded() {
 		lock (switchLevelLock) {
-			// Min over an empty dictionary throws, so this may only run after at least one level
-			// has been added.
-			var minLoggerLevel = levelsForSpecificLoggers.Values.Min();
+			// With no level stored, the default level stands in for the minimum.
+			var minLoggerLevel = levelsForSpecificLoggers.Values.DefaultIfEmpty(DefaultLevel).Min();
 			// The switch must admit the most verbose level any logger needs; e.g. Default Warning
 			// with one context at Debug gives Debug.
 			Switch.MinimumLevel = minLoggerLevel < DefaultLevel
@@ -82,6 +81,8 @@ public sealed class LogLevelManager : ILogEventFilter {
 					value; // This uses the custom setter, ensuring AdjustSwitchIfNeeded is executed
 			}
 		}
+
+		AdjustSwitchIfNeeded();
 	}
 
 	private void ConfigurationMonitor_ConfigChanged(object sender, ConfigChangedEventArgs<LoggingConfig> args) {
