@@ -4,6 +4,7 @@ using System.Text.Json.Nodes;
 using IxvaTro.Common.Services;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Framework.Api.OS;
+using IxvaTro.Framework.Api.Repository;
 using IxvaTro.LocalUpdate.Core.Primitives;
 using IxvaTro.LocalUpdate.Service.InstallationExecutor;
 using IxvaTro.SoftwareUpdateCommon.Core;
@@ -144,6 +145,19 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         // The appliance's reboot ends the service while the update waits; started again, it finds the firmware installed.
         await lus.RestartAsync();
         Assert.Equal("Done", (string?)(await WaitForState(uid, "Installed"))["Status"]);
+    }
+
+    [Fact]
+    public async Task Pending_operation_the_package_does_not_offer_fails_and_later_updates_go_on()
+    {
+        // A stored uninstall of a package that offers none (a product meta package's, say) is failed, not retried each pass.
+        await Publish("no-uninstall", Package("no-uninstall", "NoUninstall", "Meta", Guid.NewGuid()));
+        var stale = new SoftwareUpdate("no-uninstall") { CurrentState = SoftwareUpdateState.Installed, TargetState = SoftwareUpdateState.NotInstalled, Status = SoftwareUpdateOperationStatus.Pending, SupportedOperations = [SoftwareInstallationOp.Install] };
+        using (var scope = lus.Services.CreateScope()) await scope.ServiceProvider.GetRequiredService<IAsyncRepository<SoftwareUpdate>>().AddAsync(stale);
+        await Publish("after-stale", Package("after-stale", "AfterStale", "Meta", Guid.NewGuid()));
+
+        await WaitForState(await AddUpdateId("after-stale"), "Installed");
+        Assert.Equal("Failed", (string?)(await WaitForState(stale.Id, "Installed"))["Status"]);
     }
 
     /// <summary>
