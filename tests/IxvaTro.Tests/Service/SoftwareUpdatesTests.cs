@@ -5,11 +5,15 @@ using IxvaTro.Common.Services;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Framework.Api.OS;
 using IxvaTro.Framework.Api.Repository;
+using IxvaTro.Framework.Kernel.Configuration;
 using IxvaTro.LocalUpdate.Core.Primitives;
+using IxvaTro.LocalUpdate.Service.EdgeOs;
+using IxvaTro.LocalUpdate.Service.HostChecker.OS.Linux;
 using IxvaTro.LocalUpdate.Service.InstallationExecutor;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -158,6 +162,19 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
 
         await WaitForState(await AddUpdateId("after-stale"), "Installed");
         Assert.Equal("Failed", (string?)(await WaitForState(stale.Id, "Installed"))["Status"]);
+    }
+
+    [Fact]
+    public async Task Firmware_check_at_start_ends_when_stopped_while_the_appliance_is_unreachable()
+    {
+        var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?> { ["EdgeOs:SystemWebserver"] = "http://127.0.0.1:9/" }).Build();
+        using var client = new EdgeApiClient(new ConfigurationMonitor<EdgeOsConfig>(configuration));
+        using var scope = lus.Services.CreateScope();
+        var check = new EdgeOsCheckVersionOnStartup(scope.ServiceProvider.GetRequiredService<IAsyncRepository<SoftwarePackage>>(),
+            scope.ServiceProvider.GetRequiredService<IAsyncRepository<SoftwareUpdate>>(), client);
+        using var stop = new CancellationTokenSource(TimeSpan.FromSeconds(1));
+
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => check.Init(stop.Token).WaitAsync(TimeSpan.FromSeconds(20)));
     }
 
     /// <summary>
