@@ -45,6 +45,7 @@ namespace Zalvivan.Net
                 var authResult = new TqAuthResult()
                 {
                     Authenticated = false,
+                    RefreshToken = AuthResult?.RefreshToken,
                     Error = discoveryDocumentResponse.Error
                 };
                 AuthResult = authResult;
@@ -102,6 +103,7 @@ namespace Zalvivan.Net
                 var authResult = new TqAuthResult()
                 {
                     Authenticated = false,
+                    RefreshToken = AuthResult?.RefreshToken,
                     Error = tokenResponse?.ErrorDescription
                 };
                 AuthResult = authResult;
