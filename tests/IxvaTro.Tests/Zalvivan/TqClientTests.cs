@@ -126,4 +126,16 @@ public sealed class TqClientTests : IAsyncLifetime
         Assert.Equal("svc-1", Assert.Single(cached!).Id);
         Assert.Equal(1, second.Count);
     }
+
+    [Fact]
+    public async Task CachedQuery_FirstRunWithoutAnnotations_StillFillsTheAnnotationsOfALaterRun()
+    {
+        TqClient client = TqClient.Build(ConnectionInfo.UnauthenticatedEndpoint(baseUrl));
+        var annotations = new ODataFeedAnnotations();
+
+        await client.For<Service>().CachedFindEntriesAsync();
+        await client.For<Service>().CachedFindEntriesAsync(annotations);
+
+        Assert.Equal(1, annotations.Count);
+    }
 }
