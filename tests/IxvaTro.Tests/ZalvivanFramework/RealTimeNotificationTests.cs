@@ -73,6 +73,15 @@ public sealed class RealTimeNotificationTests(RealTimeNotificationTests.Notifica
         Assert.Equal(HttpStatusCode.Forbidden, (await lus.Client.PostAsync(query, null)).StatusCode);
     }
 
+    [Fact]
+    public void PageOfASingleResource_WhoseKeyHasAnOwnerPrefix_HoldsThatResource()
+    {
+        var page = new IxvaTro.Zalvivan.Common.Query.TqPage(new[] { "srv-1:su-1" });
+
+        Assert.True(page.IsOnPage("srv-1:su-1"));
+        Assert.True(page.RemoveFromPage("srv-1:su-1"));
+    }
+
     public sealed class NotificationHost() : MqttBrokerHost(new Service())
     {
         private sealed class Service : LocalUpdateHost
