@@ -82,7 +82,7 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), Name, Type).GetHashCode();
+            return (Name, Type).GetHashCode();
         }
         #endregion
 
