@@ -59,7 +59,7 @@ public partial class NewOrganization : IEquatable<NewOrganization>, ISelfValidat
 
     public override int GetHashCode()
     {
-        return (base.GetHashCode(), this.Name).GetHashCode();
+        return this.Name?.GetHashCode() ?? 0;
     }
 
     public object Clone() => ZalvivanSerializer.Deserialize<NewOrganization>(ZalvivanSerializer.Serialize(this))!;
