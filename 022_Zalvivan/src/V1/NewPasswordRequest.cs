@@ -78,7 +78,7 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), ChangePassword, NewPassword).GetHashCode();
+            return (ChangePassword, NewPassword).GetHashCode();
         }
         #endregion
 
