@@ -71,7 +71,7 @@ namespace Zalvivan.V1 {
         #region GetHashCode
 
         public override int GetHashCode() {
-            return (base.GetHashCode(), Name).GetHashCode();
+            return Name?.GetHashCode() ?? 0;
         }
         #endregion
 
