@@ -104,7 +104,7 @@ namespace Zalvivan.V1
 
         public static bool operator !=(PackageArgument? lhs, PackageArgument? rhs) => !(lhs == rhs);
 
-        public override int GetHashCode() => (base.GetHashCode(), DefaultValue, Name, SupportedCurrentState, SupportedTargetState, Type).GetHashCode();
+        public override int GetHashCode() => (DefaultValue, Name, SupportedCurrentState, SupportedTargetState, Type).GetHashCode();
 
 
 
