@@ -79,7 +79,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), this.InstalledSoftwarePackage, this.LatestSoftwarePackage, this.LatestVersion, this.Version)
+            return (base.GetHashCode(), this.LatestVersion, this.Version)
                 .GetHashCode();
         }
 
