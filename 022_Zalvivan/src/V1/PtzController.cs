@@ -67,8 +67,7 @@ namespace Zalvivan.V1
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode(), this.Patterns, this.Presets, this.Tours)
-                .GetHashCode();
+            return base.GetHashCode();
         }
 
         public override object Clone()
