@@ -213,7 +213,7 @@ namespace Zalvivan.V1
 
 		public override int GetHashCode()
 		{
-			return (base.GetHashCode(), this.Account, Accounts, Bookmarks, ClientModules, DataSources, DefaultOrganization, Devices, Drivers, ExportJobs, Folders, this.Internal, NotificationChannels, Organizations, OrgResources, Policies, Roles, this.Server, Servers, Sites, SoftwarePackages, UserGroups, Users).GetHashCode();
+			return base.GetHashCode();
 		}
 
 		public override object Clone()
