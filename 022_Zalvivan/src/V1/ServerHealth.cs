@@ -57,7 +57,7 @@ namespace Zalvivan.V1
         
         public override bool Equals(object obj) => Equals(obj as ServerHealth);
         
-        public override int GetHashCode() => (base.GetHashCode(), ResourceUtilization).GetHashCode();
+        public override int GetHashCode() => (base.GetHashCode(), ResourceUtilization?.Count ?? 0).GetHashCode();
         
         public override object Clone()
         {
