@@ -125,8 +125,8 @@ namespace Zalvivan.V1
         public override int GetHashCode()
         {
             return (
-                    base.GetHashCode(), BlurIntensity, BlurRadius, ClassFilter,
-                    Enabled, InclusionZones, Token
+                    base.GetHashCode(), BlurIntensity, BlurRadius, ClassFilter?.Count ?? 0,
+                    Enabled, InclusionZones?.Count ?? 0, Token
                    ).GetHashCode();
         }
 
