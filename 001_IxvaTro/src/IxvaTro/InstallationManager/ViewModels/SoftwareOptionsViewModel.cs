@@ -165,5 +165,5 @@ public record SoftwareOptionViewModel : SoftwareOption
         return Key == other.Key && ValidWorkflow == other.ValidWorkflow;
     }
 
-    public override int GetHashCode() => base.GetHashCode();
+    public override int GetHashCode() => HashCode.Combine(Key, ValidWorkflow);
 }
