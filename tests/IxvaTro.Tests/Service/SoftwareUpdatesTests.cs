@@ -4,11 +4,16 @@ using System.Text.Json.Nodes;
 using IxvaTro.Common.Services;
 using IxvaTro.Framework.Api.Configuration;
 using IxvaTro.Framework.Api.OS;
+using IxvaTro.Framework.Api.Repository;
+using IxvaTro.Framework.Kernel.Configuration;
 using IxvaTro.LocalUpdate.Core.Primitives;
+using IxvaTro.LocalUpdate.Service.EdgeOs;
+using IxvaTro.LocalUpdate.Service.HostChecker.OS.Linux;
 using IxvaTro.LocalUpdate.Service.InstallationExecutor;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -144,6 +149,32 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         // The appliance's reboot ends the service while the update waits; started again, it finds the firmware installed.
         await lus.RestartAsync();
         Assert.Equal("Done", (string?)(await WaitForState(uid, "Installed"))["Status"]);
+    }
+
+    [Fact]
+    public async Task Pending_operation_the_package_does_not_offer_fails_and_later_updates_go_on()
+    {
+        // A stored uninstall of a package that offers none (a product meta package's, say) is failed, not retried each pass.
+        await Publish("no-uninstall", Package("no-uninstall", "NoUninstall", "Meta", Guid.NewGuid()));
+        var stale = new SoftwareUpdate("no-uninstall") { CurrentState = SoftwareUpdateState.Installed, TargetState = SoftwareUpdateState.NotInstalled, Status = SoftwareUpdateOperationStatus.Pending, SupportedOperations = [SoftwareInstallationOp.Install] };
+        using (var scope = lus.Services.CreateScope()) await scope.ServiceProvider.GetRequiredService<IAsyncRepository<SoftwareUpdate>>().AddAsync(stale);
+        await Publish("after-stale", Package("after-stale", "AfterStale", "Meta", Guid.NewGuid()));
+
+        await WaitForState(await AddUpdateId("after-stale"), "Installed");
+        Assert.Equal("Failed", (string?)(await WaitForState(stale.Id, "Installed"))["Status"]);
+    }
+
+    [Fact]
+    public async Task Firmware_check_at_start_ends_when_stopped_while_the_appliance_is_unreachable()
+    {
+        var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?> { ["EdgeOs:SystemWebserver"] = "http://127.0.0.1:9/" }).Build();
+        using var client = new EdgeApiClient(new ConfigurationMonitor<EdgeOsConfig>(configuration));
+        using var scope = lus.Services.CreateScope();
+        var check = new EdgeOsCheckVersionOnStartup(scope.ServiceProvider.GetRequiredService<IAsyncRepository<SoftwarePackage>>(),
+            scope.ServiceProvider.GetRequiredService<IAsyncRepository<SoftwareUpdate>>(), client);
+        using var stop = new CancellationTokenSource(TimeSpan.FromSeconds(1));
+
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() => check.Init(stop.Token).WaitAsync(TimeSpan.FromSeconds(20)));
     }
 
     /// <summary>
