@@ -1,30 +1,31 @@
-using System;
+namespace IxvaTro.Framework.Kernel.Process.Orchestration;
+
 using System.Diagnostics;
 using System.Reactive.Concurrency;
 using System.Reflection;
-using System.Threading;
-using System.Threading.Tasks;
+
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Threading;
 using IxvaTro.Framework.Api.Configuration;
 
-namespace IxvaTro.Framework.Kernel.Process.Orchestration;
-
-internal sealed partial class StdoutWatchdogStrober : IHostedComponent, IDisposable
+/// <summary>
+/// Sends strobes to stdout with the goal of having something "healthy" writing to stdout.
+/// </summary>
+internal sealed class StdoutWatchdogStrober : IHostedComponent, IDisposable
 {
     /// <summary>
-    /// Static, so uptime counts from first use of this type, not from when each instance is
-    /// created.
+    /// Started when the type is first used, so uptime counts from then, not from process start.
     /// </summary>
-    private static Stopwatch Runtime { get; } = Stopwatch.StartNew();
-    private static string ServiceName { get; } = Assembly.GetEntryAssembly().ServiceName();
-    private static string Version { get; } = Assembly.GetEntryAssembly().ServiceVersion();
+    private static readonly Stopwatch Runtime = Stopwatch.StartNew();
+    private static readonly string ServiceName = Assembly.GetEntryAssembly().ServiceName();
+    private static readonly string Version = Assembly.GetEntryAssembly().ServiceVersion();
+    private readonly IScheduler scheduler;
+    private readonly IConfigurationMonitor<WatchdogConfig> configurationMonitor;
+    private IDisposable? stroberJob;
 
-    public StdoutWatchdogStrober(
-        IScheduler scheduler,
-        IConfigurationMonitor<WatchdogConfig> configurationMonitor)
+    public StdoutWatchdogStrober(IScheduler scheduler, IConfigurationMonitor<WatchdogConfig> configurationMonitor)
     {
         this.scheduler = scheduler;
         this.configurationMonitor = configurationMonitor;
@@ -32,20 +33,18 @@ internal sealed partial class StdoutWatchdogStrober : IHostedComponent, IDisposa
 
     public void Dispose()
     {
-        stroberJob?.Dispose();
+        this.stroberJob?.Dispose();
     }
 
     public Task StartAsync(CancellationToken token)
     {
-        var config = configurationMonitor.Config;
-
-        // Heartbeats are written only when output is redirected and the watchdog is enabled in
-        // configuration.
-        if (Console.IsOutputRedirected &&
-            config.Enabled)
+        var config = this.configurationMonitor.Config;
+        // Strobes only when stdout is redirected and the watchdog config enables it; the interval
+        // is read once at start.
+        if (Console.IsOutputRedirected && config.Enabled)
         {
             this.Logger().Information("Watchdog is enabled!");
-            stroberJob = scheduler.SchedulePeriodicAsync(config.Interval, Strobe);
+            this.stroberJob = this.scheduler.SchedulePeriodicAsync(config.Interval, this.Strobe);
         }
 
         return Task.CompletedTask;
@@ -53,9 +52,12 @@ internal sealed partial class StdoutWatchdogStrober : IHostedComponent, IDisposa
 
     private async Task Strobe()
     {
-        this.Logger().Information("{Service} version {Version}: up {Duration}", ServiceName, Version, Runtime.Elapsed);
-        // The heartbeat itself is an empty line on standard output; the log line above goes
-        // through the logger.
+        this.Logger().Information(
+            "{Service} version {Version}: up {Duration}",
+            ServiceName,
+            Version,
+            Runtime.Elapsed);
+        // The empty line writes to stdout directly, independent of where log output goes.
         await Console.Out.WriteLineAsync().ConfigureAwait(false);
     }
 }
