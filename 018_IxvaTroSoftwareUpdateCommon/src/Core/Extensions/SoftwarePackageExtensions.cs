@@ -1,82 +1,156 @@
+using System.Linq;
+using Ardalis.GuardClauses;
+using IxvaTro.Common.Collections;
+using IxvaTro.Common.Constants;
 using IxvaTro.Common.IO;
+using IxvaTro.Common.Util;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
-using IxvaTro.Zalvivan.Common.SoftwareUpdateServices;
+using AutoMapper;
+using IxvaTro.Zalvivan.Common.Mapping;
 
-namespace IxvaTro.SoftwareUpdateCommon.Core.Extensions;
-
-/// <summary>
-/// Derives the installer and management-module file names of a package from its id, category, type
-/// and version.
-/// </summary>
-public static class SoftwarePackageExtensions
+namespace IxvaTro.SoftwareUpdateCommon.Core.Extensions
 {
-    extension(SoftwarePackage package)
+    public static class SoftwarePackageExtensions
     {
-        public string SoftwareId => package.Id;
-
-        // Update and Upgrade packages get a management-module name. Every other category reuses
-        // the package FileName.
-        public string DefaultManagementModuleFilename()
+        public static bool IsLocalUpdateService(this SoftwarePackage package)
         {
-            switch (package.Category)
-            {
-                case SoftwarePackageCategory.Update:
-                case SoftwarePackageCategory.Upgrade:
-                    package.ThrowIfNull().SoftwareServiceSuitePackages();
-                    switch (package.Type)
-                    {
-                        // A Custom package must carry its own management-module name. A null name
-                        // raises ArgumentException instead of falling back to the generated one.
-                        case SoftwarePackageType.Custom:
-                            if (package.ManagementModuleFileName == null) throw new ArgumentException("ManagementFileName is null when Custom");
-                            return package.ManagementModuleFileName;
-                        default:
-                            // Name built from the suite prefix, the package version and the
-                            // default extension.
-                            return $"{SoftwareServiceSuiteConstants.SoftwareServiceFilePrefix}{package.Version}{SoftwareServiceSuiteConstants.DefaultFileExtension}";
-                    }
-            }
-            return package.FileName;
+            Guard.Against.Null(package);
+            return package.UpgradeCode == UpgradeCode.InstallerPackageUpgradeCode;
         }
 
-        public string DefaultFilename()
+        public static bool IsProductMetaPackage(this SoftwarePackage package)
         {
-            return GetPackageFilename(package.Id);
+            Guard.Against.Null(package);
+            return package.UpgradeCode == UpgradeCode.ProductMetaPackageUpgradeCode;
         }
 
-        // Returns null, not an empty array, for categories other than Update and Upgrade. Callers
-        // must null-check.
-        public SoftwarePackage[] SoftwareServiceSuitePackages()
+        public static string GetFriendlyName(this SoftwarePackage softwarePackage)
         {
-            if (package.Category == SoftwarePackageCategory.Update || package.Category == SoftwarePackageCategory.Upgrade)
-            {
-                return (new SoftwarePackage[] { package }).GetBaseRequiredSoftwareServices().ToArray();
-            }
-            else
-            {
-                return null;
-            }
+            Guard.Against.Null(softwarePackage);
+            return $"{softwarePackage.Name} v{softwarePackage.Version}";
         }
-    }
 
-    /// <summary>
-    /// Splits the id on '-', drops empty and fully sanitised-away segments, and prefixes each kept
-    /// segment with '-'. If sanitising leaves the parts unchanged, "abc--def" becomes "-abc-def".
-    /// An id with no surviving segment gives "".
-    /// </summary>
-    private static string GetPackageFilename(string packageId)
-    {
-        char[] chArray = ['-'];
-        string[] fns = packageId.Split(chArray, StringSplitOptions.RemoveEmptyEntries);
-        string result = "";
-        foreach (string s in fns)
+        /// <summary>
+        /// The Id depends only on name and version, so two meta-packages with equal name and
+        /// version share an Id whatever their contents. DistinctBy keeps the first package per
+        /// upgrade code, so that package's version becomes the MinVersion. Arguments are not
+        /// deduplicated, and null Arguments count as empty. An empty collection gives a
+        /// meta-package with no dependencies or arguments.
+        /// </summary>
+        public static SoftwarePackage BuildMetaPackage(this IReadOnlyCollection<SoftwarePackage> packages, Guid upgradeCode, string metaPackageName, string version, string? displayVersion = null, bool optional = false, SoftwarePackageCategory? category = null)
         {
-            string elem = s.SanitizeRestrictiveFilename();
-            if (string.IsNullOrEmpty(elem)) continue;
-            result = result + "-" + elem;
+            var metaPackage = new SoftwarePackage()
+                              {
+                                  UpgradeCode = upgradeCode,
+                                  Id = GuidUtil.UniqueFromParts(metaPackageName, version)
+                                               .ToString(),
+                                  DisplayVersion = displayVersion,
+                                  Version = version,
+                                  Dependencies = packages
+                                                 .Select(p => p.AsDependency(optional))
+                                                 .DistinctBy(d => d.UpgradeCode)
+                                                 .ToList(),
+                                  Type = SoftwarePackageType.Meta,
+                                  Name = metaPackageName,
+                                  Arguments = packages
+                                              .SelectMany(t => t.Arguments ?? Enumerable.Empty<PackageArgument>())
+                                              .ToList(),
+                                  Category = category,
+                              };
+
+            return metaPackage;
         }
-        
-        return result;
+
+        /// <summary>
+        /// The dependency pins the package's own version as its minimum.
+        /// </summary>
+        public static SoftwarePackageDependency AsDependency(this SoftwarePackage package, bool optional = false)
+        {
+            Guard.Against.Null(package);
+
+            return new SoftwarePackageDependency
+                   {
+                       MinVersion = package.Version,
+                       UpgradeCode = package.UpgradeCode,
+                       Optional = optional,
+                   };
+        }
+
+        /// <summary>
+        /// A null Name falls back to Id, e.g. Name "Cam", Version "2.0", CameraFirmware gives
+        /// "Cam-2.0.fp" before sanitizing.
+        /// </summary>
+        public static string DefaultFilename(this SoftwarePackage src)
+        {
+            Guard.Against.Null(src);
+            return $"{src.Name ?? src.Id}-{src.Version}.{src.FileExtension()}".SanitizeFilename();
+        }
+
+        public static string DefaultManagementModuleFilename(this SoftwarePackage src)
+        {
+            Guard.Against.Null(src);
+            return $"{src.Name ?? src.Id}-{src.Version}-ManagementModule.psm1".SanitizeFilename();
+        }
+
+        public static string FileExtension(this SoftwarePackage softwarePackage)
+        {
+            Guard.Against.Null(softwarePackage);
+            return softwarePackage.Type.FileExtension();
+        }
+
+        /// <summary>
+        /// Both firmware types share "fp". A null or unlisted type gets "exe".
+        /// </summary>
+        public static string FileExtension(this SoftwarePackageType? type)
+        {
+            return type switch
+                   {
+                       SoftwarePackageType.Pelravel             => "pelravel",
+                       SoftwarePackageType.CameraFirmware  => "fp",
+                       SoftwarePackageType.ApplianceFirmware  => "fp",
+                       _                                   => "exe",
+                   };
+        }
+
+        public static global::Zalvivan.V1.SoftwarePackage Translate(this SoftwarePackage softwarePackage, IMapper mapper)
+        {
+            Guard.Against.Null(softwarePackage);
+            Guard.Against.Null(mapper);
+            var result = mapper.MapNew<global::Zalvivan.V1.SoftwarePackage>(softwarePackage);
+
+            result.AccessibleOperations.AddSelfOperation(new[] { "GET" });
+            return result;
+        }
+
+        public static string GetRegistryKeyPath(this SoftwarePackage softwarePackage)
+        {
+            Guard.Against.Null(softwarePackage);
+            // The doubled braces emit literal braces, so the key ends in \{guid} in lowercase
+            // hyphenated form.
+            return $@"{InstallConstants.ProductRegistryKey}\{{{softwarePackage.UpgradeCode}}}";
+        }
+
+        public static bool IsSupportedOnPlatform(this Entities.SoftwarePackage softwarePackage, string platform)
+        {
+            Guard.Against.Null(softwarePackage);
+            var platformRequirement = softwarePackage.HostRequirement?.PlatformRequirement;
+            // The literal string "null" is handled like a missing value. A null or empty
+            // requirement allows any platform; otherwise the match is exact and case-sensitive.
+            platformRequirement = platformRequirement == "null" ? null : platformRequirement;
+            return string.IsNullOrEmpty(platformRequirement) || platformRequirement == platform;
+        }
+
+        // dependent packages can have multiple versions check dependency and use min version
+        public static string GetMinimumRequiredDependencyVersion(this Entities.SoftwarePackage softwarePackage, SoftwarePackageDependency dependency)
+        {
+            Guard.Against.Null(softwarePackage);
+            Guard.Against.Null(dependency);
+            // The root package's own entry for this upgrade code wins. If it has no Dependencies
+            // or no matching entry, the dependency's own MinVersion is used.
+            var rootDependency = softwarePackage.Dependencies?.Find(rootDepend => rootDepend.UpgradeCode == dependency.UpgradeCode);
+            var minVersion     = rootDependency?.MinVersion ?? dependency.MinVersion!;
+            return minVersion;
+        }
     }
 }
