@@ -38,7 +38,7 @@ public interface IPackageCache
     /// </summary>
     /// <param name="package"></param>
     /// <param name="downloadPath">
-    /// Specifying this value is required for Product KIT VMS ONE (UPD-2192)
+    /// Specifying this value is required for Product KIT VMS ONE
     /// This allows us to place the KM module and the Client component to the already defined Download directory part of the KIT.
     /// </param>
     /// <param name="downloadBufferSize"></param>
@@ -57,7 +57,7 @@ public interface IPackageCache
     /// </summary>
     /// <param name="package"></param>
     /// <param name="downloadPath">
-    /// Specifying this value is required for Product KIT VMS ONE (UPD-2192)
+    /// Specifying this value is required for Product KIT VMS ONE
     /// This allows us to place the KM module and the Client component to the already defined Download directory part of the KIT.
     /// </param>
     /// <returns>The path to the downloaded file or NULL</returns>

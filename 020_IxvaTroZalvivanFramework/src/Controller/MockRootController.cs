@@ -8,7 +8,7 @@ using Zalvivan.V1;
 
 namespace IxvaTro.Zalvivan.Framework.Controller;
 
-// VMS-20596/VMS-20597 : Inactive (ie: not yet activated by config) zalvivan instances
+// Inactive (ie: not yet activated by config) zalvivan instances
 // need to filter at least the "/Root" operation
 // which requires being able to provide gatewayctl a representation of the service, to
 // decide whether to forward or filter _any_ request, including an attempt to visit

@@ -21,7 +21,7 @@ internal class OptimisticConcurrencyExceptionTranslator : IExceptionTranslator
             // Forbidden is the "most accurate" response to a conflicting PATCH and is
             // retryable. Don't add more information to the response body as it's up to the
             // client to refetch the resource and see if it still wants to make their change.
-            // ie: VMS-33142 - >20.3 VCF Drift is broken between 20.3.0.0 and 20.4.2.2
+            // ie: >20.3 VCF Drift is broken between 20.3.0.0 and 20.4.2.2
             zalvivanError = new Error
             {
                 CodeEnum = ZalvivanCode.DataConflict,

@@ -32,7 +32,7 @@ namespace IxvaTro.Zalvivan.Framework.OptimisticConcurrency;
 /// </summary>
 /// <remarks>
 /// NOTE: This is v1-specific logic because we serialized JsonPatch requests in v2 to avoid this
-/// artifact of zalvivan-v1-on-MSSQL: VMS-33409/VMS-33409
+/// artifact of zalvivan-v1-on-MSSQL
 /// </remarks>
 internal class OptimisticConcurrencyRetryMiddleware
 {
