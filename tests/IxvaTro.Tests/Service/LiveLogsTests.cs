@@ -6,7 +6,7 @@ using Xunit;
 
 namespace IxvaTro.Tests.LocalUpdateService;
 
-/// <summary>The shell's live-log and cluster-logging commands on the started service (issue 29).</summary>
+/// <summary>The shell's live-log and cluster-logging commands on the started service.</summary>
 public sealed class LiveLogsTests(LocalUpdateHost lus) : IClassFixture<LocalUpdateHost>
 {
     [Fact]

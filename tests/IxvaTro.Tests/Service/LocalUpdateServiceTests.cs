@@ -27,7 +27,7 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
         var info = await Json(await lus.Client.GetAsync(lus.Server("ServerInfo")));
         Assert.Equal("Unix", (string?)info["OsType"]);
 
-        // The started service holds its system session with the Acc stand-in (issue 6).
+        // The started service holds its system session with the Acc stand-in.
         Assert.True(lus.Acc.LoginCount > 0);
     }
 

@@ -20,7 +20,7 @@ using Xunit;
 namespace IxvaTro.Tests.LocalUpdateService;
 
 /// <summary>
-/// Software updates installed, repaired and uninstalled by the started service (issue 9): packages
+/// Software updates installed, repaired and uninstalled by the started service: packages
 /// come from the feed stand-in (Refresh), updates are requested through the SoftwareUpdates routes
 /// and carried out by the service's background loop and its executors.
 /// </summary>
