@@ -30,7 +30,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using Zalvivan.V1;
-using Zalvivan.Net; // NavigateToList (imported as Zalvivan.V1.Extensions before)
+using Zalvivan.Net;
 using MqttApplicationMessage = MQTTnet.MqttApplicationMessage;
 using Timeout = DotNext.Threading.Timeout;
 
