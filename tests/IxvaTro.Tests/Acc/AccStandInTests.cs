@@ -68,8 +68,7 @@ public sealed partial class AccStandInTests : IAsyncLifetime
         Assert.Contains(standIn.Sessions, s => s.Id == session.Id);
 
         var services = new ServiceCollection().BuildServiceProvider();
-        // 015's LocalUpdateMappingProfile (SiteUpgradeAuditRecord -> Event) is not in the build yet;
-        // this map gives the event the same type and time.
+        // Mapped as 015's LocalUpdateMappingProfile maps SiteUpgradeAuditRecord -> Event: same type and time.
         var mapper = new MapperConfiguration(c => c.CreateMap<InstallationAuditRecord, Events.Event>(MemberList.None)
             .ForMember(d => d.EventType, m => m.MapFrom(_ => Events.EventType.EventUserSiteUpgrade))
             .ForMember(d => d.Timestamp, m => m.MapFrom(r => r.At.ToUnixTimeMilliseconds()))).CreateMapper();
