@@ -45,7 +45,7 @@ public static class CursorOps {
         cw.Write(BitConverter.GetBytes(image_array_length), 0, 4);   // ImgSize
         // 22 is the 6-byte header plus one 16-byte directory entry, so the PNG starts right after
         // them.
-        cw.Write(BitConverter.GetBytes((int)22), 0, 4);   // ImgOffset, ImgOffsetはこの後書き込む万能カーソルデータPNG
+        cw.Write(BitConverter.GetBytes(22), 0, 4);   // ImgOffset, ImgOffsetはこの後書き込む万能カーソルデータPNG
                                                           // 用意したPNGのバイナリデータを書き込む
         cw.Write(image_array, 0, image_array_length);
         // Cursor reads from the current position, so the stream is rewound first.
