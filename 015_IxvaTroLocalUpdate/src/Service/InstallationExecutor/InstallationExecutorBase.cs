@@ -4,6 +4,7 @@ using System.IO.Abstractions;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Ardalis.GuardClauses;
+using IxvaTro.Common.Constants;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.IO;
 using IxvaTro.Common.Logging;
@@ -31,9 +32,9 @@ public abstract class InstallationExecutorBase : ISoftwareInstallationExecutor
     private const int PollyRetryWaitForSeconds = 15;
     private const string VersionInfoFileName = "VersionInfo.json";
 
-    private const string GalrarelControlCenterUpgradeCode = "8eecc2f8-67a7-4853-bae3-66b15544d059";
-    private const string LprUpgradeCode = "31ca32cb-207e-4fa5-9739-1688f62224da";
-    private const string AccUpgradeCode = "91699aa2-b3f8-4102-8004-1d271d3f6e8e";
+    private const string GalrarelControlCenterUpgradeCode = UpgradeCode.ServerLegacyPackageUpgradeCode;
+    private const string LprUpgradeCode = UpgradeCode.Lprv2PluginPackageUpgradeCode;
+    private const string AccUpgradeCode = UpgradeCode.WebEndpointUpgradeCode;
     private const string StartServiceKey = "START_SERVICE";
     private const string StartServiceValue = "TRUE";
     private const string PlateFormInstallFolderRelativePath = "Galrarel Unity Server\\LPR6";

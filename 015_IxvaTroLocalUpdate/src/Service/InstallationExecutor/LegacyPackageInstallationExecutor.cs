@@ -7,6 +7,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Ardalis.GuardClauses;
 using Microsoft.Extensions.DependencyInjection;
+using IxvaTro.Common.Constants;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Logging;
 using IxvaTro.Common.Services;
@@ -45,7 +46,7 @@ namespace IxvaTro.LocalUpdate.Service.InstallationExecutor
         private readonly Dictionary<string, string> packageToProcessToKillMap = new Dictionary<string, string>
         {
             {
-                "91699aa2-b3f8-4102-8004-1d271d3f6e8e", "WebEndpointService"
+                UpgradeCode.WebEndpointUpgradeCode, "WebEndpointService"
             }
         };
 

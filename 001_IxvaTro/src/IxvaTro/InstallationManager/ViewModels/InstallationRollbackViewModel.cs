@@ -2,6 +2,7 @@ using CommunityToolkit.Mvvm.Input;
 using Ardalis.GuardClauses;
 using InstallationManager.Interfaces;
 using InstallationManager.Models;
+using IxvaTro.Common.Constants;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
 using IxvaTro.Common.Logging;
@@ -23,7 +24,7 @@ namespace IxvaTro.InstallationManager.ViewModels
         /// </summary>
         private const int ProgressBarMaxValue = 1000;
         private const int DividerToGetPercentsFromProgressValue = 10;
-        private const string InstallerUpgradeCode = "6c8e1683-89b2-32d7-cc78-427b51f93153";
+        private const string InstallerUpgradeCode = UpgradeCode.ServerMetaPackageUpgradeCode;
 
         private string processedProduct = string.Empty;
         private int progressEstimationValue;

@@ -12,6 +12,7 @@ using InstallationManager.Interfaces;
 using InstallationManager.Models;
 using InstallationManager.Services;
 using Microsoft.Extensions.Logging;
+using IxvaTro.Common.Constants;
 using IxvaTro.Common.DependencyInjection;
 using IxvaTro.Common.Extensions;
 using IxvaTro.InstallationManager.Extensions;
@@ -121,7 +122,7 @@ public class SummaryViewModel : ObservableRecipient, IWizardPageViewModel
 
     private bool WasServerPackageInstalled()
     {
-        var serverUpgradeCode = new Guid("6c8e1683-89b2-32d7-cc78-427b51f93153");
+        var serverUpgradeCode = new Guid(UpgradeCode.ServerMetaPackageUpgradeCode);
         // The first result for this package decides; later results are not looked at.
         foreach (var result in InstallationResults)
         {
