@@ -497,7 +497,7 @@ public sealed class MqttClient:
             return;
         }
 
-        var tcpOptions = Guard.Against.Null10<MqttClientTcpOptions>(client.Options?.ClientOptions.ChannelOptions as MqttClientTcpOptions);
+        var tcpOptions = Guard.Against.NullValidated<MqttClientTcpOptions>(client.Options?.ClientOptions.ChannelOptions as MqttClientTcpOptions);
         // Rewrites the running client's TCP target in place so the managed client's next reconnect
         // goes to the new broker without a restart.
         tcpOptions.RemoteEndpoint = new System.Net.DnsEndPoint(server, port);

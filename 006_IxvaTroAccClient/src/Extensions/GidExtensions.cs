@@ -24,7 +24,7 @@ namespace IxvaTro.AccClient.Extensions
         /// </summary>
         public static string ToPlusDelimitedString(this Gid gid)
         {
-            Guard.Against.Null10(gid, null, nameof(gid));
+            Guard.Against.NullValidated(gid, null, nameof(gid));
             // Always four fields; for example a user Gid with only an Id gives "<guid>++++"-style
             // text: id, empty data store, empty server, empty reserved field.
             List<string> gidStringBuilder = new(4)
@@ -75,7 +75,7 @@ namespace IxvaTro.AccClient.Extensions
 
         public static Gid ToGid(this string pgId, GidType gidType)
         {
-            Guard.Against.Null10(pgId, null, nameof(pgId));
+            Guard.Against.NullValidated(pgId, null, nameof(pgId));
 
             string[] idElements = pgId.Split('+');
             // Requires exactly four plus-separated fields, which is the layout
@@ -110,7 +110,7 @@ namespace IxvaTro.AccClient.Extensions
 
         public static string GetIdFromGid(this Gid gid)
         {
-            Guard.Against.Null10(gid, null, nameof(gid));
+            Guard.Against.NullValidated(gid, null, nameof(gid));
             return gid.Type != GidType.Device ? gid.Id.ToByteArrayString() : gid.Id.ToStringUtf8();
         }
 
@@ -119,7 +119,7 @@ namespace IxvaTro.AccClient.Extensions
         /// </summary>
         public static Gid AddCameraEntityIdToDeviceGid(this Gid gid)
         {
-            Guard.Against.Null10(gid, null, nameof(gid));
+            Guard.Against.NullValidated(gid, null, nameof(gid));
 
             if (gid.Type != GidType.Device)
             {
@@ -216,7 +216,7 @@ namespace IxvaTro.AccClient.Extensions
         /// </summary>
         public static string ToArchiveString(this Gid gid)
         {
-            Guard.Against.Null10(gid, null, nameof(gid));
+            Guard.Against.NullValidated(gid, null, nameof(gid));
 
             string result = ((int)gid.Type).ToString(CultureInfo.InvariantCulture);
 

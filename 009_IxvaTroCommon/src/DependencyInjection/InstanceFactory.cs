@@ -23,7 +23,7 @@ namespace IxvaTro.Common.DependencyInjection
         /// injected provider.
         /// </summary>
         public TInstance CreateInstance<TInstance>()
-            where TInstance : class => Guard.Against.Null10(ActivatorUtilities.CreateInstance(provider, typeof(TInstance)) as TInstance, null,
+            where TInstance : class => Guard.Against.NullValidated(ActivatorUtilities.CreateInstance(provider, typeof(TInstance)) as TInstance, null,
             nameof(ActivatorUtilities) + "." + nameof(ActivatorUtilities.CreateInstance) + "(" + nameof(provider) + ", typeof(" + nameof(TInstance) + "))" + " as " + nameof(TInstance));
     }
 }

@@ -13,7 +13,7 @@ namespace IxvaTro.Common.Extensions;
 /// <remarks>
 /// All crashing extension methods throw Vanilla System exceptions, and aren't custom runtime exceptions, because they are intended to signal bugged code, and are not intended to be catchable.
 ///
-/// We need Null10 as it implements an annotation to avoid compilation warnings from the compiler.
+/// We need NullValidated as it implements an annotation to avoid compilation warnings from the compiler.
 /// </remarks>
 public static class IxvaTroGuardClauses
 {
@@ -21,6 +21,6 @@ public static class IxvaTroGuardClauses
     /// NotNull tells the compiler that the argument is non-null after this returns, so callers get
     /// no nullable warnings.
     /// </summary>
-    public static T Null10<T>(this IGuardClause guardClause, [NotNull][ValidatedNotNull] T? nullable, string? message = null, [CallerArgumentExpression("nullable")] string? parameterName = null) =>
+    public static T NullValidated<T>(this IGuardClause guardClause, [NotNull][ValidatedNotNull] T? nullable, string? message = null, [CallerArgumentExpression("nullable")] string? parameterName = null) =>
         guardClause.Null(nullable, parameterName ?? nameof(nullable), message);
 }

@@ -14,7 +14,7 @@ public static class RetryHelper
     /// </summary>
     public static void RetryOnException(uint maxRetries, TimeSpan delay, Action operation)
     {
-        Guard.Against.Null10(operation, null, nameof(operation));
+        Guard.Against.NullValidated(operation, null, nameof(operation));
 
         var attempts = 0u;
         bool ShouldAttempt() => attempts != maxRetries;

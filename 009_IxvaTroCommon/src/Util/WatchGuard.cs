@@ -20,8 +20,8 @@ public class WatchGuard
 
     public WatchGuard(IScheduler scheduler, Action action, TimeSpan delay)
     {
-        Guard.Against.Null10(scheduler);
-        Guard.Against.Null10(action);
+        Guard.Against.NullValidated(scheduler);
+        Guard.Against.NullValidated(action);
 
         this.scheduler = scheduler;
         this.action = action;

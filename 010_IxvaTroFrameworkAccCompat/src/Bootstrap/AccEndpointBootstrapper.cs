@@ -18,8 +18,8 @@ public class AccEndpointBootstrapper : IContainerBootstrapper, IContainerBootstr
 {
     public virtual void BootstrapContainer(IServiceCollection services, BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(services);
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(services);
+        Guard.Against.NullValidated(bootstrapContext);
 
 
         // The same AccEndpointConfig object is registered under both types, so both resolve to one
@@ -30,7 +30,7 @@ public class AccEndpointBootstrapper : IContainerBootstrapper, IContainerBootstr
 
     public virtual IConfiguration Configure(BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(bootstrapContext);
 
         AccEndpointConfig endpoint = new AccEndpointConfig();
         bootstrapContext.Configuration.BindConfigurationByVmsConvention(endpoint);

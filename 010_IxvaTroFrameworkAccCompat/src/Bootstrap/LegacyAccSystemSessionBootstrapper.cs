@@ -24,8 +24,8 @@ public class LegacyAccSystemSessionBootstrapper : AccEndpointBootstrapper
 {
     public override void BootstrapContainer(IServiceCollection services, BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(services);
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(services);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // The base registers the endpoint singletons first, and the session services here depend
         // on them.
@@ -49,7 +49,7 @@ public class LegacyAccSystemSessionBootstrapper : AccEndpointBootstrapper
 
     public override IConfiguration Configure(BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // The base must run first so the endpoint config is already registered before any of the
         // services below are created.

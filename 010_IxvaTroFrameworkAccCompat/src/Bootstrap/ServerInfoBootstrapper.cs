@@ -20,8 +20,8 @@ public sealed class ServerInfoBootstrapper : BasicServerInfoBootstrapper
 
     public override void BootstrapContainer(IServiceCollection services, BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(services);
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(services);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // When NoAcc is set, the base server info registration is used instead of the ACC-backed
         // ServerInfoService.
@@ -37,7 +37,7 @@ public sealed class ServerInfoBootstrapper : BasicServerInfoBootstrapper
 
     public override IConfiguration Configure(BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // The base configuration always runs, whether or not NoAcc is set.
         base.Configure(bootstrapContext);

@@ -25,8 +25,8 @@ public class BasicServerInfoBootstrapper : IConfigBootstrapper, IContainerBootst
 
     public virtual void BootstrapContainer(IServiceCollection services, BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(services);
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(services);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // The container reuses the same instance the bootstrap services built, so both see one
         // identity.
@@ -36,7 +36,7 @@ public class BasicServerInfoBootstrapper : IConfigBootstrapper, IContainerBootst
 
     public virtual IConfiguration Configure(BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // The process type is registered first so the service below can receive it through its
         // constructor.

@@ -15,15 +15,15 @@ public class ExportServiceBootstrapper : IConfigBootstrapper
 {
     public void BootstrapContainer(IServiceCollection services, BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(services);
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(services);
+        Guard.Against.NullValidated(bootstrapContext);
 
         services.AddSingleton<IFileSystem, FileSystem>();
     }
 
     public IConfiguration Configure(BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(bootstrapContext);
+        Guard.Against.NullValidated(bootstrapContext);
 
         // Registered in the bootstrap services so components built during bootstrap, such as the
         // device config provider, can receive it.

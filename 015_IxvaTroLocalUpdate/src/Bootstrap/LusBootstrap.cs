@@ -27,8 +27,8 @@ public class LusBootstrap : IContainerBootstrapper, IContainerBootstrapper<IServ
 
     public void BootstrapContainer(IServiceCollection services, BootstrapContext bootstrapContext)
     {
-        Guard.Against.Null10(bootstrapContext);
-        Guard.Against.Null10(services);
+        Guard.Against.NullValidated(bootstrapContext);
+        Guard.Against.NullValidated(services);
 
         services.AddSingleton<Common.Services.ProcessInvocation>();
         // Scoped, so each scope resolves its own file system instance.

@@ -151,7 +151,7 @@ public sealed class TokenAuthenticationParametersRetriever : ITokenAuthenticatio
 
     public bool IsTokenIssuedForSite(JwtSecurityToken jwtSecurityToken, Guid siteToCheck)
     {
-        Guard.Against.Null10(jwtSecurityToken, nameof(jwtSecurityToken), nameof(jwtSecurityToken));
+        Guard.Against.NullValidated(jwtSecurityToken, nameof(jwtSecurityToken), nameof(jwtSecurityToken));
 
         // The claim may list several sites separated by commas. For example, "a , b,,c" gives
         // ["a","b","c"].

@@ -30,7 +30,7 @@ public sealed class UserService : IUserService
 
     async Task<User?> IUserService.GetUserByEmailAsync(string email)
     {
-        Guard.Against.Null10(email, null, nameof(email));
+        Guard.Against.NullValidated(email, null, nameof(email));
         // The e-mail is compared as given, with no trimming or change of case. If several users
         // match, the first one returned is used, and if none match, the result is null.
         IEnumerable<User>? results = await repository.ListAsync(u => u.Email == email).ConfigureAwait(false);

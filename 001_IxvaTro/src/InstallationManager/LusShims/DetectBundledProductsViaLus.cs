@@ -56,7 +56,7 @@ public class DetectBundledProductsViaLus : IDetectBundledProductsService
     /// <inheritdoc />
     public async Task<IEnumerable<Product>> GetProductsFromRootMetaPackage(SoftwarePackage? softwareRootMetaPackage)
     {
-        Guard.Against.Null10(softwareRootMetaPackage);
+        Guard.Against.NullValidated(softwareRootMetaPackage);
 
         using var unitOfWork = this.unitOfWorkProvider.BeginUnitOfWork();
         var softwareRepository = unitOfWork.GetRepository<SoftwarePackage>();

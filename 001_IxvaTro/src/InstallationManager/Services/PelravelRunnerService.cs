@@ -80,7 +80,7 @@ public sealed partial class PelravelRunnerService : IPelravelRunnerService, IDis
 
         try
         {
-            Guard.Against.Null10(productsToExecute);
+            Guard.Against.NullValidated(productsToExecute);
             installationResults = await ExecuteProductWorkflowsAsync(productsToExecute).ConfigureAwait(false);
 
             // The root meta package runs after the selected products, and only for Install and

@@ -188,7 +188,7 @@ public partial class App : Application
 
     protected override void OnStartup(StartupEventArgs e)
     {
-        Guard.Against.Null10(e);
+        Guard.Against.NullValidated(e);
 
         this.SetupDefaultWindowStyle();
 
@@ -523,7 +523,7 @@ public partial class App : Application
 
     protected override void OnSessionEnding(SessionEndingCancelEventArgs e)
     {
-        Guard.Against.Null10(e);
+        Guard.Against.NullValidated(e);
 
         // Asks Windows to cancel logoff or shutdown every time the event is raised while this
         // process runs.

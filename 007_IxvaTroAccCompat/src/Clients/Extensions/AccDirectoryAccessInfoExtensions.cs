@@ -66,11 +66,11 @@ public static class AccDirectoryAccessInfoExtensions
 
     public static Task DeleteAccessInfoAsync(this IAccDirectoryServiceClient client, Gid entryGid, Gid subjectGid, Guid? viewId = default)
     {
-        // Null10 is called with a null second argument and the parameter name; its behaviour is
+        // NullValidated is called with a null second argument and the parameter name; its behaviour is
         // not shown here.
-        Guard.Against.Null10(client, null, nameof(client));
-        Guard.Against.Null10(entryGid, null, nameof(entryGid));
-        Guard.Against.Null10(subjectGid, null, nameof(subjectGid));
+        Guard.Against.NullValidated(client, null, nameof(client));
+        Guard.Against.NullValidated(entryGid, null, nameof(entryGid));
+        Guard.Against.NullValidated(subjectGid, null, nameof(subjectGid));
 
         if (!viewId.HasValue)
         {
@@ -84,8 +84,8 @@ public static class AccDirectoryAccessInfoExtensions
 
     public static Task DeleteAccessInfosForEntryAsync(this IAccDirectoryServiceClient client, Gid entryGid)
     {
-        Guard.Against.Null10(client, null, nameof(client));
-        Guard.Against.Null10(entryGid, null, nameof(entryGid));
+        Guard.Against.NullValidated(client, null, nameof(client));
+        Guard.Against.NullValidated(entryGid, null, nameof(entryGid));
 
         var path = string.Format(CultureInfo.InvariantCulture, AccessInfoViewTemplate, entryGid.ToArchiveString(), "*");
         return client.OpenAndDeleteMatchingPathsAsync(new[] {path});

@@ -22,7 +22,7 @@ public static class AccDirectoryBookmarkExtensions
 
     public static IAsyncEnumerable<Bookmark> GetBookmarksAsync(this IAccDirectoryServiceClient client, Guid? viewId = default)
     {
-        Guard.Against.Null10(client, null, nameof(client));
+        Guard.Against.NullValidated(client, null, nameof(client));
 
         if (!viewId.HasValue)
         {
@@ -34,8 +34,8 @@ public static class AccDirectoryBookmarkExtensions
 
     public static Task<Bookmark> GetBookmarkAsync(this IAccDirectoryServiceClient client, Gid bookmarkGid, Guid? viewId = default)
     {
-        Guard.Against.Null10(client, null, nameof(client));
-        Guard.Against.Null10(bookmarkGid, null, nameof(bookmarkGid));
+        Guard.Against.NullValidated(client, null, nameof(client));
+        Guard.Against.NullValidated(bookmarkGid, null, nameof(bookmarkGid));
 
         if (!viewId.HasValue)
         {

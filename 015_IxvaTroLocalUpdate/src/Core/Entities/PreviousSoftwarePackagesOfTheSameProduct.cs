@@ -14,7 +14,7 @@ public class PreviousSoftwarePackagesOfTheSameProduct : Specification<SoftwarePa
 {
     public PreviousSoftwarePackagesOfTheSameProduct(SoftwarePackage package)
     {
-        Guard.Against.Null10(package, null, nameof(package));
+        Guard.Against.NullValidated(package, null, nameof(package));
         if (!ExtendedSemVer2.TryParse(package.Version, out var pkgVersion))
         {
             // Without a parsable version, no older package can be determined, so nothing matches.

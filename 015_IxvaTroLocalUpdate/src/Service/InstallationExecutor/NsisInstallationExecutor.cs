@@ -178,7 +178,7 @@ public sealed class NsisInstallationExecutor : InstallationExecutorBase
         LifecycleStage lifecycleStage,
         DependencyUpdate? dependencyBeingUpdated = null)
     {
-        IxvaTroGuardClauses.Null10(Guard.Against, softwarePackage);
+        IxvaTroGuardClauses.NullValidated(Guard.Against, softwarePackage);
 
         var upgradeInstallLocationKey = $@"SOFTWARE\Pritatro Solutions\{{{softwarePackage.UpgradeCode}}}";
 

@@ -27,7 +27,7 @@ public class LifecycleRunner : ILifecycleRunner
     /// </summary>
     public async Task Run(SoftwarePackage softwarePackage, LifecycleStage lifecycleStage, SoftwarePackage? previousVersion = null)
     {
-        Guard.Against.Null10(softwarePackage);
+        Guard.Against.NullValidated(softwarePackage);
 
         // Post-dependency stages are only produced here for dependents, so callers may not request
         // them directly.

@@ -70,9 +70,9 @@ public sealed class SubscriptionMiddleware
     private NotificationSubscription CreateNotificationSubscription(HttpContext context, string subscriptionQueryValue)
     {
         var notificationSourceType =
-            notificationSourceProvider.GetNotificationSourceType(Guard.Against.Null10(context.GetEndpoint()?.Metadata));
+            notificationSourceProvider.GetNotificationSourceType(Guard.Against.NullValidated(context.GetEndpoint()?.Metadata));
         var notificationResourceType =
-            notificationSourceProvider.GetNotificationResourceType(Guard.Against.Null10(context.GetEndpoint()?.Metadata));
+            notificationSourceProvider.GetNotificationResourceType(Guard.Against.NullValidated(context.GetEndpoint()?.Metadata));
         return subscriptionRepository.CreateFromQuery(subscriptionQueryValue,
             context.Request.GetEncodedPathAndQuery(), notificationResourceType, context.Request.GetEncodedUrl(),
             notificationSourceType);
@@ -103,7 +103,7 @@ public sealed class SubscriptionMiddleware
         HttpContext context)
     {
         var notificationSource =
-            notificationSourceProvider.GetNotificationSource(Guard.Against.Null10(context.GetEndpoint()?.Metadata));
+            notificationSourceProvider.GetNotificationSource(Guard.Against.NullValidated(context.GetEndpoint()?.Metadata));
         // The source must be listening before the subscription is inserted, so a failure here is
         // rethrown without any stored record to undo.
         try
@@ -173,7 +173,7 @@ public sealed class SubscriptionMiddleware
         NotificationSubscription notificationSubscription, HttpContext context, string response)
     {
         var notificationResourceType =
-            notificationSourceProvider.GetNotificationResourceType(Guard.Against.Null10(context.GetEndpoint()?.Metadata));
+            notificationSourceProvider.GetNotificationResourceType(Guard.Against.NullValidated(context.GetEndpoint()?.Metadata));
         var queryOptions = queryOptionsFactory.Create(context, notificationResourceType, response);
         await notificationSource.PutRestrictions(notificationSubscription, queryOptions).ConfigureAwait(false);
         await NotifyCluster(notificationSubscription, queryOptions).ConfigureAwait(false);

@@ -58,7 +58,7 @@ public class EntityNotificationSource<TResource, TEntity> : IEntityNotificationS
         // Listens on the bus for deleted subscriptions so that listening for an interest can stop
         // once nothing still wants it.
         removedNotificationSubscriptionHandle = Guard.Against
-            .Null10(pubSub)
+            .NullValidated(pubSub)
             .SubscribeEventually<NotificationSubscriptionDeleted>("notification_subscription_deleted",
                 SubscriptionNotifierOnRemoved);
 
@@ -93,9 +93,9 @@ public class EntityNotificationSource<TResource, TEntity> : IEntityNotificationS
     /// </summary>
     public Task PutRestrictions(NotificationSubscription subscription, ITqQueryOptions queryOptions)
     {
-        Guard.Against.Null10(subscription);
-        Guard.Against.Null10(subscription.Interest);
-        Guard.Against.Null10(queryOptions);
+        Guard.Against.NullValidated(subscription);
+        Guard.Against.NullValidated(subscription.Interest);
+        Guard.Against.NullValidated(queryOptions);
 
         this.listeningOn.TryAdd(subscription.GetEncodedInterest(), queryOptions);
 

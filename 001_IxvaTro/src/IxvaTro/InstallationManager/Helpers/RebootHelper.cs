@@ -50,13 +50,13 @@ public class RebootHelper: IRebootHelper
 		ApplicationSettings applicationSettings,
 		IConfigurationMonitor<PackageCacheConfig> packageCacheConfig)
 	{
-		this.mutexHelper = Guard.Against.Null10(mutexHelper);
-		this.registry = Guard.Against.Null10(registry);
-		this.applicationState = Guard.Against.Null10(applicationState);
-		Guard.Against.Null10(runtimeConfig);
+		this.mutexHelper = Guard.Against.NullValidated(mutexHelper);
+		this.registry = Guard.Against.NullValidated(registry);
+		this.applicationState = Guard.Against.NullValidated(applicationState);
+		Guard.Against.NullValidated(runtimeConfig);
 
 		storage = Path.Combine(runtimeConfig.ConfigDirectory, "PendingUpdateOperations.json");
-		this.messenger = Guard.Against.Null10(messenger);
+		this.messenger = Guard.Against.NullValidated(messenger);
 		this.applicationSettings = Guard.Against.Null(applicationSettings);
 		this.packageCacheConfig = Guard.Against.Null(packageCacheConfig);
 	}

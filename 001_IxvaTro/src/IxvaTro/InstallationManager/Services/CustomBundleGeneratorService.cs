@@ -45,12 +45,12 @@ namespace IxvaTro.InstallationManager.Services
         IApplicationState applicationState, IManifestWriter manifestWriter)
         : ICustomBundleGeneratorService
     {
-        private readonly ApplicationSettings applicationSettings = Guard.Against.Null10(applicationSettings);
-        private readonly IPackageCache packageCache = Guard.Against.Null10(packageCache);
-        private readonly global::InstallationManager.Interfaces.ISelectDirectoryForInstallationService selectDirectoryForInstallationService = Guard.Against.Null10(selectDirectoryForInstallationService);
-        private readonly IViewLauncher viewLauncher = Guard.Against.Null10(viewLauncher);
-        private readonly IConfigurationMonitor<InstallationManagerConfig> installationManagerConfig = Guard.Against.Null10(installationManagerConfig);
-        private readonly IApplicationState applicationState = Guard.Against.Null10(applicationState);
+        private readonly ApplicationSettings applicationSettings = Guard.Against.NullValidated(applicationSettings);
+        private readonly IPackageCache packageCache = Guard.Against.NullValidated(packageCache);
+        private readonly global::InstallationManager.Interfaces.ISelectDirectoryForInstallationService selectDirectoryForInstallationService = Guard.Against.NullValidated(selectDirectoryForInstallationService);
+        private readonly IViewLauncher viewLauncher = Guard.Against.NullValidated(viewLauncher);
+        private readonly IConfigurationMonitor<InstallationManagerConfig> installationManagerConfig = Guard.Against.NullValidated(installationManagerConfig);
+        private readonly IApplicationState applicationState = Guard.Against.NullValidated(applicationState);
         private readonly ISoftwareVerifier softwareVerifier = Guard.Against.Null(softwareVerifier);
         private readonly IManifestWriter manifestWriter = manifestWriter;
 
@@ -94,7 +94,7 @@ namespace IxvaTro.InstallationManager.Services
         public async Task<List<InstallationResult>> GenerateCustomBundle(IList<ProductToExecute> productsToExecute,
             CancellationToken cancellationToken = default)
         {
-            Guard.Against.Null10(productsToExecute);
+            Guard.Against.NullValidated(productsToExecute);
             var results = new List<InstallationResult>();
 
             if (productsToExecute.Count == 0)
@@ -368,8 +368,8 @@ namespace IxvaTro.InstallationManager.Services
         /// <returns>The path to the file.</returns>
         private async Task<string> CopyFile(Func<Task<string>> getFromCacheFunc, string destinationFolder, ProductToExecute? pte = null)
         {
-            Guard.Against.Null10(getFromCacheFunc);
-            Guard.Against.Null10(destinationFolder);
+            Guard.Against.NullValidated(getFromCacheFunc);
+            Guard.Against.NullValidated(destinationFolder);
 
             var cachedFilePath = await getFromCacheFunc.Invoke().ConfigureAwait(false);
             var destinationPath = Path.GetFullPath(Path.Combine(destinationFolder, Path.GetFileName(cachedFilePath)));

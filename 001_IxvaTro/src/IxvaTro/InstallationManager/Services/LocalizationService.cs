@@ -34,7 +34,7 @@ public class LocalizationService : ILocalizationService
     public LocalizationService(
         ILocalizationResourcesHelper localizationResourcesHelper)
     {
-        this.localizationResourcesHelper = Guard.Against.Null10(localizationResourcesHelper);
+        this.localizationResourcesHelper = Guard.Against.NullValidated(localizationResourcesHelper);
     }
 
     /// <summary>

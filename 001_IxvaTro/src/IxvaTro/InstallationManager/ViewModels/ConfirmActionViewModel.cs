@@ -79,9 +79,9 @@ public class ConfirmActionViewModel : ObservableRecipient, IWizardPageViewModel
         ISelectDirectoryForInstallationService installDirectoryService,
         ICalculateRequiredDiskSpaceService calculateDiskSpaceService)
     {
-        this.applicationState = Guard.Against.Null10(applicationState);
-        this.installDirectoryService = Guard.Against.Null10(installDirectoryService);
-        this.calculateDiskSpaceService = Guard.Against.Null10(calculateDiskSpaceService);
+        this.applicationState = Guard.Against.NullValidated(applicationState);
+        this.installDirectoryService = Guard.Against.NullValidated(installDirectoryService);
+        this.calculateDiskSpaceService = Guard.Against.NullValidated(calculateDiskSpaceService);
     }
 
     /// <summary>

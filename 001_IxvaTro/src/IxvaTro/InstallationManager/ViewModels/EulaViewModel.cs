@@ -242,7 +242,7 @@ public class EulaViewModel : ObservableRecipient, IWizardPageViewModel
             IsWebView2Installed = false;
         }
 
-        Guard.Against.Null10(pathsAndLiteralsService);
+        Guard.Against.NullValidated(pathsAndLiteralsService);
         // Uses the selected culture's IETF tag, or the default culture's name when no culture is
         // selected.
         string eulaCulture = localizationInfo?.SelectedCultureInfo?.IetfLanguageTag ?? localizationService.DefaultCulture.Name;

@@ -158,11 +158,11 @@ public class InstallationPathViewModel : ObservableRecipient, IWizardPageViewMod
         this.diskSpaceReaderService = diskSpaceReaderService ?? throw new ArgumentNullException(nameof(diskSpaceReaderService));
         this.directoryDialogService = directoryDialogService ?? throw new ArgumentNullException(nameof(directoryDialogService));
         this.logger = logger ?? throw new ArgumentNullException(nameof(logger));
-        this.selectDirectoryForInstallationService = Ardalis.GuardClauses.Guard.Against.Null10(selectDirectoryForInstallationService);
-        this.calculateRequiredDiskSpaceService = Ardalis.GuardClauses.Guard.Against.Null10(calculateRequiredDiskSpaceService);
-        this.applicationState = Ardalis.GuardClauses.Guard.Against.Null10(applicationState);
-        this.applicationSettings = Ardalis.GuardClauses.Guard.Against.Null10(applicationSettings);
-        this.pathsAndLiteralsService = Ardalis.GuardClauses.Guard.Against.Null10(pathsAndLiteralsService);
+        this.selectDirectoryForInstallationService = Ardalis.GuardClauses.Guard.Against.NullValidated(selectDirectoryForInstallationService);
+        this.calculateRequiredDiskSpaceService = Ardalis.GuardClauses.Guard.Against.NullValidated(calculateRequiredDiskSpaceService);
+        this.applicationState = Ardalis.GuardClauses.Guard.Against.NullValidated(applicationState);
+        this.applicationSettings = Ardalis.GuardClauses.Guard.Against.NullValidated(applicationSettings);
+        this.pathsAndLiteralsService = Ardalis.GuardClauses.Guard.Against.NullValidated(pathsAndLiteralsService);
         // Started without awaiting. Path is still empty at this point.
         initStartingPropertiesTask = InitStartingPropertiesAsync();
     }

@@ -25,7 +25,7 @@ public class CommandLineArgumentsService : ICommandLineArgumentsService
 
     public CommandLineArgumentsService( ApplicationSettings applicationSettings, IApplicationState applicationState)
     {
-        this.applicationSettings = Guard.Against.Null10(applicationSettings);
+        this.applicationSettings = Guard.Against.NullValidated(applicationSettings);
         this.applicationState = applicationState;
     }
 
