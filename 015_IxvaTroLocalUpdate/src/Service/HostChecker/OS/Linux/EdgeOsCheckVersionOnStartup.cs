@@ -180,11 +180,11 @@ public class EdgeOsCheckVersionOnStartup : IApplicationInitializer
         // Unknown platform ids throw, which fails Init for that appliance.
         return platformId switch
         {
-            2 => "1ee267a1-0002-437f-a9ce-f869d27a1ba0",
-            7 => "1ee267a1-0007-437f-a9ce-f869d27a1ba0",
-            8 => "1ee267a1-0008-437f-a9ce-f869d27a1ba0",
-            9 => "1ee267a1-0009-437f-a9ce-f869d27a1ba0",
-            10 => "1ee267a1-0010-437f-a9ce-f869d27a1ba0",
+            2 => UpgradeCode.ENVR1ApplianceFirmware,
+            7 => UpgradeCode.EsRuggedApplianceFirmware,
+            8 => UpgradeCode.AiNvrApplianceFirmware,
+            9 => UpgradeCode.AiGen2ApplianceFirmware,
+            10 => UpgradeCode.ENVR2ApplianceFirmware,
             _ => throw new ArgumentException("Unknown platform", nameof(platformId)),
         };
     }
