@@ -15,20 +15,20 @@ public class Enum2BoolConverter : SingletonConverter<Enum2BoolConverter>, System
     {
         Guard.Against.Null(value);
 
-        long arg0, arg1;
+        long valueBits, parameterBits;
         if (System.Enum.GetUnderlyingType(value.GetType()) == typeof(Int64))
         {
-            arg0 = (Int64)value;
+            valueBits = (Int64)value;
             // The parameter must be a member name of the value's enum type, or parsing throws.
-            arg1 = (Int64)System.Enum.Parse(value.GetType(), parameter as string);
+            parameterBits = (Int64)System.Enum.Parse(value.GetType(), parameter as string);
         }
         else
         {
-            arg0 = (Int32)value;
-            arg1 = (Int32)System.Enum.Parse(value.GetType(), parameter as string);
+            valueBits = (Int32)value;
+            parameterBits = (Int32)System.Enum.Parse(value.GetType(), parameter as string);
         }
 
-        return (arg0 == arg1);
+        return (valueBits == parameterBits);
     }
 
     public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)

@@ -15,21 +15,21 @@ public class Enum2NegVisibilityConverter : SingletonConverter<Enum2NegVisibility
     {
         Guard.Against.Null(value);
 
-        long arg0, arg1;
+        long valueBits, parameterBits;
         if (value.GetType().IsEnum && System.Enum.GetUnderlyingType(value.GetType()) == typeof(long))
         {
-            arg0 = (long)value;
-            arg1 = (long)System.Enum.Parse(value.GetType(), parameter as string);
+            valueBits = (long)value;
+            parameterBits = (long)System.Enum.Parse(value.GetType(), parameter as string);
         }
         else
         {
             // Anything not Int64 backed is unboxed as int, so only int-backed enums work in this
             // path.
-            arg0 = (int)value;
-            arg1 = (int)System.Enum.Parse(value.GetType(), parameter as string);
+            valueBits = (int)value;
+            parameterBits = (int)System.Enum.Parse(value.GetType(), parameter as string);
         }
 
-        return (arg0 == arg1 ? Visibility.Collapsed : Visibility.Visible);
+        return (valueBits == parameterBits ? Visibility.Collapsed : Visibility.Visible);
     }
 
     public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)

@@ -24,13 +24,13 @@ public class Flag2BoolConverter : SingletonConverter<Flag2BoolConverter>, System
             return Binding.DoNothing;
         }
 
-        long arg0, arg1;
+        long valueBits, parameterBits;
         // Signed 64-bit enums are tested with long arithmetic; unsigned 64-bit ones need their own
         // ulong branch to avoid the cast failing.
         if (Enum.GetUnderlyingType(value.GetType()) == typeof(Int64))
         {
-            arg0 = (Int64)value;
-            arg1 = (Int64)Enum.Parse(value.GetType(), parameter as string);
+            valueBits = (Int64)value;
+            parameterBits = (Int64)Enum.Parse(value.GetType(), parameter as string);
         }
         else if (Enum.GetUnderlyingType(value.GetType()) == typeof(UInt64))
         {
@@ -51,12 +51,12 @@ public class Flag2BoolConverter : SingletonConverter<Flag2BoolConverter>, System
         }
         else
         {
-            arg0 = (Int32)value;
-            arg1 = (Int32)Enum.Parse(value.GetType(), parameter as string);
+            valueBits = (Int32)value;
+            parameterBits = (Int32)Enum.Parse(value.GetType(), parameter as string);
         }
 
         // Any shared bit counts; for example, value 0b0110 with parameter 0b0100 gives 4, so true.
-        if ((arg0 & arg1) > 0)
+        if ((valueBits & parameterBits) > 0)
         {
             return true;
         }

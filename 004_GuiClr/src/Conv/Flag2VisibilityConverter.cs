@@ -16,11 +16,11 @@ public class Flag2VisibilityConverter : SingletonConverter<Flag2VisibilityConver
         Guard.Against.Null(value);
         Guard.Against.Null(parameter);
 
-        long arg0, arg1;
+        long valueBits, parameterBits;
         if (value.GetType().IsEnum && System.Enum.GetUnderlyingType(value.GetType()) == typeof(long))
         {
-            arg0 = (long)value;
-            arg1 = (long)System.Enum.Parse(value.GetType(), parameter as string);
+            valueBits = (long)value;
+            parameterBits = (long)System.Enum.Parse(value.GetType(), parameter as string);
         }
         else
         {
@@ -39,19 +39,19 @@ public class Flag2VisibilityConverter : SingletonConverter<Flag2VisibilityConver
             }
             else
             {
-                arg0 = (int)value;
+                valueBits = (int)value;
                 string str = parameter as string;
                 if (str is null) {
                     // Non-string parameters are parsed via ToString, so an enum value can be
                     // passed directly as the parameter.
                     str = parameter.ToString();
                 }
-                arg1 = (int)System.Enum.Parse(value.GetType(), str);
+                parameterBits = (int)System.Enum.Parse(value.GetType(), str);
             }
         }
 
         // Any overlapping bit shows the target; a parameter of 0 always collapses it.
-        if ((arg0 & arg1) > 0)
+        if ((valueBits & parameterBits) > 0)
         {
             return Visibility.Visible;
         }
