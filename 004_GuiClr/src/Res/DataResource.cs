@@ -114,8 +114,7 @@ public class DataResourceBindingExtension : MarkupExtension
                     return this;
                 }
 
-                var tmp = dependencyObject.GetValue(dp);
-                return tmp;
+                return dependencyObject.GetValue(dp);
             }
         }
 
