@@ -37,20 +37,7 @@ public record AccGroupAttributes
     /// <returns>True when equal</returns>
     public virtual bool Equals(AccGroupAttributes? other)
     {
-        if (other is null || EqualityContract != other.EqualityContract)
-        {
-            return false;
-        }
-
-        for (var i = 0; i < NumAttributes; i++)
-        {
-            if (bitArray[i] != other.bitArray[i])
-            {
-                return false;
-            }
-        }
-
-        return true;
+        return other is not null && EqualityContract == other.EqualityContract && ToByteArray().AsSpan().SequenceEqual(other.ToByteArray());
     }
 
     /// <summary>
@@ -59,13 +46,9 @@ public record AccGroupAttributes
     /// <returns>The hash code</returns>
     public override int GetHashCode()
     {
-        var hash = 0;
-        for (var i = 0; i < NumAttributes; i++)
-        {
-            hash = (hash << 1) | (bitArray[i] ? 1 : 0);
-        }
-
-        return hash;
+        var hash = new HashCode();
+        hash.AddBytes(ToByteArray());
+        return hash.ToHashCode();
     }
 
     /// <summary>

@@ -34,27 +34,15 @@ public record AccUserAttributes
     /// </summary>
     public virtual bool Equals(AccUserAttributes? other)
     {
-        return other is not null && EqualityContract == other.EqualityContract && ToInt32() == other.ToInt32();
+        return other is not null && EqualityContract == other.EqualityContract && ToByteArray().AsSpan().SequenceEqual(other.ToByteArray());
     }
 
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        return ToInt32();
-    }
-
-    private int ToInt32()
-    {
-        var value = 0;
-        for (var i = 0; i < NumAttributes; i++)
-        {
-            if (bitArray.Get(i))
-            {
-                value |= 1 << i;
-            }
-        }
-
-        return value;
+        var hash = new HashCode();
+        hash.AddBytes(ToByteArray());
+        return hash.ToHashCode();
     }
 
     /// <summary>
