@@ -86,24 +86,20 @@ public partial class MP4Writer : IMP4Writer
             return false;
         }
 
-        if (!CodecInit(pInputFormatContext, pOutputFormatContext))
-        {
-            VmsLogger.Logger(this).Error("Failed to create codecs");
-            ffmpeg.avformat_close_input(&pInputFormatContext);
-            this.FreeCodecContexts();
-            return false;
-        }
-
-        if (!InitializeFilterPerStream(pInputFormatContext, timestampOffset))
-        {
-            VmsLogger.Logger(this).Error("Failed to create codecs");
-            ffmpeg.avformat_close_input(&pInputFormatContext);
-            this.FreeCodecContexts();
-            return false;
-        }
-
         try
         {
+            if (!CodecInit(pInputFormatContext, pOutputFormatContext))
+            {
+                VmsLogger.Logger(this).Error("Failed to create codecs");
+                return false;
+            }
+
+            if (!InitializeFilterPerStream(pInputFormatContext, timestampOffset))
+            {
+                VmsLogger.Logger(this).Error("Failed to create codecs");
+                return false;
+            }
+
             this.WriteFileHeader();
             if (!this.bHeaderWritten)
             {
@@ -114,8 +110,8 @@ public partial class MP4Writer : IMP4Writer
         }
         finally
         {
-            // Always runs, even if writing throws. The per-call codec contexts are freed so the
-            // next input sets them up again.
+            // Always runs, also when set-up fails or writing throws. The per-call codec contexts are
+            // freed so the next input sets them up again.
             ffmpeg.avformat_close_input(&pInputFormatContext);
             this.FreeCodecContexts();
         }
