@@ -39,9 +39,6 @@ public class TqClient<TConfig> : ITqClient, IDisposable
         // The endpoint is read once here; later changes arrive only through ConfigChanged.
         tqClient = new BasicTqClient(configMonitor.Config.Endpoint, certificateStore, extraHeaders, false, serverInfoService, clusterInfoService);
         httpClient = tqClient.HttpClientConfig.CreateHttpClient();
-        // The endpoint at start; SendRawRequestAsync resolves each request against the current
-        // endpoint itself, so this is not changed later.
-        httpClient.BaseAddress = Endpoint;
 
         // ReSharper disable once RedundantNameQualifier
         configMonitor.ConfigChanged += ConfigMonitor_ConfigChanged;
