@@ -88,6 +88,13 @@ public abstract class JsonFileBackedRepositoryBase<T> : InMemoryRepository<T>
                     result++;
                 });
 
+        // Untracked entities (new ones, ones read with noTracking) were written too; marked saved,
+        // a later save neither writes nor concurrency-checks them again.
+        foreach (var entity in Items.Where(e => e.IsDirty()))
+        {
+            entity.AfterSaving();
+        }
+
         // Counts only tracked dirty entities. Ones read with noTracking may be written but are
         // never counted or reported.
         return result;
