@@ -8,7 +8,7 @@ using Zalvivan.V1;
 namespace IxvaTro.Zalvivan.Framework.OptimisticConcurrency;
 
 [Component]
-internal class OptimisticConcurrencyExceptionTranslator : IExceptionTranslator
+public class OptimisticConcurrencyExceptionTranslator : IExceptionTranslator
 {
     /// <summary>
     /// Only OptimisticConcurrencyFailedException is mapped, and because the check uses "is", its

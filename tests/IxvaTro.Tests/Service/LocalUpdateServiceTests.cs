@@ -96,6 +96,14 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
     }
 
     [Fact]
+    public void Save_that_still_conflicts_after_the_retries_is_answered_as_a_data_conflict()
+    {
+        var conflict = new IxvaTro.Framework.Api.Repository.OptimisticConcurrencyFailedException("Optimistic concurrency failed!");
+        Assert.Contains(lus.Services.GetServices<IxvaTro.Zalvivan.Common.IExceptionTranslator>(), translator =>
+            translator.TryTranslate(conflict, out var error, out var status) && status == HttpStatusCode.Forbidden && error.CodeEnum == global::Zalvivan.V1.ZalvivanCode.DataConflict);
+    }
+
+    [Fact]
     public void Shell_lists_the_registered_commands()
     {
         var results = new List<object>();
