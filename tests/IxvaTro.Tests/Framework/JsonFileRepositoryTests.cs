@@ -16,20 +16,22 @@ public sealed class JsonFileRepositoryTests
     public async Task An_entity_added_here_and_changed_elsewhere_is_neither_refused_nor_overwritten_by_a_later_save_here()
     {
         var config = new JsonRepositoryConfig { StorageDirectory = Directory.CreateTempSubdirectory("repo-").FullName };
+        JsonFilePerEntityBackedRepository<SoftwareUpdate> Repository() => new(JsonSerialization.SerializerSettings, config, null);
+
         // As SoftwareUpdatesController adds a dependency's update, then the requested one.
-        var request = new JsonFilePerEntityBackedRepository<SoftwareUpdate>(JsonSerialization.SerializerSettings, config, null);
+        var request = Repository();
         var dependency = await request.AddAsync(new SoftwareUpdate("dependency") { Status = SoftwareUpdateOperationStatus.Pending });
 
         // The background loop, woken by the add, records the dependency's detected state.
         await Task.Delay(50);
-        var background = new JsonFilePerEntityBackedRepository<SoftwareUpdate>(JsonSerialization.SerializerSettings, config, null);
+        var background = Repository();
         var seen = await background.GetByIdAsync(dependency.Id);
         seen!.CurrentState = SoftwareUpdateState.NotInstalled;
         await background.UpdateAsync(seen);
 
         await request.AddAsync(new SoftwareUpdate("requested") { Dependencies = [dependency.Id] });
 
-        var reread = new JsonFilePerEntityBackedRepository<SoftwareUpdate>(JsonSerialization.SerializerSettings, config, null);
+        var reread = Repository();
         Assert.Equal(SoftwareUpdateState.NotInstalled, (await reread.GetByIdAsync(dependency.Id))!.CurrentState);
         Directory.Delete(config.StorageDirectory, true);
     }
