@@ -40,8 +40,10 @@ namespace GuiClr.Containers {
         throw new System.ArgumentNullException();
       }
 
-      //Value can be null, but we don't create the dictionary entry
+      //Value can be null, but we don't create the dictionary entry; an existing one is removed,
+      //so the null replaces the old value
       if (value == null) {
+        Remove(key);
         return;
       }
 
