@@ -33,9 +33,9 @@ public class Enum2BoolConverter : SingletonConverter<Enum2BoolConverter>, System
 
     public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
     {
-        // Returns the enum member named by the parameter, regardless of the bound value; null
-        // while EnumType is unset.
-        return EnumType is not null ? System.Enum.Parse(EnumType, parameter as string) : null;
+        // Returns the enum member named by the parameter when the target turns true; a false target
+        // (another member was chosen) leaves the source untouched. Null while EnumType is unset.
+        return EnumType is null ? null : value is true ? System.Enum.Parse(EnumType, parameter as string) : Binding.DoNothing;
     }
 
     public System.Type? EnumType

@@ -33,9 +33,10 @@ public class Enum2NegBoolConverter : SingletonConverter<Enum2NegBoolConverter>, 
 
     public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
     {
-        // Yields the member named by the parameter whatever the bound value; null until EnumType
-        // is set.
-        return EnumType is not null ? System.Enum.Parse(EnumType, parameter as string) : null;
+        // Yields the member named by the parameter when the target turns false (the value equals
+        // it); a true target names no single member, so the source is left untouched. Null until
+        // EnumType is set.
+        return EnumType is null ? null : value is false ? System.Enum.Parse(EnumType, parameter as string) : Binding.DoNothing;
     }
 
     public System.Type? EnumType
