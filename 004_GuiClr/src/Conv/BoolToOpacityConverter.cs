@@ -23,9 +23,9 @@ public class BoolToOpacityConverter : SingletonConverter<BoolToOpacityConverter>
         bool flag = (bool) value;
         
         double targetOpacity;
-        // A parameter that does not parse, such as "half", leaves the element fully opaque rather
-        // than failing.
-        if (!double.TryParse(parameter.ToString(), out targetOpacity))
+        // The parameter is read invariantly, as markup writes it ("0.5"). A parameter that does not
+        // parse, such as "half", leaves the element fully opaque rather than failing.
+        if (!double.TryParse(System.Convert.ToString(parameter, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out targetOpacity))
             return k_maxOpacity;
         
         return flag ? k_maxOpacity : targetOpacity;
