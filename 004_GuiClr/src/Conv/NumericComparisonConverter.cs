@@ -19,17 +19,18 @@ public abstract class NumericComparisonConverter<T> : SingletonConverter<T>, IVa
     #region IValueConverter Implementation
 
     /// <summary>
-    /// The parameter is converted to the value's type; any conversion failure, such as "abc" or a
-    /// negative number for a uint, is swallowed and gives false.
+    /// The parameter is converted to the value's type, a string read invariantly as markup writes
+    /// it ("0.5"); any conversion failure, such as "abc" or a negative number for a uint, is
+    /// swallowed and gives false.
     /// </summary>
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
         try
         {
             if (value is double)
-                return Compare((double) value, System.Convert.ToDouble(parameter));
+                return Compare((double) value, System.Convert.ToDouble(parameter, CultureInfo.InvariantCulture));
             if (value is float)
-                return Compare((float) value, System.Convert.ToSingle(parameter));
+                return Compare((float) value, System.Convert.ToSingle(parameter, CultureInfo.InvariantCulture));
             if (value is int)
                 return Compare((int) value, System.Convert.ToInt32(parameter));
             if (value is uint)
