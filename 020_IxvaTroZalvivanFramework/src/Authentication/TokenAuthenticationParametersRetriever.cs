@@ -56,11 +56,12 @@ public sealed class TokenAuthenticationParametersRetriever : ITokenAuthenticatio
         try
         {
             // The cache holds parameters for a single kid only, so a token with a different kid
-            // replaces the entry and forces a new fetch.
+            // replaces the entry and forces a new fetch. The kid is stored only once the fetch has
+            // succeeded, so a failed fetch is retried for that kid.
             if (cachedLocalAuthenticationParameters.Kid != kid || cachedLocalAuthenticationParameters.TokenValidationParams is null)
             {
-                cachedLocalAuthenticationParameters.Kid = kid;
                 cachedLocalAuthenticationParameters.TokenValidationParams = await tqClient.GetTokenAuthenticationParametersAsync().ConfigureAwait(false);
+                cachedLocalAuthenticationParameters.Kid = kid;
             }
         }
         finally
@@ -79,10 +80,10 @@ public sealed class TokenAuthenticationParametersRetriever : ITokenAuthenticatio
         try
         {
             // A null parameter value also forces a fetch, so a first call, or a call after a fetch
-            // that threw before assignment, retries instead of returning null.
+            // that threw before assignment, retries instead of returning null. The kid is stored
+            // only once the fetch has succeeded, so a failed fetch is retried for that kid.
             if (cachedCloudAuthenticationParameters.Kid != kid || cachedCloudAuthenticationParameters.TokenValidationParams is null)
             {
-                cachedCloudAuthenticationParameters.Kid = kid;
                 // The keys come from the cloud's JWKS, not from the token, so any key in the
                 // fetched set can validate a token whatever its kid.
                 var signingKeys = await FetchSigningKeys().ConfigureAwait(false);
@@ -99,6 +100,7 @@ public sealed class TokenAuthenticationParametersRetriever : ITokenAuthenticatio
                     RequireSignedTokens = true,
                     ClockSkew = TimeSpan.FromSeconds(60)
                 };
+                cachedCloudAuthenticationParameters.Kid = kid;
             }
         }
         finally

@@ -1,4 +1,5 @@
 using System.Reactive.Concurrency;
+using System.Security.Cryptography;
 using System.Text.Json.Nodes;
 using Gateway;
 using IxvaTro.Common.DependencyInjection;
@@ -9,9 +10,16 @@ using IxvaTro.Framework.Kernel.Configuration;
 using IxvaTro.Framework.Kernel.Crypto;
 using IxvaTro.Zalvivan.Common.Client;
 using IxvaTro.Zalvivan.Common.ServiceRegistry;
+using IxvaTro.Zalvivan.Framework.Authentication;
 using IxvaTro.Zalvivan.Framework.Gateway;
 using IxvaTro.Zalvivan.Framework.ServiceRegistry;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.IdentityModel.Tokens;
 using Xunit;
 
@@ -62,6 +70,72 @@ public sealed class GatewayClientTests : IAsyncLifetime
 
         var uris = await tqClient.GetAuthenticationDiscoveryUriInfoAsync();
         Assert.Equal(new Uri(gateway.BaseAddress, ".well-known/openid-configuration/jwks"), uris.JwksUri);
+    }
+
+    [Fact]
+    public async Task LocalTokenParameters_AfterAFailedFetchForANewKid_AreFetchedAgainForThatKid()
+    {
+        using var retriever = new TokenAuthenticationParametersRetriever(tqClient, certificateStore,
+            new ConfigurationMonitor<AuthenticationParametersRetrieverConfig>(configuration));
+        await retriever.GetLocalTokenValidationParametersByKidAsync("old");
+
+        // The gateway's key is rotated; the first fetch for the new kid fails (gateway unreachable).
+        await using var rotated = await GatewayServer.StartAsync();
+        using var http = new HttpClient();
+        string kid = (string)JsonNode.Parse(await http.GetStringAsync(new Uri(rotated.BaseAddress, ".well-known/openid-configuration/jwks")))!["keys"]![0]!["kid"]!;
+        SetConfig("Gateway:Endpoint", "http://127.0.0.1:1/");
+        await Assert.ThrowsAsync<InvalidOperationException>(() => retriever.GetLocalTokenValidationParametersByKidAsync(kid));
+
+        SetConfig("Gateway:Endpoint", rotated.BaseAddress.ToString());
+        TokenValidationParameters parameters = await retriever.GetLocalTokenValidationParametersByKidAsync(kid);
+        Assert.Equal(kid, Assert.Single(parameters.IssuerSigningKeys).KeyId);
+    }
+
+    [Fact]
+    public async Task CloudTokenParameters_AfterAFailedFetchForANewKid_AreFetchedAgainForThatKid()
+    {
+        // The cloud's JWKS action: answers the current key set, or fails while there is none.
+        string? jwks = CloudJwks("old");
+        WebApplicationBuilder builder = WebApplication.CreateSlimBuilder();
+        builder.WebHost.UseUrls("http://127.0.0.1:0");
+        await using WebApplication cloud = builder.Build();
+        cloud.Run(context =>
+        {
+            context.Response.StatusCode = jwks is null ? StatusCodes.Status503ServiceUnavailable : StatusCodes.Status200OK;
+            return context.Response.WriteAsync(jwks ?? "");
+        });
+        await cloud.StartAsync();
+        SetConfig("AuthenticationParameters:TokenAuthBaseUrl", cloud.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses.First());
+        using var retriever = new TokenAuthenticationParametersRetriever(tqClient, certificateStore,
+            new ConfigurationMonitor<AuthenticationParametersRetrieverConfig>(configuration));
+        await retriever.GetCloudTokenValidationParametersByKidAsync("old");
+
+        jwks = null;
+        await Assert.ThrowsAnyAsync<Exception>(() => retriever.GetCloudTokenValidationParametersByKidAsync("new"));
+
+        jwks = CloudJwks("new");
+        TokenValidationParameters parameters = await retriever.GetCloudTokenValidationParametersByKidAsync("new");
+        Assert.Equal("new", Assert.Single(parameters.IssuerSigningKeys).KeyId);
+    }
+
+    private void SetConfig(string key, string value)
+    {
+        configuration[key] = value;
+        ((IConfigurationRoot)configuration).Reload();
+    }
+
+    private static string CloudJwks(string kid)
+    {
+        using var rsa = RSA.Create(2048);
+        RSAParameters key = rsa.ExportParameters(false);
+        return new JsonObject
+        {
+            ["Keys"] = new JsonArray(new JsonObject
+            {
+                ["Kty"] = "RSA", ["Use"] = "sig", ["Alg"] = "RS256", ["Kid"] = kid,
+                ["E"] = Base64UrlEncoder.Encode(key.Exponent), ["N"] = Base64UrlEncoder.Encode(key.Modulus),
+            }),
+        }.ToJsonString();
     }
 
     [Fact]
