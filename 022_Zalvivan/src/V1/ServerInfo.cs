@@ -112,9 +112,6 @@ namespace Zalvivan.V1
 
             if (OsName?.Length > 1024)
                 throw new TqSerializationException("Field \"OsName\" is out of range.");
-
-            if (OsVersion != null && !System.Text.RegularExpressions.Regex.IsMatch(OsVersion, @"^(0|[1-9]\d{0,8})\.(0|[1-9]\d{0,8})(?:\.(0|[1-9]\d{0,8}))?(?:\.(0|[1-9]\d{0,8}))?(?:-((?:0|[1-9]\d*|\d*[a-zA-Z-][0-9a-zA-Z-]*)(?:\.(?:0|[1-9]\d*|\d*[a-zA-Z-][0-9a-zA-Z-]*))*))?(?:\+([0-9a-zA-Z-]+(?:\.[0-9a-zA-Z-]+)*))?$"))
-              throw new TqSerializationException("Field \"OsVersion\" is not in the correct format.");
         }
         DeltaBase ITqDelta<ServerInfo>.CreateDelta(ServerInfo original) => this.CreateDelta(original, null);
 

@@ -84,6 +84,13 @@ public sealed class TqClientTests : IAsyncLifetime
     }
 
     [Fact]
+    public void ServerInfo_WithADistributionsOwnOsVersion_Validates()
+    {
+        // The OS version is the distribution's own, opaque string (here with a leading zero).
+        new ServerInfo { OsName = "Ubuntu", OsVersion = "22.04" }.Validate();
+    }
+
+    [Fact]
     public async Task ErrorReply_SurfacesAsWebRequestException_CarryingTheTqError()
     {
         TqClient client = TqClient.Build(ConnectionInfo.UnauthenticatedEndpoint(baseUrl));
