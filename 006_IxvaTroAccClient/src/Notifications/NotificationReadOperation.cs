@@ -24,11 +24,12 @@ public class NotificationReadOperation<T> : INotificationReadOperation
         internal set;
     } = string.Empty;
 
+    // -1 until the first StartNextSlice, so the first slice read is number 0.
     public int CurrentSliceNumber
     {
         get;
         private set;
-    } = 1;
+    } = -1;
 
     public Stream Stream
     {

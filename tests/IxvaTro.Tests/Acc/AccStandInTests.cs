@@ -1,8 +1,10 @@
 using AccServer;
 using AutoMapper;
+using Google.Protobuf;
 using IxvaTro.AccClient.Client;
 using IxvaTro.AccClient.Exceptions;
 using IxvaTro.AccClient.Models;
+using IxvaTro.AccClient.Notifications;
 using IxvaTro.AccCompat.Clients;
 using IxvaTro.AccCompat.Clients.Extensions;
 using IxvaTro.AccCompat.Configuration;
@@ -13,8 +15,10 @@ using IxvaTro.Framework.AccCompat.Session;
 using IxvaTro.Framework.Api.Authorization.Audit;
 using IxvaTro.Framework.Api.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Pb.CmnSys;
 using Pb.CmnSys.Bookmarks;
 using Pb.CmnSys.Notifications;
+using Pb.CmnSys.Users;
 using Events = global::Pb.CmnSys.Events;
 using Xunit;
 
@@ -98,6 +102,35 @@ public sealed partial class AccStandInTests : IAsyncLifetime
         }
 
         Assert.Equal([bookmark], bookmarks);
+    }
+
+    [Fact]
+    public async Task AccessInfoQueryWithoutViewIdReturnsEntriesTheServerHolds()
+    {
+        standIn.AddUser("operator", "s3cret");
+        var accessInfo = new AccessInfo { EntryGid = new Gid { Type = GidType.Guid, Id = ByteString.CopyFrom(1, 2) } };
+        standIn.PutEntry("/Setup/Users/AccessInfos/0a1b", accessInfo);
+        var session = await CredentialSessionAsync("operator", "s3cret");
+
+        using var directory = new AccDirectoryServiceClient(session, clientFactory);
+        var accessInfos = new List<AccessInfo>();
+        await foreach (var a in directory.GetAccessInfosAsync())
+        {
+            accessInfos.Add(a);
+        }
+
+        Assert.Equal([accessInfo], accessInfos);
+    }
+
+    [Fact]
+    public void NotificationSliceNumbersCountFromZero()
+    {
+        var operation = new NotificationReadOperation<Notification>(Stream.Null, CancellationToken.None);
+
+        operation.StartNextSlice(10);
+        Assert.Equal(0, operation.CurrentSliceNumber);
+        operation.StartNextSlice(10);
+        Assert.Equal(1, operation.CurrentSliceNumber);
     }
 
     [Fact]

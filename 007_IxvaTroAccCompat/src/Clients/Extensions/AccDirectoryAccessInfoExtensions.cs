@@ -23,12 +23,18 @@ public static class AccDirectoryAccessInfoExtensions
     private const string AccessInfoViewTemplate = "/Setup/Users/AccessInfos/{0}/{1}";
 
     /// <summary>
-    /// The viewId argument is ignored: the query always uses Guid.Empty and the old wildcard path.
+    /// Queries the old wildcard path, in the given view or, with no view id, in a view opened for this request.
     /// </summary>
     public static IAsyncEnumerable<AccessInfo> GetAccessInfosAsync(this IAccDirectoryServiceClient client, Guid? viewId = default)
     {
         Guard.Against.Null(client);
-        return client.QueryIotaExtendedEntriesAsAsync<AccessInfo>(Guid.Empty, GetViewPath());
+
+        if (!viewId.HasValue)
+        {
+            return client.OpenAndQueryIotaExtendedEntriesAsAsync<AccessInfo>(GetViewPath());
+        }
+
+        return client.QueryIotaExtendedEntriesAsAsync<AccessInfo>(viewId.Value, GetViewPath());
     }
 
     public static Task<AccessInfo> GetAccessInfoAsync(this IAccDirectoryServiceClient client, string accessInfoId, Guid? viewId = default)
