@@ -37,9 +37,11 @@ public static class DirectoryInfoExtensions
 
         foreach (var dirInfo in source.GetDirectories())
         {
-            // Skips a subdirectory link that points back to source itself, which would otherwise
-            // recurse without end. Links to other ancestors are still followed.
-            if (dirInfo.LinkTarget != null && dirInfo.LinkTarget == source.FullName)
+            // Skips a subdirectory link that resolves to source itself or to one of its ancestors,
+            // which would otherwise recurse without end.
+            var linkTarget = dirInfo.ResolveLinkTarget(true)?.FullName;
+            if (linkTarget != null && Path.GetFullPath(source.FullName + Path.DirectorySeparatorChar)
+                    .StartsWith(Path.GetFullPath(linkTarget + Path.DirectorySeparatorChar), StringComparison.Ordinal))
             {
                 continue;
             }
