@@ -80,7 +80,20 @@ public class Map : EntityWithId, IEntityWithAuth
 	}
 
 	[NotMapped]
-	public IReadOnlyList<ResourceNode> ResourceNodes { get; }
+	public IReadOnlyList<ResourceNode> ResourceNodes
+	{
+		get
+		{
+			var nodes = new List<ResourceNode>();
+			for (var node = this.resourceNode; node != null; node = node.Parent)
+			{
+				nodes.Add(node);
+			}
+
+			return nodes;
+		}
+	}
+
 	// Equality
 
 	public bool Equals(Map? other)
