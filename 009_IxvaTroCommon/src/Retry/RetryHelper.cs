@@ -41,13 +41,13 @@ public static class RetryHelper
                     continue;
                 }
 
-                // The final failure is logged and not rethrown. The loop then ends because
-                // ShouldAttempt is false.
+                // The final failure is logged and rethrown to the caller.
                 typeof(RetryHelper)
                     .Logger()
                     .Error(e,
                         "Exception caught on attempt {Attempts} - will NOT retry",
                         attempts);
+                throw;
             }
         }
     }
