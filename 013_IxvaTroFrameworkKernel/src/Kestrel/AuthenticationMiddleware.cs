@@ -13,6 +13,7 @@ namespace IxvaTro.Framework.Kernel.Kestrel
     using Extensions;
     using Microsoft.AspNetCore.Authorization;
     using Microsoft.AspNetCore.Http;
+    using Microsoft.AspNetCore.Routing;
     using Microsoft.Extensions.Primitives;
     using IxvaTro.Common.Extensions;
     using IxvaTro.Common.Logging;
@@ -196,12 +197,15 @@ namespace IxvaTro.Framework.Kernel.Kestrel
                 }
             }
 
-            if (context.Request.Path.HasValue && context.Request.Path.Value.Contains("/SiteCertificate", StringComparison.OrdinalIgnoreCase)) // sites take this id from top level domain, no client cert, not secured
+            // a routed request is known by its route's pattern, so a marker below in a route value (an id, a catch-all tail) does not open a protected endpoint
+            var rawTextPattern = (context.GetEndpoint() as RouteEndpoint)?.RoutePattern.RawText;
+            var path = rawTextPattern == null ? context.Request.Path.Value : "/" + rawTextPattern.TrimStart('/');
+            if (path != null && path.Contains("/SiteCertificate", StringComparison.OrdinalIgnoreCase)) // sites take this id from top level domain, no client cert, not secured
             {
                 return true;
             }
 
-            if (context.Request.Path.HasValue && context.Request.Path.Value.EndsWith("/$metadata", StringComparison.OrdinalIgnoreCase)) // do not authenticate the OData service model: it is the same for all users
+            if (path != null && path.EndsWith("/$metadata", StringComparison.OrdinalIgnoreCase)) // do not authenticate the OData service model: it is the same for all users
             {
                 return true;
             }

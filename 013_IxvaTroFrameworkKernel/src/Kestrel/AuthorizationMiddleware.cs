@@ -83,6 +83,11 @@ namespace IxvaTro.Framework.Kernel.Kestrel
             string path = context.Request.Path;
             var endpoint = context.GetEndpoint();
             var rawTextPattern = (endpoint as RouteEndpoint)?.RoutePattern.RawText;
+            // a routed request is known by its route's pattern, so a marker below in a route value (an id, a catch-all tail) does not open a protected endpoint
+            if (rawTextPattern != null)
+            {
+                path = "/" + rawTextPattern.TrimStart('/');
+            }
 
             // do not authorize for connect requests, some SecProvider handle it
             if (

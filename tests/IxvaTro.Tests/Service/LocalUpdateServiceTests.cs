@@ -171,6 +171,28 @@ public sealed class LocalUpdateServiceTests(LocalUpdateHost lus) : IClassFixture
     }
 
     [Fact]
+    public async Task Package_whose_id_holds_an_open_path_name_is_downloaded_only_with_a_token()
+    {
+        // "/SiteCertificate" opens only a route named so, not a package id in the download route.
+        await File.WriteAllTextAsync(Path.Combine(lus.Feed.Folder, "SiteCertificate-tool.json"),
+            $$"""{ "Id": "SiteCertificate-tool", "Name": "Tool", "Version": "1.0.0", "UpgradeCode": "{{Guid.NewGuid()}}", "Type": "Custom", "Arguments": [], "Dependencies": [] }""");
+        await File.WriteAllBytesAsync(Path.Combine(lus.Feed.Folder, "SiteCertificate-tool.file"), [5, 4, 3]);
+        try
+        {
+            Assert.True((await lus.Client.PostAsync("tq/V1/SoftwarePackages/Zalvivan.V1.Refresh", null)).IsSuccessStatusCode);
+            using var anonymous = new HttpClient { BaseAddress = lus.Client.BaseAddress };
+            Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync("tq/V1/SoftwarePackages/SiteCertificate-tool/download")).StatusCode);
+            var download = await lus.Client.GetAsync("tq/V1/SoftwarePackages/SiteCertificate-tool/download");
+            Assert.True(download.IsSuccessStatusCode, $"{(int)download.StatusCode}");
+            Assert.Equal(new byte[] { 5, 4, 3 }, await download.Content.ReadAsByteArrayAsync());
+        }
+        finally
+        {
+            File.Delete(Path.Combine(lus.Feed.Folder, "SiteCertificate-tool.json"));
+        }
+    }
+
+    [Fact]
     public async Task Added_package_is_uploaded_then_got_with_its_download_link()
     {
         byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1C\nFirmware Version: 0x01000001\n", new Dictionary<string, byte[]> { ["camera.bin"] = [4, 2] });
