@@ -80,15 +80,15 @@ public sealed class LogRateManager : ILogEventFilter, IDisposable
             Math.Max(1, maxPerMinute / SegmentsPerMinute),
             sourceContext,
             caller);
-        // The cache is keyed by caller alone, so the source context only matters for the first
-        // event that creates the limiter.
-        this.limiterCache.Add(new CacheItem(caller, limiter), this.defaultCacheItemPolicy);
+        // The cache is keyed by source context and caller, so each context keeps its own limiter
+        // and rate.
+        this.limiterCache.Add(new CacheItem(sourceContext + "|" + caller, limiter), this.defaultCacheItemPolicy);
         return limiter;
     }
 
     private LogRateLimiter GetMatchingLogRateLimiter(string sourceContext, string caller)
     {
-        if (this.limiterCache.Get(caller) is LogRateLimiter logRateLimiter)
+        if (this.limiterCache.Get(sourceContext + "|" + caller) is LogRateLimiter logRateLimiter)
         {
             return logRateLimiter;
         }

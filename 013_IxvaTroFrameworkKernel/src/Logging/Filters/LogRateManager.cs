@@ -17,7 +17,7 @@ namespace IxvaTro.Framework.Kernel.Logging.Filters;
 [Component(typeof(ILogEventFilter))]
 public sealed class LogRateManager : ILogEventFilter, IDisposable {
 	/// <summary>
-	/// Limiters are keyed by caller only; two source contexts sharing a caller share one limiter.
+	/// Limiters are keyed by source context and caller, so each context keeps its own limiter and rate.
 	/// </summary>
 	private readonly ObjectCache limiterCache = new MemoryCache("LogRateLimiterCache");
 
@@ -70,12 +70,12 @@ public sealed class LogRateManager : ILogEventFilter, IDisposable {
 		var rateLimiter = new LogRateLimiter(rateLimit, Math.Max(1, rateLimit / SegmentsPerMinute), sourceContext, caller);
 		// Add does not overwrite, so if two threads race the losing limiter is used once and then
 		// discarded.
-		limiterCache.Add(new CacheItem(caller, rateLimiter), defaultCacheItemPolicy);
+		limiterCache.Add(new CacheItem(sourceContext + "|" + caller, rateLimiter), defaultCacheItemPolicy);
 		return rateLimiter;
 	}
 	
 	private LogRateLimiter GetMatchingLogRateLimiter(string sourceContext, string caller) {
-		if (limiterCache.Get(caller) is LogRateLimiter logRateLimiter) {
+		if (limiterCache.Get(sourceContext + "|" + caller) is LogRateLimiter logRateLimiter) {
 			return logRateLimiter;
 		}
 		
