@@ -12,6 +12,7 @@ using IxvaTro.LocalUpdate.Service.HostChecker.OS.Linux;
 using IxvaTro.LocalUpdate.Service.InstallationExecutor;
 using IxvaTro.SoftwareUpdateCommon.Core;
 using IxvaTro.SoftwareUpdateCommon.Core.Entities;
+using IxvaTro.SoftwareUpdateCommon.Core.Extensions;
 using IxvaTro.SoftwareUpdateCommon.Core.Primitives;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -164,6 +165,38 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         Assert.Equal("Failed", (string?)(await WaitForState(stale.Id, "Installed"))["Status"]);
     }
 
+    /// <summary>
+    /// The camera firmware executor (its registry an in-memory stand-in: the host has none) updating
+    /// installed firmware 1.0.0 with a 2.0.0 package that fails the firmware check.
+    /// </summary>
+    [Fact]
+    public async Task Camera_firmware_update_that_fails_the_check_keeps_the_old_firmware()
+    {
+        string folder = Directory.CreateDirectory(Path.Combine(lus.Root, "camera-firmware")).FullName;
+        var config = new ConfigurationMonitor<IxvaTro.LocalUpdate.InstallationConfig>(new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?> { ["Installation:CameraFirmwareFolder"] = folder }).Build());
+        var registry = new RegistryStandIn();
+        var cache = lus.Services.GetRequiredService<IPackageCache>();
+        var executor = new CameraFirmwarePackageInstallationExecutor(new System.IO.Abstractions.FileSystem(), cache, registry, config, new ProcessInvocation(), lus.Services.GetRequiredService<IFirmwareVerifier>());
+        Guid upgradeCode = Guid.NewGuid();
+        async Task<SoftwarePackage> Cached(string version, bool signed)
+        {
+            byte[] fp = FirmwarePackage.Build("Firmware TID: 0x1A\n", new Dictionary<string, byte[]> { ["camera.bin"] = [1, 2] }, signed);
+            var package = new SoftwarePackage { Id = Guid.NewGuid().ToString(), Name = "Cam", Version = version, Type = SoftwarePackageType.CameraFirmware, UpgradeCode = upgradeCode, Size = fp.Length };
+            await cache.AddPackage(package, new MemoryStream(fp), default);
+            return package;
+        }
+
+        var installed = await Cached("1.0.0", signed: true);
+        await executor.Install(installed);
+        string oldFile = registry.GetValue<string>(IRegistryProxy.Root.LocalMachine, installed.GetRegistryKeyPath(), "InstallLocation");
+
+        var untrusted = await Cached("2.0.0", signed: false);
+        await Assert.ThrowsAsync<ArgumentException>(() => executor.Update(untrusted));
+
+        Assert.True(File.Exists(oldFile));
+        Assert.Equal("1.0.0", await executor.GetInstalledVersion(installed));
+    }
+
     [Fact]
     public async Task Firmware_check_at_start_ends_when_stopped_while_the_appliance_is_unreachable()
     {
@@ -200,5 +233,31 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         if (expected == InstallExecutionResult.Failure) await Assert.ThrowsAsync<AggregateException>(() => executor.Install(package));
         else Assert.Equal(expected, await executor.Install(package));
         Assert.StartsWith("/S", Assert.Single(await File.ReadAllLinesAsync(log)));
+    }
+
+    /// <summary>A registry in memory: values by root, key (any case) and value name.</summary>
+    private sealed class RegistryStandIn : IRegistryProxy
+    {
+        private readonly Dictionary<(IRegistryProxy.Root, string, string), object> values = new();
+
+        private static (IRegistryProxy.Root, string, string) Name(IRegistryProxy.Root root, string keyName, string valueName) => (root, keyName.ToLowerInvariant(), valueName);
+        public T GetValue<T>(string fullKeyName, string valueName) => default!;
+        public T GetValue<T>(IRegistryProxy.Root root, string keyName, string valueName) => TryGetValue(root, keyName, valueName, out T value) ? value : default!;
+        public bool DoesRegistryKeyExist(IRegistryProxy.Root root, string keyName) => values.Keys.Any(k => k.Item1 == root && k.Item2 == keyName.ToLowerInvariant());
+        public bool DoesRegistryValueExist(IRegistryProxy.Root root, string keyName, string valueName = "") => values.ContainsKey(Name(root, keyName, valueName));
+        public void CreateOrUpdateRegistryEntry(IRegistryProxy.Root root, string keyName, string valueName, object value, IRegistryProxy.RegistryType type) => values[Name(root, keyName, valueName)] = value;
+        public string GetFullKeyName(IRegistryProxy.Root root, string keyName) => keyName;
+        public IEnumerable<string> GetSubKeyNames(IRegistryProxy.Root root, string keyName) => [];
+        public void DeleteRegistry(IRegistryProxy.Root root, string keyName)
+        {
+            foreach (var name in values.Keys.Where(k => k.Item1 == root && k.Item2 == keyName.ToLowerInvariant()).ToList()) values.Remove(name);
+        }
+
+        public bool TryGetValue<T>(IRegistryProxy.Root root, string keyName, string valueName, out T outValue)
+        {
+            bool found = values.TryGetValue(Name(root, keyName, valueName), out var value) && value is T;
+            outValue = found ? (T)value! : default!;
+            return found;
+        }
     }
 }

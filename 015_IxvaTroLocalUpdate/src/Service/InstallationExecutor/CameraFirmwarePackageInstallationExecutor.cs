@@ -138,19 +138,23 @@ public class CameraFirmwarePackageInstallationExecutor : InstallationExecutorBas
     {
         Guard.Against.Null(softwarePackage, nameof(softwarePackage));
 
+        // Copied first, so an untrusted package or a failed download or copy keeps the old
+        // firmware where the registry still points.
+        await CopyCameraFirmwarePackage(softwarePackage).ConfigureAwait(false);
+
         // Delete the old firmware package so that there isn't any ambiguity as to what firmware package is installed.
         if (RegistryProxy.TryGetValue<string>(IRegistryProxy.Root.LocalMachine,
                 softwarePackage.GetRegistryKeyPath(), "InstallLocation", out var installLocation)
             && installLocation != null
+            && installLocation != GuessFilePath(softwarePackage)
             && FileSystem.File.Exists(installLocation))
         {
-            // No catch here, unlike Uninstall: an IOException stops the update before the new file
-            // is copied.
+            // No catch here, unlike Uninstall: an IOException stops the update before the registry
+            // points at the new file.
             FileSystem.File.Delete(installLocation);
             this.Logger().Information("Deleted firmware package from {Location}", installLocation);
         }
 
-        await CopyCameraFirmwarePackage(softwarePackage).ConfigureAwait(false);
         await AddOrUpdateProductRegistry(softwarePackage).ConfigureAwait(false);
 
         this.Logger().Information("Updated package {Name}({UpgradeCode}) of version {Version}",
