@@ -197,6 +197,30 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
         Assert.Equal("1.0.0", await executor.GetInstalledVersion(installed));
     }
 
+    /// <summary>
+    /// The Pelravel executor (registered on Windows only), built with the service's parts as the NSIS
+    /// one is below, its installer log folder set in an in-memory registry stand-in: its installer,
+    /// PelravelExec.exe, is not on this host, so starting it throws.
+    /// </summary>
+    [Fact]
+    public async Task Pelravel_update_whose_installer_throws_rolls_back_the_version_file()
+    {
+        var package = new SoftwarePackage { Id = Guid.NewGuid().ToString(), Name = "Pelravel" + Guid.NewGuid().ToString("N"), Version = "2.0.0", DisplayVersion = "2.0.0", Type = SoftwarePackageType.Pelravel, UpgradeCode = Guid.NewGuid(), Size = 1 };
+        string versionFile = Path.Combine(Directory.CreateDirectory(Path.Combine(lus.InstallFolder, package.Name)).FullName, "VersionInfo.json");
+        await File.WriteAllTextAsync(versionFile, "1.0.0");
+        var cache = lus.Services.GetRequiredService<IPackageCache>();
+        await cache.AddPackage(package, new MemoryStream([0]), default);
+        var registry = new RegistryStandIn();
+        registry.CreateOrUpdateRegistryEntry(IRegistryProxy.Root.LocalMachine, $@"SOFTWARE\Pritatro Solutions\{{{IxvaTro.Common.Constants.UpgradeCode.InstallerPackageUpgradeCode}}}",
+            "BackupPathForInstallerLogs", Path.Combine(lus.Root, "installer-logs"), IRegistryProxy.RegistryType.RegString);
+        var executor = new PelravelInstallationExecutor(new System.IO.Abstractions.FileSystem(),
+            lus.Services.GetRequiredService<IConfigurationMonitor<IxvaTro.LocalUpdate.InstallationConfig>>(), registry, cache, new ProcessInvocation());
+
+        await Assert.ThrowsAnyAsync<Exception>(() => executor.Update(package));
+
+        Assert.Equal("1.0.0", await File.ReadAllTextAsync(versionFile));
+    }
+
     [Fact]
     public async Task Firmware_check_at_start_ends_when_stopped_while_the_appliance_is_unreachable()
     {

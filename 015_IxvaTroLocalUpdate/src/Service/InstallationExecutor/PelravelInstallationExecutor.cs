@@ -160,7 +160,7 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
                     args: injectedArguments)
                 .ConfigureAwait(continueOnCapturedContext: false);
         }
-        catch (AggregateException)
+        catch (Exception)
         {
             VmsLogger.Logger(this).Debug("Reverting Version file for {Name}", softwarePackage.Name);
 
@@ -203,7 +203,7 @@ public sealed class PelravelInstallationExecutor : InstallationExecutorBase
                     args: injectedArguments)
                 .ConfigureAwait(continueOnCapturedContext: false);
         }
-        catch (AggregateException)
+        catch (Exception)
         {
             VmsLogger.Logger(this).Debug("Reverting Version file for {Name}", softwarePackage.Name);
 
