@@ -376,9 +376,9 @@ public sealed class OSStatusChecker : IOSStatusChecker
         {
             return SoftwareUpdateOperationStatus.Done;
         }
-        // A Successful status whose install target is not reached, with no installer running, is
-        // reported as Failed.
-        if (currentSoftwareUpdateOperationStatus == SoftwareUpdateOperationStatus.Done &&
+        // An in-progress install whose target is not reached, with no installer running, is
+        // reported as Failed; a finished (Done) one keeps its status.
+        if (currentSoftwareUpdateOperationStatus == SoftwareUpdateOperationStatus.InProgress &&
             targetSoftwareUpdateState == SoftwareUpdateState.Installed &&
             currentSoftwareUpdateState.Value != targetSoftwareUpdateState.Value &&
             !installerRunning)
