@@ -137,7 +137,7 @@ namespace IxvaTro.InstallationManager.Services
                     {
                         // Nothing to download, so just skip it.
                         result.ExecutionStatus = InstallationResult.Status.Successfully;
-                        pte.ActionStage = ProductToExecute.Stage.Failed;
+                        pte.ActionStage = ProductToExecute.Stage.Installed;
                         continue;
                     }
 
@@ -160,7 +160,7 @@ namespace IxvaTro.InstallationManager.Services
 
                     included.Add(tqPackage);
                     result.ExecutionStatus = InstallationResult.Status.Successfully;
-                    pte.ActionStage = ProductToExecute.Stage.Failed;
+                    pte.ActionStage = ProductToExecute.Stage.Installed;
                 }
                 // The manifest is written only when the loop ends normally. Any exception skips
                 // it.
