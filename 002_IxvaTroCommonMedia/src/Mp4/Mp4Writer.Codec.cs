@@ -408,7 +408,7 @@ public partial class MP4Writer
             pFrame->pict_type = AVPictureType.AV_PICTURE_TYPE_NONE;
 
             // The filter leaves the filtered frame in pFrame; it is empty if the graph gave none.
-            // The encoder may hand back a packet even when it has nothing to mux yet: freed either way.
+            // The encoder hands back its last packet of the frame, or none: freed either way.
             AVPacket* pPacketToMux = null;
             if (this.PushFrameToFilter(pFrame, streamIndex) && pFrame->data[0] != null &&
                 this.PushFrameToEncoder(pFrame, streamIndex, out pPacketToMux))

@@ -314,16 +314,19 @@ public partial class MP4Writer : IMP4Writer
             return false;
         }
 
-        // One input frame becomes many packets.
+        // One input frame becomes many packets: each is muxed here once the encoder gives another,
+        // and the last one is handed to the caller.
+        AVPacket* pPacket = null;
         do
         {
             // Create packet to get from encoder.
-            pPacketToMux = ffmpeg.av_packet_alloc();
+            var pReceived = ffmpeg.av_packet_alloc();
 
             // Ask for packet from encoder.
-            result = ffmpeg.avcodec_receive_packet(this.transcodeContexts[streamIndex].EncoderContext, pPacketToMux);
-            if (result == ffmpeg.AVERROR(ffmpeg.EAGAIN) || result == ffmpeg.AVERROR(ffmpeg.AVERROR_EOF))
+            result = ffmpeg.avcodec_receive_packet(this.transcodeContexts[streamIndex].EncoderContext, pReceived);
+            if (result == ffmpeg.AVERROR(ffmpeg.EAGAIN) || result == ffmpeg.AVERROR_EOF)
             {
+                ffmpeg.av_packet_free(&pReceived);
                 break;
             }
             else if (result < 0)
@@ -332,15 +335,24 @@ public partial class MP4Writer : IMP4Writer
                     "Failed to encode frame with pts:{Pts} into encoder, ignoring it. Error: {Error}",
                     pFrame->pts,
                     ParseFfmpegErrorCode(result));
+                ffmpeg.av_packet_free(&pReceived);
                 break;
             }
 
-            VmsLogger.Logger(this).Debug("Encoded frame with pts {Pts}", pPacketToMux->pts);
-        }
-        while (result > 0);
+            VmsLogger.Logger(this).Debug("Encoded frame with pts {Pts}", pReceived->pts);
+            if (pPacket != null)
+            {
+                this.MuxPacket(pPacket, streamIndex);
+                ffmpeg.av_packet_free(&pPacket);
+            }
 
-        // Success to one input frame.
-        return result >= 0;
+            pPacket = pReceived;
+        }
+        while (result >= 0);
+
+        // Success to one input frame: the encoder gave at least one packet.
+        pPacketToMux = pPacket;
+        return pPacketToMux != null;
     }
 
     public void Dispose()
