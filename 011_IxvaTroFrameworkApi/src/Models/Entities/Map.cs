@@ -80,20 +80,7 @@ public class Map : EntityWithId, IEntityWithAuth
 	}
 
 	[NotMapped]
-	public IReadOnlyList<ResourceNode> ResourceNodes
-	{
-		get
-		{
-			var nodes = new List<ResourceNode>();
-			for (var node = this.resourceNode; node != null; node = node.Parent)
-			{
-				nodes.Add(node);
-			}
-
-			return nodes;
-		}
-	}
-
+	public IReadOnlyList<ResourceNode> ResourceNodes => ResourceNode.WithAncestors(this.resourceNode);
 	// Equality
 
 	public bool Equals(Map? other)

@@ -132,6 +132,21 @@ public class ResourceNode : EntityWithId
 
 	public ResourceNode? Parent { get; set; } = null!;
 
+	/// <summary>
+	/// The node and its Parent chain upward, node first; empty for no node. The ResourceNodes of the
+	/// entities scoped to a node.
+	/// </summary>
+	internal static IReadOnlyList<ResourceNode> WithAncestors(ResourceNode? node)
+	{
+		var nodes = new List<ResourceNode>();
+		for (; node != null; node = node.Parent)
+		{
+			nodes.Add(node);
+		}
+
+		return nodes;
+	}
+
 	[InverseProperty(nameof(ResourceJoin.DescendantNode))]
 	public IReadOnlyList<ResourceJoin>? AncestorJoins => this.ancestorJoins?.AsReadOnly();
 

@@ -79,19 +79,7 @@ namespace IxvaTro.Framework.Api.Models.Entities
         /// Related Table: n/a
         /// </summary>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
-        public IReadOnlyList<ResourceNode> ResourceNodes
-        {
-            get
-            {
-                var nodes = new List<ResourceNode>();
-                for (var node = resourceNode; node != null; node = node.Parent)
-                {
-                    nodes.Add(node);
-                }
-
-                return nodes;
-            }
-        }
+        public IReadOnlyList<ResourceNode> ResourceNodes => ResourceNode.WithAncestors(resourceNode);
     
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "The rule is disabled for generated code.")]
         public sealed class Field : IxvaTro.Common.SmartEnum.AutoValueSmartEnum<Field>, IxvaTro.Common.SmartEnum.IFieldEnum<WebLink>
