@@ -99,6 +99,23 @@ public sealed class SoftwareUpdatesTests(LocalUpdateHost lus) : IClassFixture<Lo
     }
 
     [Fact]
+    public async Task Adding_an_update_again_with_new_arguments_stores_them()
+    {
+        Directory.CreateDirectory(Path.Combine(lus.InstallFolder, "ArgsMeta"));
+        await Publish("args-meta", Package("args-meta", "ArgsMeta", "Meta", Guid.NewGuid()).Replace("\"Arguments\": []",
+            "\"Arguments\": [{ \"Name\": \"Site\", \"Type\": \"String\", \"DefaultValue\": \"\", \"SupportedTargetState\": \"Installed\" }]"));
+        async Task<HttpResponseMessage> Add(string site) => await lus.Client.PostAsync(lus.Server("SoftwareUpdates/Zalvivan.V1.Add"),
+            LocalUpdateServiceTests.Body(new { Input = new { SoftwarePackageId = "args-meta", Arguments = new { Site = site } } }));
+
+        string uid = (string)JsonNode.Parse(await (await Add("first")).Content.ReadAsStringAsync())!["Id"]!;
+        await WaitForState(uid, "Installed");
+        Assert.True((await Add("second")).IsSuccessStatusCode);
+
+        var update = JsonNode.Parse(await (await lus.Client.GetAsync(lus.Server($"SoftwareUpdates/{uid}"))).Content.ReadAsStringAsync())!;
+        Assert.Equal("second", (string?)update["Arguments"]?["Site"]);
+    }
+
+    [Fact]
     public async Task Custom_package_is_installed_repaired_and_uninstalled()
     {
         byte[] payload = RandomNumberGenerator.GetBytes(64);

@@ -152,8 +152,9 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                 if (!existingSoftwareUpdate.ExplicitlyRequested)
                 {
                     existingSoftwareUpdate.ExplicitlyRequested = true;
-                    await softwareUpdatesStore.UpdateAsync(existingSoftwareUpdate).ConfigureAwait(false);
                 }
+
+                await softwareUpdatesStore.UpdateAsync(existingSoftwareUpdate).ConfigureAwait(false);
 
                 return Ok(Translate(existingSoftwareUpdate, id));
             }
