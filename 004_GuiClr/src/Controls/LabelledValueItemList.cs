@@ -375,11 +375,11 @@ namespace GuiClr.Controls
             if (selectedLI != null)
             {
                 // Contains compares by Value only. A selected item whose value was filtered out is
-                // rewritten in place with the filtered value and its ToString. If that same
-                // instance is in Items, that entry changes too.
+                // replaced by a new item with the filtered value and its ToString, so the item in
+                // Items keeps its own value and label.
                 if (!m_filteredList.Contains(selectedLI))
                 {
-                    selectedLI.Value = ItemFilter(selectedLI.Value);
+                    selectedItem = selectedLI = new LabelledValueItem(ItemFilter(selectedLI.Value));
                     selectedLI.Label = selectedLI.Value.ToString()!;
                 }
                 // force notification of changes to properties that observe element of the filtered list
