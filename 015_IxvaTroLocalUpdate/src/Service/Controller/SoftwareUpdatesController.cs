@@ -149,11 +149,7 @@ namespace IxvaTro.LocalUpdate.Service.Controller
                     existingSoftwareUpdate.Id, package.Name, package.Version);
 
                 existingSoftwareUpdate.Arguments = tqNewSoftwareUpdate?.Arguments?.ToDictionary() ?? new Dictionary<string, string>();
-                if (!existingSoftwareUpdate.ExplicitlyRequested)
-                {
-                    existingSoftwareUpdate.ExplicitlyRequested = true;
-                }
-
+                existingSoftwareUpdate.ExplicitlyRequested = true;
                 await softwareUpdatesStore.UpdateAsync(existingSoftwareUpdate).ConfigureAwait(false);
 
                 return Ok(Translate(existingSoftwareUpdate, id));
